@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Text;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Business.Collections;
+using Welririx.Core.Business.Utility;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Utility;
+using Welririx.Core.Query;
+using Welririx.Core.Data;
+namespace Welririx.CDR.Use
+{    
+  /// <summary>
+  /// PeriodicInspectionScheduleSetupCollection is a component collection class.
+  /// </summary>
+  /// <remarks>PeriodicInspectionScheduleSetupCollection inherited from collection base.</remarks>
+  [Serializable]
+  public class PeriodicInspectionScheduleSetupCollection : PeriodicInspectionScheduleSetupCollectionBase , IPeriodicInspectionScheduleSetupCollection
+  {
+    #region Constructors
+    /// <summary>
+    /// Initializes a new instance of the PeriodicInspectionScheduleSetupCollection class.
+    /// </summary>
+    public PeriodicInspectionScheduleSetupCollection()
+    {      
+    }
+
+    /// <summary>
+    /// Initializes a new instance of the PeriodicInspectionScheduleSetupCollection class.
+    /// </summary>
+    public PeriodicInspectionScheduleSetupCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+    {      
+    }   
+    #endregion 		
+  }
+}

@@ -1,0 +1,479 @@
+using Welririx.Core;
+using Welririx.Core.BatchProcessing;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.AccessControl;
+using System.Data;
+using System.Collections;
+
+namespace Welririx.CDR.Use
+{
+    /// <summary>
+    /// Sample extended class for the <c>UseApplication</c> component.
+    /// </summary>
+	public partial class UseApplication :
+		UseApplicationBase,
+		IUseApplication
+	{
+        public Result AddEstimatedFees(string sProcessState)
+        {
+            Result result = Result.Success;
+            IApplicationProcessState appProcessState = (IApplicationProcessState)ServerApplication.NewComponent("Welririx.CDR.Use.ApplicationProcessState", null, UserInfo);
+
+            if (null != sProcessState && sProcessState.Length > 0 && null != appProcessState)
+            {
+                appProcessState.Code = sProcessState;
+                appProcessState.ApplicationType = ApplicationType;
+                result = appProcessState.LoadByID();
+            }
+
+            // Continues only when the state was found and has a key above 1. With a null or empty
+            // state name nothing is loaded, so this check decides alone whether fees are looked
+            // up.
+            if (result.IsSuccess && result.Code != Result.NoDataFound.Code && appProcessState.ProcessStateKey > 1)
+            {
+                //select
+                DBOperativeCollection selColl = new DBOperativeCollection();
+                // The fee type key must stay the first selected column, because the loop below
+                // reads it as row[0].
+                selColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeTypeKey"));
+                selColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.CalculationOrder"));
+
+                //where condition
+                DBOperativeCollection whereColl = new DBOperativeCollection();
+                // Keys of 1 or less are never treated as real values here, for fee types,
+                // application types and process states alike.
+                whereColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeTypeKey", ComparisonOperator.GreaterThan, 1));
+                // With no application type set (key 1 or less), fee types are not filtered by
+                // application type.
+                if (ApplicationType.ApplicationTypeKey > 1)
+                    whereColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.ApplicationType", ComparisonOperator.Equal, ApplicationType.ApplicationTypeKey));
+                // This is always true inside this block, so only fee types added on this exact
+                // process state are picked.
+                if (appProcessState.ProcessStateKey > 1)
+                    whereColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.AddOnProcessState", ComparisonOperator.Equal, appProcessState.ProcessStateKey));
+                whereColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.UseInJobEstimation", ComparisonOperator.Equal, "Y"));
+                DBOperativeCollection whereColl2 = new DBOperativeCollection();
+                // Each nested pair tests a library date against the current server date, with a
+                // null date also allowed. Effective and used-from dates must be on or before now;
+                // expire and used-to dates must be after now.
+                whereColl2.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.IsNull, "null"));
+                whereColl2.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(whereColl2, Concatinator.And, Concatinator.None));
+                DBOperativeCollection whereColl3 = new DBOperativeCollection();
+                whereColl3.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.IsNull, "null"));
+                whereColl3.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(whereColl3, Concatinator.And, Concatinator.None));
+                DBOperativeCollection whereColl4 = new DBOperativeCollection();
+                whereColl4.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.IsNull, "null"));
+                whereColl4.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(whereColl4, Concatinator.And, Concatinator.None));
+                DBOperativeCollection whereColl5 = new DBOperativeCollection();
+                whereColl5.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.IsNull, "null"));
+                whereColl5.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(whereColl5, Concatinator.And, Concatinator.None));
+
+                //order by
+                DBOperativeCollection ordColl = new DBOperativeCollection();
+                // Fees are added in calculation order, surcharges after the others within the same
+                // order, and then by key. Fees that depend on earlier fees rely on this order.
+                ordColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.CalculationOrder"));
+                ordColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.IsSurcharge"));
+                ordColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeTypeKey"));
+
+                DataSource dataSource = new DataSource();
+                DataSetPager pager = null;
+
+                SchemaLoader schemaLoader = ServerApplication.GetSchemaLoader(this.UserInfo.UsersDefaultProvider);
+                CDBSchema typeSchema = null;
+                schemaLoader.GenerateSchemaByCommonID("CDR.Use", "FeeType", ref typeSchema);
+                schemaLoader.GenerateSchemaByCommonID("CDR.Use", "FeeType.FeeLibraryType", ref typeSchema);
+                dataSource.Init(typeSchema, this.UserInfo.UsersDefaultProvider);
+
+                // The pager is filled by this call; it is only read after a successful result.
+                result = dataSource.Select_AsSingleTable(selColl, whereColl, ordColl, ref pager);
+
+                if (result.IsSuccess)
+                {
+                    int nFeeCount = 0;
+                    ArrayList notAddedFees = new ArrayList();
+
+                    if (pager.Tables[0].Rows.Count > 0)
+                    {
+                        foreach (DataRow row in pager.Tables[0].Rows)
+                        {
+                            int FeeTypeKey = this.GetProvider().GetInt(row[0]);
+                            // Stops at the first fee that fails. Fees added before the failure
+                            // stay on the application.
+                            if ((result = AddFee(FeeTypeKey, ref notAddedFees, ref nFeeCount)).HasFailed)
+                                break;
+                        }
+
+                        if (result.IsSuccess && Application.Fees.Count > 0)
+                        {
+                            // Renumbers every fee on the application, including any that were
+                            // there before, from 2 upward. For example, three fees get keys 2, 3
+                            // and 4.
+                            int aFeeKey = 2;
+                            foreach (IFee fee in Application.Fees)
+                            {
+                                fee.ApplicationFeeKey = aFeeKey++;
+                            }
+                        }
+                    }
+                    else
+                        result = new Result(100, ResultSeverity.Warning);
+                }
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Same as the state-based overload without the add-on process state filter. It picks every
+        /// estimation fee of the application type that is valid now.
+        /// </summary>
+        public Result AddEstimatedFees()
+        {
+            Result result = Result.Success;
+
+            if (result.IsSuccess)
+            {
+                //select
+                DBOperativeCollection selColl = new DBOperativeCollection();
+                selColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeTypeKey"));
+                selColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.CalculationOrder"));
+
+                //where condition
+                DBOperativeCollection whereColl = new DBOperativeCollection();
+                // Keys of 1 or less are treated as unset, so the fee type key must be above 1.
+                whereColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeTypeKey", ComparisonOperator.GreaterThan, 1));
+                if (ApplicationType.ApplicationTypeKey > 1)
+                    whereColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.ApplicationType", ComparisonOperator.Equal, ApplicationType.ApplicationTypeKey));
+                whereColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.UseInJobEstimation", ComparisonOperator.Equal, "Y"));
+                DBOperativeCollection whereColl2 = new DBOperativeCollection();
+                whereColl2.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.IsNull, "null"));
+                whereColl2.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(whereColl2, Concatinator.And, Concatinator.None));
+                DBOperativeCollection whereColl3 = new DBOperativeCollection();
+                whereColl3.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.IsNull, "null"));
+                whereColl3.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(whereColl3, Concatinator.And, Concatinator.None));
+                DBOperativeCollection whereColl4 = new DBOperativeCollection();
+                whereColl4.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.IsNull, "null"));
+                whereColl4.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(whereColl4, Concatinator.And, Concatinator.None));
+                DBOperativeCollection whereColl5 = new DBOperativeCollection();
+                whereColl5.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.IsNull, "null"));
+                whereColl5.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(whereColl5, Concatinator.And, Concatinator.None));
+
+                //order by
+                DBOperativeCollection ordColl = new DBOperativeCollection();
+                ordColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.CalculationOrder"));
+                ordColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.IsSurcharge"));
+                ordColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeTypeKey"));
+
+                DataSource dataSource = new DataSource();
+                DataSetPager pager = null;
+
+                SchemaLoader schemaLoader = ServerApplication.GetSchemaLoader(this.UserInfo.UsersDefaultProvider);
+                CDBSchema typeSchema = null;
+                schemaLoader.GenerateSchemaByCommonID("CDR.Use", "FeeType", ref typeSchema);
+                schemaLoader.GenerateSchemaByCommonID("CDR.Use", "FeeType.FeeLibraryType", ref typeSchema);
+                dataSource.Init(typeSchema, this.UserInfo.UsersDefaultProvider);
+
+                // Fees are added in the same calculation, surcharge and key order as in the
+                // state-based overload.
+                result = dataSource.Select_AsSingleTable(selColl, whereColl, ordColl, ref pager);
+
+                if (result.IsSuccess)
+                {
+                    int nFeeCount = 0;
+                    ArrayList notAddedFees = new ArrayList();
+
+                    if (pager.Tables[0].Rows.Count > 0)
+                    {
+                        foreach (DataRow row in pager.Tables[0].Rows)
+                        {
+                            int FeeTypeKey = this.GetProvider().GetInt(row[0]);
+                            // Stops at the first failed fee. Fees already added remain.
+                            if ((result = AddFee(FeeTypeKey, ref notAddedFees, ref nFeeCount)).HasFailed)
+                                break;
+                        }
+
+                        if (result.IsSuccess && Application.Fees.Count > 0)
+                        {
+                            // Renumbers all fees from 2, whatever keys they had before.
+                            int aFeeKey = 2;
+                            foreach (IFee fee in Application.Fees)
+                            {
+                                fee.ApplicationFeeKey = aFeeKey++;
+                            }
+                        }
+                    }
+                    else
+                        result = new Result(100, ResultSeverity.Warning);
+                }
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Copies type, area and valuations from the estimated valuation onto this application
+        /// before adding fees, because the fee queries and formulas read them from here.
+        /// </summary>
+        public Result EstimateFees(IEstimatedValuation objEstVal, bool bIgnoreState)
+        {
+            Result result = Result.Success;
+            string sProcessState = "";
+
+            result = objEstVal.LoadByKey();
+            if (result.IsSuccess)
+            {
+                ApplicationType = objEstVal.ApplicationType;
+                UseArea = objEstVal.UseArea;
+                CalculatedValuation = objEstVal.CalculatedValuation;
+                DeclaredValuation = objEstVal.DeclaredValuation;
+
+                // When bIgnoreState is true, fees are chosen regardless of process state.
+                // Otherwise only fees of the type's initial state are added.
+                if (bIgnoreState)
+                {
+                    // += combines the load result with the fee result, so a warning from adding
+                    // fees is kept.
+                    result += AddEstimatedFees();
+                }
+                else
+                {
+                    if (ApplicationType.CheckInitialState(out sProcessState))
+                    {
+                        // A blank state or a single space means there is no initial state, so no
+                        // fees are added.
+                        if (sProcessState.Length > 0 && sProcessState.CompareTo(" ") != 0)
+                            result += AddEstimatedFees(sProcessState);
+                    }
+                }
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Resets all valuation data to zero and empties the valuation list. The result is always
+        /// success.
+        /// </summary>
+        public Result ClearEstimatedValuation()
+        {
+            Result result = Result.Success;
+
+            DeclaredValuation = 0.0M;
+            CalculatedValuation = 0.0M;
+            UseArea = 0;
+
+            Valuations.Clear();
+
+            return result;
+        }
+
+        /// <summary>
+        /// Adds a periodic inspection schedule for each schedule setup of the given process state,
+        /// unless one with the same setup key is already present.
+        /// </summary>
+        public Result AddProcessStatePeriodicInspectionSchedules(string sProcessState)
+        {
+            Result result = Result.Success;
+            IApplicationProcessState appProcessState = (IApplicationProcessState)ServerApplication.NewComponent("Welririx.CDR.Use.ApplicationProcessState", null, UserInfo);
+
+            if (null != sProcessState && sProcessState.Length > 0 && null != appProcessState)
+            {
+                appProcessState.Code = sProcessState;
+                appProcessState.ApplicationType = ApplicationType;
+                result = appProcessState.LoadByID();
+            }
+
+            // Nothing is added when the state name is empty, the state is not found or its key is
+            // 1 or less.
+            if (result.IsSuccess && result.Code != Result.NoDataFound.Code && appProcessState.ProcessStateKey > 1)
+            {
+                Welririx.Core.Business.ComponentList PeriodicInspectionScheduleSetups = null;
+                result = ApplicationType.GetProcessStateInspectionScheduleSetups(appProcessState.ProcessStateKey, out PeriodicInspectionScheduleSetups);
+
+                if (result.IsSuccess && null != PeriodicInspectionScheduleSetups)
+                {
+                    foreach (object item in PeriodicInspectionScheduleSetups)
+                    {
+                        IPeriodicInspectionScheduleSetup inspsched2 = (IPeriodicInspectionScheduleSetup)ServerApplication.NewComponent("Welririx.CDR.Use.PeriodicInspectionScheduleSetup", null, UserInfo);
+                        // Items in the setup list are dictionary entries whose values are the
+                        // setups.
+                        DictionaryEntry entry = (DictionaryEntry)item;
+
+                        if (null != inspsched2)
+                        {
+                            inspsched2 = (IPeriodicInspectionScheduleSetup)entry.Value;
+                            // A setup is added by default. A condition formula can only turn this
+                            // off by returning a bool; any other return value, or a failed call,
+                            // leaves it on.
+                            bool bval = true;
+
+                            if (inspsched2.AddOnConditionFormula.HandlerKey > 1)
+                            {
+                                object returnval;
+                                result = ServerApplication.InvokeSpecificEvent(inspsched2.AddOnConditionFormula.HandlerKey, UserInfo, out returnval,
+                                    new object[] { this });
+                                if (result.IsSuccess && null != returnval && returnval.GetType() == typeof(bool))
+                                    bval = (bool)returnval;
+                            }
+
+                            // Setups marked to be added on hold are added even when their formula
+                            // says no.
+                            if (inspsched2.AddAsHold)
+                                bval = true;
+
+                            if (bval)
+                            {
+                                IPeriodicInspectionSchedule newSchedule = (IPeriodicInspectionSchedule)ServerApplication.NewComponent("Welririx.CDR.Use.PeriodicInspectionSchedule", null, UserInfo);
+
+                                if (null != newSchedule)
+                                {
+                                    newSchedule.PeriodicInspectionScheduleSetup.PeriodicInspectionScheduleSetupKey = inspsched2.PeriodicInspectionScheduleSetupKey;
+                                    newSchedule.UseApplication = this;
+                                    newSchedule.InspectionType = inspsched2.InspectionType;
+                                    newSchedule.AssignTo = inspsched2.AssignTo;
+                                    newSchedule.Comments = inspsched2.Comments;
+                                    newSchedule.IsAutoAssigned = inspsched2.IsAutoAssigned;
+                                    newSchedule.IsHold = inspsched2.IsHold;
+
+                                    // Each schedule gets its own copy of the setup's time
+                                    // schedule, so changes made to it later do not touch the
+                                    // setup.
+                                    Welririx.Resources.ITimeSchedule timeSched = (Welririx.Resources.ITimeSchedule)ServerApplication.NewComponent("Welririx.Resources.TimeSchedule", null, UserInfo);
+
+                                    if (null != timeSched)
+                                    {
+                                        result = inspsched2.TimeSchedule.LoadByKey();
+
+                                        if (result.IsSuccess)
+                                        {
+                                            timeSched.CopyFrom(inspsched2.TimeSchedule, false);
+                                            // The next date is cleared before the first save, so
+                                            // the copy does not carry over the setup's next date;
+                                            // it is computed from now after saving.
+                                            timeSched.NextScheduleDate = System.DateTime.MinValue;
+                                            result = timeSched.SaveTimeSchedule();
+
+                                            if (result.IsSuccess)
+                                            {
+                                                newSchedule.TimeSchedule = timeSched;
+                                                newSchedule.NextScheduled = System.DateTime.Now;
+
+                                                newSchedule.TimeSchedule.NextScheduleDate = System.DateTime.Now;
+                                                // The next date is computed from now, and both the
+                                                // schedule's next date and the starting date are set
+                                                // to that result.
+                                                newSchedule.TimeSchedule.SetNextScheduleDate(System.DateTime.Now);
+                                                newSchedule.NextScheduled = newSchedule.TimeSchedule.NextScheduleDate;
+                                                newSchedule.TimeSchedule.StartingDate = newSchedule.TimeSchedule.NextScheduleDate;
+                                                result = newSchedule.TimeSchedule.Update();
+                                                    }
+                                                }
+                                    }
+                                    newSchedule.ExpireDate = inspsched2.ExpireDate;
+                                    newSchedule.EffectiveDate = inspsched2.EffectiveDate;
+
+                                    // A schedule added on hold is always on hold, whatever IsHold
+                                    // on the setup says.
+                                    if (inspsched2.AddAsHold)
+                                    {
+                                        newSchedule.IsHold = true;
+                                    }
+
+                                    // A schedule for the same setup key is never added twice, so
+                                    // calling this again for the same state adds no duplicates.
+                                    foreach (IPeriodicInspectionSchedule psSched in PeriodicInspections)
+                                    {
+                                        if (psSched.PeriodicInspectionScheduleSetup.PeriodicInspectionScheduleSetupKey == newSchedule.PeriodicInspectionScheduleSetup.PeriodicInspectionScheduleSetupKey)
+                                        {
+                                            //Don't want to add it again
+                                            bval = false;
+                                        }
+                                    }
+
+                                    // A failed time schedule step keeps the schedule from being
+                                    // added and ends the loop below.
+                                    if (result.IsSuccess)
+                                    {
+                                        if (bval)
+                                            result = PeriodicInspections.Add(newSchedule);
+                                    }
+
+                                    if (result.HasFailed)
+                                        break;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Reloads the application and all its collections first, so the formula and the new fee
+        /// work on current data.
+        /// </summary>
+        private Result CheckAddReInspectionFee(IInspection oInsp, IAccessUser oAccUser, IUseApplication oLic)
+        {
+            Result result = Result.Success;
+            bool bReInspectionFee = false;
+
+            result = oLic.LoadByKey();
+
+            if (result.IsSuccess)
+                result = oLic.LoadAllApplicationCollections();
+
+            if (result.IsSuccess)
+                result = oInsp.InspectionType.LoadByKey();
+
+            // Only inspection types with a reinspection formula (handler key above 1) are handled.
+            // Otherwise the result of the loads is returned and nothing is changed.
+            if (result.IsSuccess && oInsp.InspectionType.ReInspectionFeeFormula.HandlerKey > 1)
+            {
+                if (result.IsSuccess)
+                {
+                    object returnValue;
+                    result = ServerApplication.InvokeSpecificEvent(oInsp.InspectionType.ReInspectionFeeFormula.HandlerKey, oAccUser, out returnValue, new object[] { oLic });
+
+                    // A fee is added only when the formula returns true as a bool. A failed call
+                    // or any other return value adds no fee.
+                    if (result.IsSuccess && null != returnValue && returnValue.GetType() == typeof(bool))
+                        bReInspectionFee = (bool)returnValue;
+                }
+
+                // A true formula result adds nothing when the type has no reinspection fee key
+                // above 1.
+                if (bReInspectionFee && oInsp.InspectionType.ReInspectionFee.FeeTypeKey > 1)
+                    result = oLic.AddFee(oInsp.InspectionType.ReInspectionFee.FeeTypeKey);
+
+                // The application is updated with the current activity date even when no fee was
+                // added.
+                if (result.IsSuccess)
+                {
+                    System.DateTime today = ServerApplication.GetDateNow();
+                    oLic.LastActivityDateTime = today;
+                    // Recursive processing is turned on for both objects, so the update also saves
+                    // the new fee with the application's collections.
+                    oLic.ProcessCollectionsRecursively = true;
+                    oLic.Application.ProcessCollectionsRecursively = true;
+
+                    result = oLic.Update();
+                }
+            }
+
+            return result;
+        }
+    }
+}
