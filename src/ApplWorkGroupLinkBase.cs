@@ -5,10 +5,10 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
+using IComponent = Welririx.Core.Business.IComponent;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Reporting;
-using Welririx.Core.Exceptions;
 
 namespace Welririx.CDR.Use {
     #region ApplWorkGroupLinkBase

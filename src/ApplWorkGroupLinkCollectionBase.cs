@@ -1,5 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 using Welririx.Core.Data;
 using System;
 using System.Collections;

@@ -1,15 +1,10 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Connector;
 using System.Xml.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Usage;
-using Welririx.Core.Metadata;
+using Welririx.Core.Data.Paging;
 using Welririx.CDR;
-using Welririx.Core.Interfaces;
-using Welririx.CDR.Billing;
-using Welririx.Core.AttachmentProviderLib;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Welririx.Resources;

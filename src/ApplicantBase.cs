@@ -10,11 +10,10 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Common;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessRule;
-using Welririx.Core.BusinessRuleProcessorNS;
+using Component = Welririx.Core.Business.Component;
+using IComponent = Welririx.Core.Business.IComponent;
 using Welririx.Core.Data;
 
 #endregion

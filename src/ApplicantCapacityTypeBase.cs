@@ -12,7 +12,7 @@ namespace Welririx.CDR.Use
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.ComponentCode;
+	using Component = Welririx.Core.Business.Component;
 
 	/// <summary>
 	/// This is a generated base class for <see cref="ApplicantCapacityType"/>. Code in the derived class will survive regenerations.

@@ -5,16 +5,11 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using System.Linq;
-using Welririx.CDR.Common;
 using System.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Threading;
 using Welririx.Resources;
-using Welririx.Security;
 using Welririx.CDR;
 
 namespace Welririx.CDR.Use

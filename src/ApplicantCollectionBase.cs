@@ -5,17 +5,10 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Usage;
-using Welririx.Core.Metadata;
 using Welririx.Core.Attributes;
-using Welririx.Core.Interfaces;
-using Welririx.Core.Connector;
-using Welririx.Core.Enumerators;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Logging;
-using Welririx.Core.Transfer;
+using Component = Welririx.Core.Business.Component;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Schema;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Use

@@ -4,13 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.ESA.Business;
-using Welririx.Globalization;
 using System.CodeDom.Compiler;
-using Welririx.Core.Data.Restriction;
-using Welririx.Core.Collections.Generics;
-using Welririx.Core.Framework.Licensing;
-using Welririx.Execution;
 using Welririx.Resources;
 
 namespace Welririx.CDR.Use

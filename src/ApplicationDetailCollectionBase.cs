@@ -4,12 +4,12 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Attributes;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Common.Configuration;
 
 namespace Welririx.CDR.Use {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Component Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
-using Welririx.Core.Utils;
 
 namespace Welririx.CDR.Use
 {

@@ -5,8 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Attachments.Business;
-using Welririx.CDR.Common;
 
 using Welririx.CDR.Use;
 

@@ -6,27 +6,9 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
-using Welririx.Core.Utils;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
-using Welririx.CDR.Common;
-using Welririx.CDR.Common.LocalData;
-using Welririx.CDR.Common.LocalData.ConFig;
-using Welririx.CDR.Common.LocalData.Equip;
-using Welririx.CDR.Common.LocalData.Flow;
-using Welririx.CDR.Common.LocalData.Index;
-using Welririx.CDR.Common.LocalData.Location;
-using Welririx.CDR.Common.LocalData.MultiContainer;
-using Welririx.CDR.Common.LocalData.PostCalc;
-using Welririx.CDR.Common.LocalData.Sampling;
-using Welririx.CDR.Common.LocalData.Schedule;
-using Welririx.CDR.Common.LocalData.SmartDefault;
-using Welririx.CDR.Common.LocalData.SystemNotification;
-using Welririx.CDR.Common.LocalData.Validation;
-using Welririx.CDR.Common.MasterRecords;
-using Welririx.CDR.Common.Utils;
-using Welririx.CDR.Dac;
 
 using Welririx.CDR.Use;
 

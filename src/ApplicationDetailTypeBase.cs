@@ -4,7 +4,6 @@ using Welririx.Core.AccessControl;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using System.Data.SqlClient;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
 

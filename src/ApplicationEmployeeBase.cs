@@ -10,7 +10,6 @@ namespace Welririx.CDR.Use
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Xml;
 	using Welririx.Resources;
 
 	#endregion

@@ -6,17 +6,10 @@ namespace Welririx.CDR.Use
     using System.Runtime.Serialization;
 
     using Welririx.Core;
-    using Welririx.Core.UserSecurity;
-    using Welririx.Core.Logging;
-    using Welririx.Core.SystemUtilities;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Welririx.Core.Schema;
 
     using Welririx.Core.Attributes;
-    using Welririx.Core.Scripting;
-    using Welririx.Core.Utility;
-    using Welririx.Use.Business;
 
 	/// <summary>
 	/// A collection of zero or more instances of the <see cref="Welririx.CDR.Use.ApplicationEmployee"/> class.

@@ -6,10 +6,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Interface;
-using Welririx.Core.Utility;
-using Welririx.Core.SecurityManagement;
-using Welririx.CDR.Attachments;
 
 namespace Welririx.CDR.Use
 {

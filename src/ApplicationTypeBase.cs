@@ -6,9 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Utilities;
-using Welririx.Utilities.Collections;
-using Welririx.Common;
 using Welririx.CDR;
 namespace Welririx.CDR.Use
 {

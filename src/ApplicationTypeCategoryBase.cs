@@ -1,11 +1,9 @@
 namespace Welririx.CDR.Use
 {
-    using Welririx.Configuration.Attachments;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Messaging.Client;
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;

@@ -8,7 +8,6 @@ namespace Welririx.CDR.Use
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Data.Sql;
 
 	using Welririx.CDR;
 	#endregion

@@ -6,10 +6,11 @@ namespace Welririx.CDR.Use
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Business;
+	using Component = Welririx.Core.Business.Component;
+	using IComponent = Welririx.Core.Business.IComponent;
+	using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Data.Sql;
-	using Welririx.Core.Logging;
 
 	using Welririx.CDR;
 	#endregion

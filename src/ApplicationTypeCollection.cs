@@ -3,14 +3,9 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
 using Welririx.Core.Security;
-using Welririx.Core.Business.Group;
 using Welririx.Core.Attributes;
-using Welririx.Core.Attributes.ComponentModel;
-using Welririx.Core.Reflection;
 
 
 namespace Welririx.CDR.Use

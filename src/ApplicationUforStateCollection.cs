@@ -5,9 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Security;
-using Welririx.Core.Services.SecurityManagement;
-using Welririx.Core.MetaData;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data;
 
 #pragma warning disable 1591

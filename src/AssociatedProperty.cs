@@ -9,36 +9,16 @@ using System.Linq;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Refinements;
-using Welririx.Core.DBAccess;
-using Welririx.Utilities;
-using Welririx.Utilities.ProductConfig;
-using Welririx.Utilities.Security;
-using Welririx.Utilities.Utilities;
 
 using Welririx.Addressing;
 using Welririx.AssetManagement;
 using Welririx.Property;
-using Welririx.GIS.MapLocate;
-using Welririx.DynamicUI.FieldHandlers;
-using CDRLoader=Welririx.CDR.CDRCommon.CDRLoaderV2;
 
 // Define aliases.
-using AddressAlias=Welririx.Addressing.Address;
-using AddressTypeAlias=Welririx.Addressing.AddressType;
-using StreetDirectionAlias=Welririx.Addressing.StreetDirection;
-using StreetNameAlias=Welririx.Addressing.StreetName;
-using StreetPostDirectionAlias=Welririx.Addressing.StreetPostDirection;
-using StreetPreDirectionAlias=Welririx.Addressing.StreetPreDirection;
-using StreetSuffixAlias=Welririx.Addressing.StreetSuffix;
-using UnitPrefixAlias=Welririx.Addressing.UnitPrefix;
-using UnitTypeAlias=Welririx.Addressing.UnitType;
 
 using Welririx.AssetManagement;
-using Welririx.Common;
 using Welririx.Property;
 using Welririx.Core.Security;
-using Welririx.WebContent.Generic;
 
 
 namespace Welririx.CDR.Use

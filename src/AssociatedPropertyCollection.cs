@@ -4,14 +4,10 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Business.DataSpooling;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.SqlPaging;
 using Welririx.Core.Data;
 using Welririx.Core.Security;
-using Welririx.Core.Validation;
-using Welririx.Core.Validation.Rules;
 
 namespace Welririx.CDR.Use
 {

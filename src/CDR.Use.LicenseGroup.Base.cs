@@ -7,11 +7,8 @@ using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Error_Handling;
 using Welririx.CDR.Use;
-using Welririx.CDR.Base;
 
 namespace Welririx.CDR.Use
 {

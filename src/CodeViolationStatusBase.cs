@@ -5,7 +5,6 @@ namespace Welririx.CDR.Use
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Exceptions;
 
     [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class CodeViolationStatusBase : ComponentCode, ICodeViolationStatusBase

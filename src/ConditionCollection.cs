@@ -5,10 +5,8 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Security;
-using Welririx.Core.Utility;
 
 namespace Welririx.CDR.Use
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Server;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 

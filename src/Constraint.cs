@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -8,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Use
 {

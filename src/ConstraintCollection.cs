@@ -8,9 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Services.Management;
 using Welririx.Core.Attributes;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Use
 {

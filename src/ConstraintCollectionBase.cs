@@ -10,9 +10,9 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Services.Management;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Attributes;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Use
 {

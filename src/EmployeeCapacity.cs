@@ -5,18 +5,9 @@ namespace Welririx.CDR.Use
     using Welririx.Core.AccessControl;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.ComponentCode;
     using Welririx.Core.Data;
-    using Welririx.Core.QueryLanguage;
-    using Welririx.Core.Rule;
-    using Welririx.Core.TypedCollections;
-    using Welririx.Core.Utilities.Assemblers;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using Welririx.CDR.Relationship;
-    using Welririx.Core.Net.Configuration;
-    using Welririx.Core.Common.BPELWebService;
-    using Welririx.File;
     /// <summary>
     /// Saves of an employee capacity code run inside one named transaction each, so a failed add,
     /// update or delete leaves no partial change.

@@ -7,16 +7,9 @@ namespace Welririx.CDR.Use
     using Welririx.Core.AccessControl;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.ComponentCode;
     using Welririx.Core.Data;
-    using Welririx.Core.QueryLanguage;
-    using Welririx.Core.Rule;
-    using Welririx.Core.TypedCollections;
-    using Welririx.Core.Utilities.Assemblers;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using Welririx.Core.Net.Configuration;
-    using Welririx.File;
     /// <summary>
     /// EmployeeCapacity Class related to table USEEMPCAPACITY's comments:
     /// ***CDR Comment Start***

@@ -7,8 +7,9 @@ using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
+using IComponent = Welririx.Core.Business.IComponent;
 using Welririx.Core.Data;
-using Welririx.Core.Messaging;
 using Welririx.CDR;
 
 

@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 using Welririx.CDR;
 using Welririx.Core.Data;
 

@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Config = Welririx.Config;
 
 namespace Welririx.CDR.Use
 {

@@ -8,9 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Enum;
-using Welririx.Core.Collections;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Data.Paging;
 using Core = Welririx.Core;
 

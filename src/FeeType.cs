@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using System.Data.SqlClient;
 using System.Collections;
 using System.Runtime.Serialization;
 

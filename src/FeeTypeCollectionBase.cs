@@ -3,26 +3,13 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Messages;
-using Welririx.Core.Utils;
-using Welririx.Core.Localization;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Generator;
-using Welririx.Core.Localization.LocalizationMgmt;
-using Welririx.Core.Data.RBL.DBLinkage;
-using Welririx.Core.RegulatoryLibraryApi;
 
-using Welririx.CDR.Common;
 using Welririx.CDR.Use;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utils.Helpers;
-using Welririx.Core.Messages.Attributes;
-using Welririx.Security.Permissions;
 
 namespace Welririx.CDR.Use
 {

@@ -2,12 +2,9 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 
-using Welririx.CDR.Features;
-using Welririx.Configuration;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
 
 namespace Welririx.CDR.Use
 {

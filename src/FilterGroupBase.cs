@@ -6,11 +6,9 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.CDR;
-using Welririx.CDR.Attributes;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.DataServices;
 using Welririx.Core.Security;
 
 

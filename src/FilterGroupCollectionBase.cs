@@ -2,15 +2,11 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 
-using Welririx.CDR.Features;
-using Welririx.Collections;
-using Welririx.Configuration;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
-using Welririx.Core.SqlBuilder.Interface;
+using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Use
 {

@@ -1,13 +1,8 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Messaging;
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
 using Welririx.CDR;
-using Welririx.CDR.Fee;
-using Welririx.CDR.Security;
-using Welririx.GIS;
 using Welririx.Resources;
 
 namespace Welririx.CDR.Use

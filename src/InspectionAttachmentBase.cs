@@ -2,7 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using System;
 using System.CodeDom.Compiler;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -4,12 +4,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Util;
 using Welririx.Core.Attributes;
-using Welririx.Core.Framework;
-using Welririx.Security;
-using Welririx.CDR.Framework;
 using Welririx.Core.Business;
 namespace Welririx.CDR.Use
 {

@@ -1,14 +1,11 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.CDR.Business;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Schema;
 using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utils;
 
 namespace Welririx.CDR.Use
 {

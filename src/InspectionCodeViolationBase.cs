@@ -3,15 +3,11 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Welririx.Utilities;
-using Welririx.Utilities.Errors;
 using Welririx.Core;
 using Welririx.CDR;
-using Welririx.Core.Schema;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Security;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Use

@@ -3,14 +3,13 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using Welririx.CDR.Business;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Schema;
 using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utils;
 
 namespace Welririx.CDR.Use
 {

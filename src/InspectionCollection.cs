@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 
-using Welririx.CDR.Use.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Utilities;
 
 namespace Welririx.CDR.Use {
     /// <summary>

@@ -5,6 +5,7 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
+using Attributes = Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Use
 {

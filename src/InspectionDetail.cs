@@ -6,7 +6,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 
 using Welririx.CDR.Use;
-using Welririx.CDR.Use.BLL;
 
 namespace Welririx.CDR.Use
 {

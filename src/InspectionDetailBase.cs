@@ -5,16 +5,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Attachments = Welririx.Core.Attachments;
-using NamedValues = Welririx.Core.NamedValues;
-using QueueItems = Welririx.Core.QueueItems;
-using SecurityResults = Welririx.Core.SecurityResults;
-using SecurityEntryPoint = Welririx.Core.SecurityEntryPoint;
-using AutoDoc = Welririx.Core.AutoDoc;
-using StaticDataLoader = Welririx.Core.StaticDataLoader;
-using QueryConditions = Welririx.Core.QueryConditions;
-using Audit = Welririx.Core.Audit;
-using AuditScore = Welririx.Core.AuditScore;
-using AuditScores = Welririx.Core.AuditScores;
 using VisibilityLevel = Welririx.Core.Attributes.ClientVisibility.VisibilityLevel;
 namespace Welririx.CDR.Use
 {

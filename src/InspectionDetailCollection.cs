@@ -3,10 +3,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Queries; 
 using Welririx.Core.Business;
 using Welririx.CDR.Use;
-using Welririx.CDR.Use.BLL;
 
 namespace Welririx.CDR.Use
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Utilities;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
@@ -9,7 +8,6 @@ using Welririx.Core.Security;
 using Welririx.Core.Business;
 
 using Welririx.CDR.Use;
-using Welririx.CDR.Use.BLL;
 
 namespace Welririx.CDR.Use
 {

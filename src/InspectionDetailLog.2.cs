@@ -6,12 +6,11 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
+using Welririx.Core.Attributes;
 
 using Welririx.CDR;
-using Welririx.CDR.Common;
 using Welririx.CDR.Use;
 
-using Welririx.Core.Util;
 
 namespace Welririx.CDR.Use
 {
@@ -20,6 +19,7 @@ namespace Welririx.CDR.Use
     /// internal operation in its own named transaction.
     /// </summary>
     [Serializable()]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.All)]
     public class InspectionDetailLog : InspectionDetailLogBase, IInspectionDetailLog
     {
         public InspectionDetailLog(SerializationInfo info, StreamingContext context) : base(info, context)

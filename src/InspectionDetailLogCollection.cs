@@ -7,10 +7,8 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Util;
 
 using Welririx.CDR;
-using Welririx.CDR.Common;
 using Welririx.CDR.Use;
 
 namespace Welririx.CDR.Use

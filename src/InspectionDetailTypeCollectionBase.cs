@@ -8,6 +8,8 @@ namespace Welririx.CDR.Use
     using System.ComponentModel;
     using Welririx.Core;
     using Welririx.Core.Business;
+    using Component = Welririx.Core.Business.Component;
+    using ComponentCollection = Welririx.Core.Business.ComponentCollection;
     using Welririx.Core.Data;
     using Welririx.Core.Attributes;
 

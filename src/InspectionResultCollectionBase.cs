@@ -6,20 +6,12 @@ namespace Welririx.CDR.Use
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
 
-	using Welririx.Common;
-	using Welririx.Common.Region;
-	using Welririx.Common.System;
-	using Welririx.Common.Location;
 
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Utility.Logging;
-	using Welririx.Core.Security.Authentication;
-	using Welririx.Core.Data.DataProvider.DataServices;
-	using Welririx.Core.Data.DataProvider.FileServices;
 
 #pragma warning disable 0168, 0219, 1591
 

@@ -6,9 +6,7 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Serializer;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Use

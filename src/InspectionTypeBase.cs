@@ -11,7 +11,6 @@ namespace Welririx.CDR.Use
 	using Welririx.Core.Security;
 	using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.CDR.Business;
 
 	/// <summary>
 	/// Provides typed access to the properties of rows in the Welririx.CDR.Use.USEINSPTYPE table.

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Welririx;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Search;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;

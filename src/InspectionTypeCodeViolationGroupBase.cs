@@ -8,13 +8,7 @@ namespace Welririx.CDR.Use
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Security;
-    using Welririx.Core.Framework;
-    using Welririx.Core.Messaging;
-    using Welririx.Core.Transaction;
-    using Welririx.Core.Resource;
-    using Welririx.Core.Localization;
     using Welririx.Core.Business;
-    using Attachments;
     using Welririx.Core.Attributes;
 
 [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

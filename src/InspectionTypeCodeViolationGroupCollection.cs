@@ -6,10 +6,10 @@ using System.Runtime.Serialization;
 using Welririx;
 using Welririx.Core;
 using Welririx.Core.Business;
+using IComponent = Welririx.Core.Business.IComponent;
 using Welririx.Core.Security;
 
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Search;
 
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;

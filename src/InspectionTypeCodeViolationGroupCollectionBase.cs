@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Security;
-using Welririx.Core.UserPreferences;
-using Welririx.Core.Search;
 using Welririx.Core.Attributes;
 
 using Welririx.Core.Data.Paging;

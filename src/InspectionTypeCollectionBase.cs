@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 

@@ -8,13 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
 using Welririx.Core.Security;
-using Welririx.Core.SecurityProxy.Data;
-using Welririx.Core.SecurityProxy.Business;
-using Welririx.Foundation;
-using Welririx.Foundation.Data;
-using Welririx.Foundation.Business;
 
 namespace Welririx.CDR.Use
 {

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Welririx.Core;
 using Welririx.Core.Business;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 

@@ -2,9 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
-using Welririx.CodeGeneration;
-using Welririx.Framework.Logging;
 
 
 namespace Welririx.CDR.Use

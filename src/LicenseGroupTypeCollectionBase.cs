@@ -9,16 +9,11 @@ using System.Collections;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Welririx.CodeGeneration;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Sql;
-using Welririx.Core.Utility;
-using Welririx.Framework.Utility;
 using System.Collections.Generic;
 
 namespace Welririx.CDR.Use

@@ -7,20 +7,11 @@ using System.Runtime.CompilerServices;
 using System.Resources;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
+using IComponent = Welririx.Core.Business.IComponent;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attachments;
-using Welririx.Core.EmailQueue;
-using Welririx.Core.Fns;
-using Welririx.Core.Fns.Calendar;
-using Welririx.Core.Fns.Fees;
-using Welririx.Core.Invoicing;
-using Welririx.Core.Logging;
-using Welririx.Core.Person;
-using Welririx.Core.Reporting;
-using Welririx.Core.Scheduler;
-using Welririx.Core.Validation;
-using Welririx.Core.XmlActions;
 using Welririx.CDR.Use;
 // Start additional namespaces
 // End additional namespaces

@@ -1,22 +1,14 @@
 namespace Welririx.CDR.Use
 {
 	using System;
-    using System.Data.SqlClient;
     using System.Runtime.Serialization;
     using System.CodeDom.Compiler;
 
 	using Welririx.Core;
-	using Welririx.Utilities;
-	using Welririx.Core.Build;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Data.Emitter;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Attributes.Data;
-	using Welririx.Core.Attributes.Process;
-	using Welririx.Core.Attributes.Controller;
-	using Welririx.Core.Attributes.Persistence;
 	
 	/// <summary>
 	/// Add, Update and Delete each run their inner step inside their own transaction and return a

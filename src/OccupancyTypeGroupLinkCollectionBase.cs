@@ -4,12 +4,10 @@ namespace Welririx.CDR.Use
 	using System.CodeDom.Compiler;
 	
 	using Welririx.Core;
-	using Welririx.Core.Build;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Attributes.Data;
 			
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")]
 	public class OccupancyTypeGroupLinkCollectionBase : LinkComponentCollection, IOccupancyTypeGroupLinkCollectionBase

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Business;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Security;
 using Welririx.Core.Data;

@@ -4,12 +4,9 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Where;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using APPLICATIONENGINE = Welririx.Core.ExposedObjects.APPLICATIONENGINE;
-using SIGNAL = Welririx.Core.ExposedObjects.SIGNAL;
 
 namespace Welririx.CDR.Use
 {

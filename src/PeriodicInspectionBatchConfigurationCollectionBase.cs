@@ -2,13 +2,11 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Binding;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using UPDATABLECOLLECTIONs = Welririx.Core.ExposedObjects.UPDATABLECOLLECTIONs;
 
 namespace Welririx.CDR.Use
 {

@@ -7,10 +7,8 @@ namespace Welririx.CDR.Use
 
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.Tasks;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Data.SqlParser;
 
     /// <summary>
     ///      A collection of type <c>PeriodicInspectionGeneration</c>

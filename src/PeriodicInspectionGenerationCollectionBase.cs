@@ -8,12 +8,10 @@ namespace Welririx.CDR.Use
 
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Exceptions;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.Tasks;
+    using Component = Welririx.Core.Business.Component;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Data.SqlParser;
     using Welririx.Core.Security;
 
     /// <summary>

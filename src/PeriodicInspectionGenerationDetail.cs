@@ -4,28 +4,15 @@ using System.Security.Principal;
 using System.Data.Common;
 
 
-using System.Data.OleDb;
 
 using Welririx.Core;
-using Welririx.Core.Client;
-using Welririx.Core.ErrorManager;
-using Welririx.Core.Utilities;
-using Welririx.Core.Logging;
-using Welririx.Core.SystemAdministration;
-using Welririx.Core.SystemAdministration.CodePickList;
-using Welririx.Core.Utilities.Undefined;
-using Welririx.Core.Utilities.TypeFactory;
-using Welririx.Core.Utilities.Significant;
 using Welririx.Core.Security;
-using Welririx.Core.Utilities.ClassExtension;
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 
-using Welririx.Core.SystemAdministration.Criteria;
 
-using Welririx.CDR.Common.Objects;
 
 namespace Welririx.CDR.Use
 {

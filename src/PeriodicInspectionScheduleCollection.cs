@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Internal.Core.Data.Paging;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 

@@ -4,15 +4,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Collections;
-using Welririx.Core.Business.Utility;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Query;
-using Welririx.Core.Utility;
-using Welririx.Diagnostics;
-using Welririx.Security;
-using Welririx.Serialization;
 
 namespace Welririx.CDR.Use
 {  

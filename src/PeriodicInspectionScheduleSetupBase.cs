@@ -5,10 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentModel.Design;
 using Welririx.Core.Data;
-using Welririx.Core.LegacyAdapter;
-using Welririx.Core.Utility;
 using Welririx.Resources;
 using Welririx.CDR.Use;
 

@@ -1,13 +1,8 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Text;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Collections;
-using Welririx.Core.Business.Utility;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
-using Welririx.Core.Query;
 using Welririx.Core.Data;
 namespace Welririx.CDR.Use
 {    

@@ -4,18 +4,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Collections;
-using Welririx.Core.Business.Serialization;
-using Welririx.Core.Business.Utility;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
-using Welririx.Core.Query;
 using Welririx.Core.Data;
-using Welririx.Diagnostics;
-using Welririx.Security;
-using Welririx.Serialization;
-using Welririx.Serialization.MetaData;
-using Welririx.Reflection;
 namespace Welririx.CDR.Use
 {   
   /// <summary>

@@ -3,9 +3,7 @@ using System.Runtime.Serialization;
 using System.Security.Principal;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Xml;
 
 #region Extensions Region
 #region Using Extensions

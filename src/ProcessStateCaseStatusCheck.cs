@@ -6,9 +6,7 @@ using Welririx.Core.Data;
 using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
 
-using Welririx.CDR.Common;
 
 
 namespace Welririx.CDR.Use

@@ -7,9 +7,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.PluginSupport;
-using Welririx.Core.Log;
-using Welririx.Core.ModuleSupport;
 
 namespace Welririx.CDR.Use
 {

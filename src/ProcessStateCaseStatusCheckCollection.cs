@@ -6,8 +6,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
-using Welririx.Core.Utils.Parser;
 
 namespace Welririx.CDR.Use
 {

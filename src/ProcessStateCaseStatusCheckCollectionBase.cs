@@ -8,7 +8,8 @@ using Welririx.Core.Data;
 using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Utils.Parser;
+using Welririx.Core.Attributes;
+using Attributes = Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Use
 {

@@ -10,10 +10,7 @@ namespace Welririx.CDR.Use
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Schemas;
     using Welririx.Core.Security;
-    using Welririx.Core.WorkFlow; 
-    using Welririx.Common; 
     using System.Xml.Serialization; 
   
 

@@ -1,10 +1,8 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using System;
 using System.Runtime.Serialization;
-using Welririx.CDR.Use.Validation;
 
 namespace Welririx.CDR.Use
 {

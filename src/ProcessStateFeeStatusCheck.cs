@@ -1,10 +1,7 @@
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.LicenseTransfer;
-using Welririx.Core.Logging;
 using Welririx.Core.Security;
-using Welririx.Util;
 using System;
 using System.Runtime.Serialization;
 

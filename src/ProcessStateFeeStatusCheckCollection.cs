@@ -1,12 +1,9 @@
 using System;
-using System.Data.OleDb;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.LicenseTransfer;
-using Welririx.Core.Logging;
 using Welririx.Core.Security;
 
 namespace Welririx.CDR.Use

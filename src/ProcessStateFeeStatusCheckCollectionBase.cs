@@ -7,12 +7,12 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
 using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.Search;
 
 namespace Welririx.CDR.Use
 {

@@ -1,13 +1,8 @@
 using System;
 using Welririx;
-using Welririx.Foundation;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Messages;
-using Welririx.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Sql;
-using Welririx.Core.Logging;
 
 namespace Welririx.CDR.Use
 {

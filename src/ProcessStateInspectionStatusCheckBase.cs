@@ -4,10 +4,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Common;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
-using Welririx.Core.Maintenance;
 using Welririx.Core.Attributes;
 
 using Welririx.CDR.Use;

@@ -1,9 +1,7 @@
 using System;
 using Welririx;
-using Welririx.Foundation;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Messages;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 

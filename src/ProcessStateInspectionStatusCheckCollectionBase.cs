@@ -4,9 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.CDR;
-using Welririx.Core.Business.Messages;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 
 namespace Welririx.CDR.Use
 {

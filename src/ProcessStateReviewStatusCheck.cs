@@ -2,14 +2,11 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using Welririx.Core;
-using Welririx.Core.Messaging;
-using Welririx.Core.Utility;
 using Welririx.Core.Security;
-using Welririx.Core.Security.Messaging;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Reporting;
 
 namespace Welririx.CDR.Use
 {

@@ -1,5 +1,4 @@
 using Welririx.Core;
-using Welririx.Core.Xml;
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.XPath;

@@ -3,16 +3,13 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using Welririx.Core;
-using Welririx.Core.Messaging;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Security;
-using Welririx.Core.Security.Messaging;
 using Welririx.Core.Attributes;
-using Welririx.Core.Reporting;
-using Welririx.CDR.Common.Core;
 
 
 namespace Welririx.CDR.Use

@@ -8,17 +8,7 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core;
 using Welririx.Core.Security;
-using Welririx.Core.Workflow;
-using Welririx.Core.Metadata;
-using Welririx.Core.Culture;
-using Welririx.Core.Utils;
-using Welririx.Core.Notifications;
-using Welririx.Core.Print;
-using Welririx.Utilities;
 using Welririx.Resources;
-using Welririx.Attachments;
-using Welririx.Attachments.Data;
-using Welririx.CDR.Use.Overrides.Metadata;
 using Welririx.CDR.Use;
 
 namespace Welririx.CDR.Use

@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Extensions;
 using Welririx.Resources;
 using System.Runtime.Serialization;
 using System.Text;

@@ -7,15 +7,10 @@ using System.Security.Cryptography;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Conversion;
 using Welririx.Core.Attributes;
-using Welririx.Presentation;
 using Welririx.Core.Business;
-using Welririx.Core.Portal;
-using Welririx.Core.Ruleengine;
-using Welririx.Core.Reporting;
-using Welririx.Core.Reporting.Objects;
-using Welririx.Core.Reporting.Support;
+using Component = Welririx.Core.Business.Component;
+using IComponent = Welririx.Core.Business.IComponent;
 using Welririx.Core.Attachments;
 
 namespace Welririx.CDR.Use

@@ -1,11 +1,9 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Criteria;
 using System.Runtime.Serialization;
 
 namespace Welririx.CDR.Use

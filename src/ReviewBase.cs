@@ -8,7 +8,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.CDR;
 using Welririx.CDR.Use;
-using Welririx.Core.Caching;
 using Welririx.Resources;
 
 namespace Welririx.CDR.Use

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.SystemManager;
-using Welririx.Core.SystemManager.ADM;
 using Welririx.Core.Data;
 #pragma warning disable 1591
 

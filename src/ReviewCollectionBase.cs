@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.SystemManager.ADM;
 #pragma warning disable 1591
 
 namespace Welririx.CDR.Use {

@@ -7,9 +7,6 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
-using Welririx.Core.Reporting;
-using Welririx.Core.Resources;
 using Welririx.Core.Security;
 
 namespace Welririx.CDR.Use

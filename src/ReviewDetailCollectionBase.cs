@@ -9,9 +9,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
-using Welririx.Core.Reporting;
-using Welririx.Core.Resources;
 using Welririx.Core.Security;
 
 using System.CodeDom.Compiler;

@@ -3,10 +3,7 @@ using System.Runtime.Serialization;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Adapters;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities.CultureHelper;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Use
 {

@@ -2,18 +2,12 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Common;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Deferral;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Attachments;
-using Welririx.Core.Dynamic;
 using Welririx.Core.Attributes;
-using Welririx.CDR.Secure;
 using Welririx.CDR.Use;
-using Welririx.CDR.Common;
 namespace Welririx.CDR.Use
 {
 /// <summary>Class representing the Generated Base to use when creating a ReviewDetailType compatible with a ReviewDetailTypeCollection.</summary>

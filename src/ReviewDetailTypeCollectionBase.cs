@@ -6,13 +6,12 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Adapters;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities.CultureHelper;
-using Welririx.Core.Web;
+using Component = Welririx.Core.Business.Component;
+using IComponent = Welririx.Core.Business.IComponent;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Attributes;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Use
 {

@@ -4,11 +4,9 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Security;
-using Welririx.Core.Serialize;
 
 using Welririx.CDR.Use;
 using Welririx.Resources;
-using Welririx.BusProc;
 
 namespace Welririx.CDR.Use {
 	/// <summary>

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections.Generic;
-using Welririx.Core.Interface.Security;
 
 namespace Welririx.CDR.Use
 {

@@ -4,12 +4,10 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.IPSFramework.SchemaInformation;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections.Generic;
-using Welririx.Core.Interface.Security;
 
 namespace Welririx.CDR.Use
 {

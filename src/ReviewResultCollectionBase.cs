@@ -5,7 +5,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.State;
 
 namespace Welririx.CDR.Use
 {

@@ -2,10 +2,8 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.Query;
 using Welririx.Core.Business;
 using System.Xml.Serialization;
-using Welririx.CDR.Attach;
 using System.Runtime.Serialization;
 
 namespace Welririx.CDR.Use

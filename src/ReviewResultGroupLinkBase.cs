@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Storage;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 

@@ -5,13 +5,7 @@ namespace Welririx.CDR.Use
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Engines;
-	using Welririx.Core.Engines.BE;
-	using Welririx.Core.Messages;
 	using Welririx.Core.Security;
-	using Welririx.Core.Utils;
-	using Welririx.Core.Xml;
-	using Welririx.Core.XslCache;
 
 	#region ReviewType
 

@@ -1,12 +1,12 @@
 using System;
 using System.Web;
-using System.Data.OleDb;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Utilities;
-using Welririx.Core.Logging;
 
 namespace Welririx.CDR.Use
 {

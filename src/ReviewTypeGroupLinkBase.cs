@@ -1,10 +1,8 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 

@@ -1,25 +1,14 @@
 using System;
 using Welririx.Core;
-using Welririx.Utilities;
 using Welririx.Core.Data;
-using Welririx.Core.Managers;
-using Welririx.Core.DataViews;
 using Welririx.Core.Attributes;
-using Welririx.Core.Translation;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using System.Xml.Serialization;
 using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
 using Welririx.Core.AccessControl;
-using Welririx.Core.BusOwner.Module;
-using Welririx.Core.Logging.Managers;
-using Welririx.Core.Business.Managers;
-using Welririx.Core.Data.Paging.Managers;
-using Welririx.Core.Collections.Managers;
-using Welririx.Core.BusOwner.Module.Managers;
 
 namespace Welririx.CDR.Use
 {

@@ -7,10 +7,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Expressions;
-using Welririx.Core.Global;
-using Welririx.Core.Rules;
 
 
 namespace Welririx.CDR.Use

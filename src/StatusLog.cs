@@ -2,21 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validation;
 using Welririx.Core.Data;
-using Welririx.Core.Configuration;
-using Welririx.Core.Configuration.Internal;
-using Welririx.Core.Data.Adapter;
-using Welririx.Core.Data.Adapter.CustomCode;
-using Welririx.Core.Interface;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Utilities;
-using Welririx.Core.Workflow;
-using Welririx.CDR.Common;
-using Welririx.CDR.Bus.BusinessRule.CSharp;
-using Welririx.CDR.Use.BusinessRules.CSharp;
 
 namespace Welririx.CDR.Use
 {

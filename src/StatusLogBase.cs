@@ -7,12 +7,9 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core.Data;
 using System.CodeDom.Compiler;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Logging;
-using Welririx.Core.Logging.BusinessLogEntryTableAdapters;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Resources;

@@ -3,16 +3,13 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.CDR.Bus.BusinessRule.CSharp;
-using Welririx.CDR.Common;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
+using IComponent = Welririx.Core.Business.IComponent;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Adapter;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
 
 namespace Welririx.CDR.Use
 {

@@ -3,12 +3,6 @@ namespace Welririx.CDR.Use
 	using System;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
-	using Welririx.Common;
-	using Welririx.Utility;
-	using Welririx.Extensibility;
-	using Welririx.Common.BusinessRules;
-	using Welririx.CDR.Common.BusinessRules;
-	using Welririx.CDR.Common.Entities;
 
 	/// <summary>
 	/// <para>Represents use application supervisor approval records.</para>

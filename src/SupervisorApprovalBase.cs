@@ -1,18 +1,13 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using Welririx.Core.Definition;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Globalization;
 using Welririx.Core.Security;
-using Welririx.Core.ExceptionHandling;
-using Welririx.Core.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Core.Services.Messaging;
 using Welririx.Billing;
 
 namespace Welririx.CDR.Use

@@ -4,12 +4,8 @@ namespace Welririx.CDR.Use
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using Welririx.Core;
-	using Welririx.Utility;
-	using Welririx.Security.Cryptography;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.CDR.Common.BusinessRules;
-	using Welririx.CDR.Common.Entities;
 
 	/// <summary>
 	/// <para>A collection of <see cref="SupervisorApproval"></see> components.</para>

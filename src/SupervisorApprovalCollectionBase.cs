@@ -5,13 +5,11 @@ namespace Welririx.CDR.Use
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using Welririx.Core;
-	using Welririx.Common;
-	using Welririx.Common.Utility;
-	using Welririx.Utility;
-	using Welririx.Security.Cryptography;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
+	using Component = Welririx.Core.Business.Component;
+	using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 	using System.CodeDom.Compiler;
 	using Welririx.Core.Data.Paging;
 

@@ -10,10 +10,8 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
+using IComponent = Welririx.Core.Business.IComponent;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.DeveloperAttributes;
-using Welririx.Authorization;
 
 namespace Welririx.CDR.Use
 {

@@ -6,7 +6,6 @@ namespace Welririx.CDR.Use
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Engines.BE;
 
 	/*************************************************************************************
 		Class		:	ReviewType

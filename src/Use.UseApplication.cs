@@ -2,30 +2,16 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 
-using Welririx.CDR.Common;
-using Welririx.CDR.Expression;
-using Welririx.CDR.PropertyInformation;
-using Welririx.AssetManagement.Common;
 using Welririx.GISLib;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.AccessControl;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
-using Welririx.Core.Calendar;
-using Welririx.Core.Conditions;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
 using Welririx.Core.Data;
-using Welririx.Core.Method;
-using Welririx.Core.Workflow;
 using Welririx.Billing;
-using Welririx.FeeCalculation;
 using Welririx.Resources;
-using Welririx.Attachments;
-using Welririx.Core.Validators;
-using Welririx.Core.ValueObjects;
-using Welririx.WorklistProcessing;
-using Welririx.Core.Extension;
 
 
 

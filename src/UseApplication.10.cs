@@ -6,11 +6,7 @@ using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Resources;
-using Welririx.Resources.Facilities.FacilitiesExtension;
-using Welririx.Resources.FeeAccounting;
-using Attachments;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Use

@@ -11,20 +11,9 @@ namespace Welririx.CDR.Use
 	using Welririx.Core.Attributes;
 	using Welririx.Core.BatchProcessing;
 	using Welririx.Core.Business;
-	using Welririx.Core.ContactManagement;
-	using Welririx.Core.Logging;
 	using Welririx.Resources;
-	using Welririx.Core.Security.Authorization;
-	using Welririx.MvpHelpers;
-	using Welririx.AISLib;
-	using Welririx.Data;
 	using Welririx.Property;
-	using Welririx.Lib;
-	using CDR.Resources;
 	using Welririx.CDR.Use;
-	using Welririx.CDR.Resources;
-	using Welririx.CDR.Resources.Criteria;
-	using Welririx.Core.Collections;
 
 	/// <summary>
 	/// Summary description for UseApplication.

@@ -6,11 +6,8 @@ using System.Collections;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Naming;
-using Welririx.Core.Naming.Types;
 using Welririx.Core.Security;
 using Welririx.Core.Attachments;
-using Welririx.Core.Configuration;
 using Welririx.Core.BatchProcessing;
 
 using Welririx.CDR;

@@ -6,24 +6,11 @@ using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.Naming;
-using Welririx.Core.Session;
 using Welririx.Core.Security;
 using Welririx.GISLib;
 using Welririx.CDR;
 using Welririx.CDR.Use;
-using Welririx.CDR.Use.FeeRelations;
-using Welririx.CDR.CDRSystem;
 using Welririx.CDR.CodeEnforcement;
-using Welririx.CDR.CodeEnforcement.CaseRelations;
-using Welririx.CDR.Licensing;
-using Welririx.CDR.Licensing.LicenseRelations;
-using Welririx.CDR.Logging;
-using Welririx.CDR.MarkupLanguage;
-using Welririx.CDR.MarkupLanguage.MaintenanceApplicationMarkup;
-using Welririx.CDR.Use.UseLicenseRelations;
-using Welririx.CDR.Use.UseFeeRelations;
-using Welririx.CDR.Use.UseWorkflow;
 #endregion
 namespace Welririx.CDR.Use
 {

@@ -5,9 +5,7 @@ using System.ComponentModel;
 using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.ReferenceFramework;
 using Welririx.Core.BatchProcessing;
-using Welririx.People;
 using Welririx.Resources;
 
 #pragma warning disable 1591

@@ -10,12 +10,8 @@ using Welririx.Core.BatchProcessing;
 using Welririx.Core.BatchManager;
 using Welririx.Core.BatchManager.BatchTasks;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Attributes;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Filters;
-using Welririx.Core.Data.Providers;
 using Welririx.CDR;
-using Welririx.CDR.Resources;
 using Welririx.GISLib;
 using Welririx.Resources;
 

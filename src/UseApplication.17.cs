@@ -3,14 +3,10 @@ namespace Welririx.CDR.Use
 	using System;
 	using System.Collections;
 	using System.Data;
-	using Welririx.Common.Attachments;
-	using Welririx.CDR.Common;
-	using Welririx.CDR.UtilityBilling;
 	using Welririx.Core;
 	using Welririx.Core.BatchManager.BatchTasks;
 	using Welririx.Core.BatchProcessing;
 	using Welririx.Core.Business;
-	using Welririx.Core.Configuration;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
 	using Welririx.GISLib;

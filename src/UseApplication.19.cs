@@ -7,24 +7,18 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Data;
 
-using Welririx.Attachments;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.BatchManager.BatchTasks;
-using Welririx.Core.ConfigurationNew.Derived.GIS;
 using Welririx.GISLib;
-using Welririx.Util;
 using Welririx.CDR;
-using Welririx.CDRCommon;
 using Welririx.Billing;
 using Welririx.Core.ConfigurationNew;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
 using Welririx.Resources;
-using Welririx.Reporting.Static;
-using Welririx.UseReportingWrapper;
 #endregion
 
 namespace Welririx.CDR.Use

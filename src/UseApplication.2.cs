@@ -1,29 +1,18 @@
 using System;
-using System.Data.SqlClient;
 using System.Security.Permissions;
 
 using Welririx.Core;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Business.BusinessRule;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.SqlConstructs;
-using Welririx.Core.Messages;
 using Welririx.Core.Business;
 
-using Welririx.Foundation;
-using Welririx.Foundation.Location.Revision;
-using Welririx.Foundation.Persons.Address;
 
 using Welririx.Property;
-using Welririx.Property.Collection;
 
 using Welririx.GISLib;
 
-using Welririx.Module.Attachment;
-using Welririx.Module.FileAttachment;
 
-using Welririx.CDRCommon.CirculationGraph;
 
 namespace Welririx.CDR.Use
 {

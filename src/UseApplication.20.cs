@@ -6,16 +6,11 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Resources;
 using Welririx.CDR;
-using Welririx.CDR.Common;
-using Welririx.CDR.Business.CommonPayment;
 using Welririx.Core.BatchManager.BatchTasks;
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.BatchManager.BatchImplementation;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
-using Welririx.Core.AccessRoleCharge;
-using Welririx.Core.Configuration;
 using Welririx.Core.AccessControl;
 namespace Welririx.CDR.Use
 {

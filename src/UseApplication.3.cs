@@ -3,26 +3,12 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
-using Welririx.Core.DataBind;
-using Welririx.Core.Messaging;
 using Welririx.Core.Data;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Building;
-using Welririx.AssetManagement.TransactionCoding;
 using Welririx.CDR;
-using Welririx.Core.Workflows;
-using Welririx.Logging;
 using Welririx.Property;
-using Welririx.Split;
-using Welririx.License;
 using Welririx.GISLib;
-using Welririx.Data.ObjectLibrary;
-using Welririx.Data.ObjectLibrary.Constants;
-using Welririx.EnterpriseInterface;
-using Welririx.Account;
-using Welririx.Property.Valuation;
-using Welririx.StatePayment;
-using Welririx.OutboundServices;
 
 namespace Welririx.CDR.Use
 {

@@ -1,41 +1,15 @@
 using Welririx.Core;
 using System;
 using System.Data.Common;
-using Welririx.Data;
-using Welririx.Common.Notification;
 using Welririx.GISLib;
-using Welririx.CDR.CPM;
-using Welririx.Configuration;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Sorting;
 using Welririx.Core.Business;
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.Exceptions;
-using Welririx.Core.BSL.Query;
-using Welririx.Data.Factory;
 using Welririx.Property;
 using PropertyKeys = Welririx.Property.PropertyKeys;
-using Welririx.Security;
 using System.Xml.Serialization;
-using Welririx.GISLib.Configuration;
 
-using Welririx.CDR.Base;
-using Welririx.Core.BSL.Helper.Hierarchy;
-using Welririx.CDR.Helper;
-using Welririx.Core.BSL.Representation;
-using Welririx.Data.Accelerant.FieldBehaviour;
-using Welririx.Scheduling;
-using Welririx.ContactManagement.Configuration.ContactType;
-using Welririx.Data.Accelerant;
-using Welririx.Common.Configuration.RecordInterface;
-using Welririx.Common.Configuration.RecordInterface.RecordConfigurationKeys;
-using Welririx.CDR.Common.UseApplication;
-using Welririx.CDR.Common;
-using Welririx.CDR.Mobile.Configuration.Group.Permission;
-using Welririx.CDR.Billing;
 using Welririx.Resources;
-using Welririx.Resources.BalanceDue;
-using Welririx.Resources.Financial;
 namespace Welririx.CDR.Use
 {
     public partial class UseApplication : UseApplicationBase, IUseApplication

@@ -5,12 +5,9 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Types;
 using Welririx.Core.AccessControl;
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.Exceptions;
 
-using Welririx.CDR.Applicant;
 using Welririx.CDR.Use;
 
 using Welririx.Property;

@@ -9,11 +9,7 @@ using System.Data;
 // Core
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Filters;
-using Welririx.Core.ServerData;
-using Welririx.Core.Classes;
 using Welririx.Core.AccessControl;
-using Welririx.Core.ProcessControl;
 
 // Resources
 using Welririx.Resources;
@@ -21,7 +17,6 @@ using Welririx.Resources;
 //CDR
 using Welririx.CDR;
 using Welririx.GISLib;
-using Welririx.Core.Logging.Client;
 using Welririx.Core.BatchProcessing;
 
 

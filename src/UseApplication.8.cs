@@ -17,6 +17,7 @@ using Welririx.Core.BatchProcessing;
 using Welririx.GISLib;
 using Welririx.Resources;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
 
 namespace Welririx.CDR.Use
 

@@ -3,12 +3,8 @@ using System.Data;
 using System.Collections;
 
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
-using Welririx.Core.Logging;
-using Welririx.Core.Utilities;
 using Welririx.CDR;
 using Welririx.GISLib;
 

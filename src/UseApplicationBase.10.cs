@@ -5,16 +5,6 @@ namespace Welririx.CDR.Use {
     using System.CodeDom.Compiler;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Data;
-    using Welririx.Reporting;
-    using Welririx.Configuration;
-    using Welririx.Services;
-    using Welririx.Services.Common;
-    using Welririx.Security;
-    using Welririx.Common;
-    using Welririx.Common.Exceptions;
-    using Welririx.Core.Classes.Logging;
-    using Welririx.Core.Classes.Configuration;
     
     
     /// <summary>

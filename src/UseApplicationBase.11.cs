@@ -6,12 +6,6 @@ namespace Welririx.CDR.Use
 
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Exceptions;
-    using Welririx.Common;
-    using Welririx.Common.Filter;
-    using Welririx.Common.Interfaces;
-    using Welririx.Common.DataAccess;
-    using Welririx.Common.Exceptions;
 
 	public abstract partial class UseApplicationBase : Welririx.Core.Business.Component, IUseApplicationBase
     {

@@ -1,6 +1,5 @@
 namespace Welririx.CDR.Use
 {
-    using Welririx.CDR.Business;
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;

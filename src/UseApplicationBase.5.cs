@@ -13,67 +13,8 @@ namespace Welririx.CDR.Use
     using Welririx.AssetManagement.Building;
     using Welririx.Property;
 
-    [GeneratedCode("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]
-    public abstract class UseApplicationBase : Component, IUseApplicationBase
+    public abstract partial class UseApplicationBase : Component, IUseApplicationBase
     {
-        public virtual IAddress Address { get; set; }
-
-        public virtual IApplication Application { get; set; }
-
-        public virtual IEmployee ApplicationAddedBy { get; set; }
-
-        public virtual IApplicationType ApplicationType { get; set; }
-
-        public virtual IAsset Asset { get; set; }
-
-        public virtual IBuildingFloor BuildingFloor { get; set; }
-
-        public virtual IBuildingRoom BuildingRoom { get; set; }
-
-        public virtual IRelationCapacity Capacity { get; set; }
-
-        public virtual IEmployee COOIssuedBy { get; set; }
-
-        public virtual IEmployee FinalizedBy { get; set; }
-
-        public virtual IPropertyGroup GroupKey { get; set; }
-
-        public virtual IPlanningApplication ModelHomeProject { get; set; }
-
-        public virtual IOccupancyType OccupancyType { get; set; }
-
-        public virtual IParcel Parcel { get; set; }
-
-        public virtual IEmployee PermitIssuedBy { get; set; }
-
-        public virtual IPriority Priority { get; set; }
-
-        public virtual IApplicationProcessState ProcessState { get; set; }
-
-        public virtual IProjectApplication ProjectApplication { get; set; }
-
-        public virtual IPropertyInformation Property { get; set; }
-
-        public virtual IPropertyConveyance PropertyConveyance { get; set; }
-
-        public virtual IPropertyCraneDerrick PropertyCraneDerrick { get; set; }
-
-        public virtual IPropertyEquipment PropertyEquipment { get; set; }
-
-        public virtual IPropertyFacade PropertyFacade { get; set; }
-
-        public virtual IPropertyMaterial PropertyMaterial { get; set; }
-
-        public virtual IPropertyOccupancy PropertyOccupancyKey { get; set; }
-
-        public virtual IPropertyVessels PropertyVessel { get; set; }
-
-        public virtual IEmployee TemporaryCOOIssuedBy { get; set; }
-
-        public virtual IStatusCode UseApplicationStatus { get; set; }
-
-        public virtual IWorkType WorkType { get; set; }
-
         /// <summary>
         /// Checks the state of any child component.
         /// </summary>

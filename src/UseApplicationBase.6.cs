@@ -3,7 +3,6 @@
 
 using System;
 using System.Xml.Serialization;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
 
 #endregion

@@ -1,18 +1,12 @@
-using System.Data.OleDb;
 using System.Transactions;
 using System.CodeDom.Compiler;
-using System.Web.Script.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Utility;
-using Welririx.Attachments;
-using Welririx.Core.UserPreferences;
 
 using Welririx.Property;
-using Welririx.Group;
 
 namespace Welririx.CDR.Use
 {

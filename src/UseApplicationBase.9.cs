@@ -9,8 +9,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
-using Welririx.Core.Search;
-using Welririx.Core.Log;
 
 //*************************************************************************************************
 namespace Welririx.CDR.Use {

@@ -1,3 +1,4 @@
+using Welririx.Core;
 using System;
 using System.CodeDom.Compiler;
 using System.Resources;

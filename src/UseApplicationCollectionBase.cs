@@ -11,7 +11,8 @@ namespace Welririx.CDR.Use
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Classes;
+    using Component = Welririx.Core.Business.Component;
+    using ComponentCollection = Welririx.Core.Business.ComponentCollection;
     using Welririx.Core.Data;
 
     [System.CodeDom.Compiler.GeneratedCode("Sample Vendor Tools - Permit Suite Rev 8.4.0.0", "8.4.0.0")]

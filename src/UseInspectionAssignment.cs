@@ -5,8 +5,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
 
-using Welririx.Core.Resources;
 using Welririx.Core.Security;
 using Welririx.Resources;
 

@@ -1,16 +1,12 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Resources;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Welririx.Foundation;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.BusinessRules;
-using Welririx.Core.Messaging;
 using Welririx.Resources;
 
 namespace Welririx.CDR.Use

@@ -2,10 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
 
-using Welririx.Core.Resources;
 using Welririx.Core.Security;
 using Welririx.Resources;
 using Welririx.Core.Data;

@@ -3,12 +3,10 @@ using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 
-using Welririx.Core.Resources;
 using Welririx.Core.Security;
 using Welririx.Resources;
 

@@ -1,19 +1,15 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.DataSource;
 using Welririx.Core.Business;
-using Welririx.Core.ProcessInfo;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
 using Welririx.CDR.Use;
-using Welririx.CDR.Use.Business;
 
 [assembly: System.CLSCompliant(true)]
 namespace Welririx.CDR.Use

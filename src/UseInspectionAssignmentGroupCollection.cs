@@ -4,14 +4,11 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.DataSource;
 using Welririx.Core.Business;
-using Welririx.Core.ProcessInfo;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
 using Welririx.CDR.Use;
-using Welririx.CDR.Use.Business;
 
 namespace Welririx.CDR.Use
 {

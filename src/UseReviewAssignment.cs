@@ -3,15 +3,11 @@ using System.Collections;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.UI;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 
-using Welririx.Collections;
-using Welririx.Collections.Specialized;
 using Welririx.Resources;
-using Welririx.Attachments;
 using System.Runtime.Serialization;
 
 namespace Welririx.CDR.Use

@@ -6,7 +6,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Resources;
-using Welririx.CDR.Case;
 using Welririx.CDR.Use;
 namespace Welririx.CDR.Use{
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -4,15 +4,12 @@ using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.UI;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.SchemaBuilder;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Data.Paging;
-using Welririx.Common;
 
-using Welririx.Collections;
-using Welririx.Collections.Specialized;
 
 
 namespace Welririx.CDR.Use

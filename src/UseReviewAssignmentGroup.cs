@@ -1,23 +1,13 @@
 using System;
 using Welririx.CDR;
-using Welririx.CDR.Businessrule;
-using Welririx.CDR.SecurityRight;
 using Welririx.Core;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Attributes;
-using Welririx.Core.Notification;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Data;
-using Welririx.Core.InformationTransfer;
-using Welririx.Core.User;
-using Welririx.Core.Exceptions.Customized;
 using Welririx.CDR.Data.BusinessData;
-using Welririx.Core.Hooks;
 using System.Runtime.Serialization;
 
-using Welririx.Core.Localization ;
-using Welririx.Core.SessionManagement;
 
 namespace Welririx.CDR.Use
 {

@@ -1,14 +1,10 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Data;
 using Welririx.CDR.Data.BusinessData;
 
-using Welririx.Core.Exceptions.Customized;
-using Welririx.Core.Localization ;
-using Welririx.Core.Resources ;
 
 using System.Runtime.Serialization;
 

@@ -3,11 +3,7 @@ using Welririx.CDR.Data.BusinessData;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Localization;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions.Customized;
-using Welririx.Core.GenericExceptions;
-using Welririx.Core.Resources;
 using System.Runtime.Serialization;
 
 namespace Welririx.CDR.Use

@@ -4,8 +4,9 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
+using IComponent = Welririx.Core.Business.IComponent;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Provider;
 using Welririx.CDR;
 
 namespace Welririx.CDR.Use

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Provider;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Use

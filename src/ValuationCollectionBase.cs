@@ -5,8 +5,9 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Provider;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Use

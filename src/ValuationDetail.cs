@@ -1,11 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Common;
-using Welririx.Common.Utility.Reflection;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Common;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.CDR.Use;

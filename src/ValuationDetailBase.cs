@@ -10,11 +10,9 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Search;
 using Welririx.Core.Data;
 
 using Component = Welririx.Core.Business.Component;
-using Welririx.Core.Logging;
 
 
 

@@ -4,12 +4,10 @@ using System.Xml.Serialization;
 using System.Collections; 
 using System.Collections.Generic; 
 using System.Runtime.Serialization;
-using Welririx.Common; 
-using Welririx.Common.Utility.Reflection; 
 using Welririx.Core;
 using Welririx.Core.Data; 
-using Welririx.Core.Data.Common; 
 using Welririx.Core.Business;
+using IComponent = Welririx.Core.Business.IComponent;
 using Welririx.Core.Attributes; 
 using Welririx.CDR.Use;
 namespace Welririx.CDR.Use

@@ -4,12 +4,12 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Welririx.Common;
-using Welririx.Common.Utility.Reflection;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Common;
 using Welririx.Core.Business;
+using Component = Welririx.Core.Business.Component;
+using IComponent = Welririx.Core.Business.IComponent;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using Welririx.Core.Attributes;
 namespace Welririx.CDR.Use
 {

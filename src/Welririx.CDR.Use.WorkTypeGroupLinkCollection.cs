@@ -9,7 +9,6 @@ namespace Welririx.CDR.Use {
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
-    using Welririx.Core.Common;
 
 
 	/// <summary>

@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Reporting;
 using Welririx.CDR;
 using CDRCommon = Welririx.CDR;
 using Welririx.CDR.Use;

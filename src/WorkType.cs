@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.ClassFactory.Loader;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Use
 {

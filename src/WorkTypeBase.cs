@@ -4,16 +4,10 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Permissions;
 
-using Welririx.Data;
-using Welririx.Data.Query;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
 
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
-using Welririx.Core.ClassFactory;
-using Welririx.Core.ClassFactory.Loader;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Use

@@ -8,12 +8,10 @@ namespace Welririx.CDR.Use {
 	
 	using Welririx.Core;
 	using Welririx.Core.Business;
+	using Component = Welririx.Core.Business.Component;
 	using Welririx.Core.Data;
-	using Welririx.Core.Common;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Security.API;
-	using Welririx.Core.Security.Types;
 	
 
 	/// <summary>
