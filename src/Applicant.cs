@@ -12,7 +12,7 @@ using Welririx.Resources;
 namespace Welririx.CDR.Use
 {
 	[Serializable()]
-	public class Applicant : Welririx.CDR.Use.ApplicantBase, Welririx.CDR.IApplicant
+	public class Applicant : Welririx.CDR.Use.ApplicantBase, Welririx.CDR.IApplicant, IApplicant
 	{
         /// <summary>
         /// Holds value of whether the Applicant object has been Autopopulated.

@@ -391,7 +391,7 @@ namespace Welririx.CDR.Use
 		/// <summary>
 		/// Specifies what fee will mark as the "Initial Deposit", if any.
 		/// </summary>
-		public IFeeType InitialDepositFeeLibraryType { get { return FeeLibraryType.InitialDepositFee;} }
+		public Welririx.CDR.FeeType InitialDepositFeeLibraryType { get { return FeeLibraryType.InitialDepositFee;} }
 		/// <summary>
 		/// Specifies the Class of this Fee
 		/// </summary>
@@ -399,7 +399,7 @@ namespace Welririx.CDR.Use
 		/// <summary>
 		/// Specifies the Fee Group of this Fee
 		/// </summary>
-		public  IFeeGroup FeeGroup { get { return FeeLibraryType.FeeGroup;}}
+		public  IFeeGroup FeeGroup { get { return (IFeeGroup)FeeLibraryType.FeeGroup;}}
 		/// <summary>
 		/// Specifies a user defined Code for this Fee
 		/// </summary>

@@ -28,8 +28,8 @@ namespace Welririx.CDR.Use
       m_sTableName = "USEREVRESGRPLINK";
       
 
-      KeyColumns.Add (new DBRef(ReviewResultGroupLinkBase.m_sTableName, "FILTERGRP"));
-      KeyColumns.Add (new DBRef(ReviewResultGroupLinkBase.m_sTableName, "REVRES"));
+      KeyColumns.Add (new DBRef(m_sTableName, "FILTERGRP"));
+      KeyColumns.Add (new DBRef(m_sTableName, "REVRES"));
       ParentLinkages.Add (new DBParentLinkage("FILTERGRP", "USEFILTERGRPKEY", "USEFILTERGRP"));
       ParentLinkages.Add (new DBParentLinkage("REVRES", "CODE", "USEREVIEWRESULT"));
 
@@ -51,8 +51,8 @@ namespace Welririx.CDR.Use
       m_sTableName = "USEREVRESGRPLINK";
       
 
-      KeyColumns.Add (new DBRef(ReviewResultGroupLinkBase.m_sTableName, "FILTERGRP"));
-      KeyColumns.Add (new DBRef(ReviewResultGroupLinkBase.m_sTableName, "REVRES"));
+      KeyColumns.Add (new DBRef(m_sTableName, "FILTERGRP"));
+      KeyColumns.Add (new DBRef(m_sTableName, "REVRES"));
       ParentLinkages.Add (new DBParentLinkage("FILTERGRP", "USEFILTERGRPKEY", "USEFILTERGRP"));
       ParentLinkages.Add (new DBParentLinkage("REVRES", "CODE", "USEREVIEWRESULT"));
 

@@ -5,6 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
+using IComponent = Welririx.Core.Business.IComponent;
 
 using Welririx.CDR.Use;
 

@@ -223,10 +223,8 @@ namespace Welririx.CDR.Use
 													if (!oResult.IsSuccess)
 													{
 														//show batch log
-														string
-															sFormat = "",
+															sFormat = "";
 															sResult = "";
-														Result
 															oResult1 = Result.Success;
 														oResult1 = base.LoadLocalString(ref sFormat, "BatchRenewLog");
 														if (oResult1.IsSuccess)
@@ -238,10 +236,8 @@ namespace Welririx.CDR.Use
 													}
 													else
 													{
-														string
-															sFormat = "",
+															sFormat = "";
 															sResult = "";
-														Result
 															oResult1 = Result.Success;
 														oResult1 = base.LoadLocalString(ref sFormat, "BatchSuccessLog");
 														if (oResult1.IsSuccess)

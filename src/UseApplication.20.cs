@@ -319,7 +319,7 @@ namespace Welririx.CDR.Use
                         if (oResult.IsSuccess)
                         {
                             bTransaction = false;
-                            oResult += base.ProcessNextState();
+                            oResult += this.ProcessNextState();
                         }
                     }
                     else

@@ -65,6 +65,34 @@ namespace Welririx.CDR.Use
 	}
 
 	/// <summary>
+	/// The names the multiple-status condition checks use: a condition of the entry's type must carry the
+	/// entry's approval code, or may not stay unapproved.
+	/// </summary>
+	public static class EntityCheckType
+	{
+		public const UseProcessStateCheckType MustBeType = UseProcessStateCheckType.FieldCheck;
+		public const UseProcessStateCheckType CannotBeType = UseProcessStateCheckType.DelayedStatusCheck;
+	}
+
+	/// <summary>
+	/// Fee type keys of a fee status check: Any (the null record) matches every fee type.
+	/// </summary>
+	public enum FeeTypes
+	{
+		Any = 1
+	}
+
+	/// <summary>
+	/// How far a fee matches a fee status check entry.
+	/// </summary>
+	public enum FeeMatchStatusCheck
+	{
+		NotApplicable = 0,
+		MatchesType = 1,
+		FailsCheck = 2
+	}
+
+	/// <summary>
 	/// The names the application status checks use for the kinds of <see cref="UseProcessStateCheckType"/>.
 	/// </summary>
 	public static class ApplicationStatusCheckType

@@ -1,3 +1,4 @@
+using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -8,6 +9,22 @@ namespace Welririx.CDR.Use
 	/// </summary>
 	public interface IApplicantBase : IComponent
 	{
+		int ApplicantKey { get; set; }
+		UseApplicantType ApplicantType { get; set; }
+		IApplicantCapacityType Capacity { get; }
+		DateTime EffectiveDate { get; set; }
+		DateTime ExpireDate { get; }
+		bool IsPrimaryApplicant { get; set; }
+		IUseApplication UseApplication { get; set; }
+	}
+
+	/// <summary>
+	/// Members of <see cref="Applicant"/> that callers use through this interface.
+	/// </summary>
+	public interface IApplicant : IApplicantBase, Welririx.CDR.IApplicant
+	{
+		Boolean IsAutoPopulated { get; set; }
+		bool IsDuplicateApplicant(IApplicant oCheckApplicant);
 	}
 
 	/// <summary>

@@ -13,7 +13,7 @@ namespace Welririx.CDR.Use
 		IApplicationProcessState AdditionalDepositMilestone { get; }
 		IEventHandler AddOnConditionFormula { get; }
 		IApplicationType ApplicationType { get; set; }
-		IFeeType FeeLibraryType { get; }
+		Welririx.CDR.FeeType FeeLibraryType { get; }
 		int FeeTypeKey { get; set; }
 		IFeeInspectionTypeLinkCollection InspectionTypes { get; }
 		IApplicationProcessState PayFeeMilestone { get; }
@@ -29,7 +29,7 @@ namespace Welririx.CDR.Use
 		bool UseInJobEstimation { get; }
 		bool IsSurcharge { get; }
 		bool IsRefundable { get; }
-		IFeeType InitialDepositFeeLibraryType { get; }
+		Welririx.CDR.FeeType InitialDepositFeeLibraryType { get; }
 		ApplicationFeeType FeeClass { get; }
 		IFeeGroup FeeGroup { get; }
 		string FeeCode { get; set; }

@@ -51,7 +51,17 @@ namespace Welririx.CDR
 		public string FeeDescription { get { return Text("FEEDESC"); } set { Set("FEEDESC", value); } }
 		public CDRProductFamily CDRProductFamily { get { return (CDRProductFamily) Int("PRODFAMILY"); } set { Set("PRODFAMILY", (int) value); } }
 		public ApplicationFeeType FeeClass { get { return (ApplicationFeeType) Int("FEECLASS"); } set { Set("FEECLASS", (int) value); } }
-		public string FeeGroup { get { return Text("FEEGROUP"); } set { Set("FEEGROUP", value); } }
+		/// <summary>The fee group (a code of the product's fee-group table, created by its moniker).</summary>
+		public IComponentCode FeeGroup
+		{
+			get
+			{
+				IComponentCode group = (IComponentCode) ServerApplication.NewComponent("Welririx.CDR.Use.FeeGroup", this, UserInfo);
+				group.Code = Text("FEEGROUP");
+				return group;
+			}
+			set { Set("FEEGROUP", value == null ? null : value.Code); }
+		}
 		/// <summary>The deposit fee type whose deposit pays this (at-cost) fee type.</summary>
 		public FeeType InitialDepositFee { get { return Ref<FeeType>("INITDEPFEETYPEKEY"); } set { SetRef("INITDEPFEETYPEKEY", value); } }
 		public FeeTypeUsedFor AtCostUsedFor { get { return (FeeTypeUsedFor) Int("ATCOSTUSEDFOR"); } set { Set("ATCOSTUSEDFOR", (int) value); } }
@@ -87,6 +97,13 @@ namespace Welririx.CDR
 				}
 				return m_Current;
 			}
+		}
+
+		/// <summary>Takes the version in effect now afresh, for the application that asks; no data when none is in effect.</summary>
+		public Result GetVersion(IComponent application)
+		{
+			m_Current = null;
+			return CurrentFeeTypeVersion != null ? Result.Success : Result.NoDataFound;
 		}
 
 		/// <summary>By key; without one, whether a fee type of this description exists for the product (no data when not).</summary>

@@ -10,6 +10,9 @@ using Welririx.Resources;
 
 namespace Welririx.CDR
 {
+	/// <summary>A product's fee type, as the CDR module sees it (a product's fee type class implements it).</summary>
+	public interface IFeeType : IComponent { }
+
 	/// <summary>The CDR application row behind an application of any product.</summary>
 	public interface IApplication : IComponent
 	{

@@ -107,12 +107,6 @@ namespace Welririx.Core
 			}
 		}
 
-		/// <summary>The null record of a code table is the row with a blank code.</summary>
-		public override bool IsNullRec
-		{
-			get { return Code.Trim().Length == 0 && IsLoaded; }
-		}
-
 		public void SetDirty(string column)
 		{
 			UnderlyingDataStore.SetDirty(column);

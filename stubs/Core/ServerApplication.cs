@@ -29,6 +29,21 @@ namespace Welririx.Core
 		}
 	}
 
+	/// <summary>The status codes the server is configured with for Use applications.</summary>
+	public class UseStatusSettings
+	{
+		private readonly ArrayList m_StatusCodes = new ArrayList();
+
+		/// <summary>The codes every new application type gets a status link for (none until the host sets them).</summary>
+		public ArrayList StatusCodes
+		{
+			get { return m_StatusCodes; }
+		}
+
+		/// <summary>The code an application with financial records takes when it is deleted.</summary>
+		public string Deleted { get; set; } = "DELETED";
+	}
+
 	/// <summary>The server's configuration sections by name (the host sets them).</summary>
 	public class ConfigContext
 	{
@@ -66,6 +81,7 @@ namespace Welririx.Core
 		private static readonly Dictionary<string, List<AgencyEventHandler>> s_AgencyEvents = new Dictionary<string, List<AgencyEventHandler>>(StringComparer.OrdinalIgnoreCase);
 		private static readonly List<AgencyPageExtension> s_PageExtensions = new List<AgencyPageExtension>();
 		private static ConfigContext s_ConfigContext = new ConfigContext();
+		private static UseStatusSettings s_UseStatus = new UseStatusSettings();
 		private static readonly EnumerationsConfiguration s_Enumerations = new EnumerationsConfiguration();
 
 		#region Stand-in only: start, sign-in, handlers
@@ -98,6 +114,7 @@ namespace Welririx.Core
 				s_AgencyEvents.Clear();
 				s_PageExtensions.Clear();
 				s_ConfigContext = new ConfigContext();
+				s_UseStatus = new UseStatusSettings();
 				CurrentUser = null;
 				SqliteHost.Start(sqliteConnectionString, SchemaRegistry.Discover(s_Assemblies));
 			}
@@ -148,11 +165,25 @@ namespace Welririx.Core
 		/// <summary>The user signed in last.</summary>
 		public static UserInfo CurrentUser { get; private set; }
 
-		/// <summary>Stand-in only: registers the formula handler that InvokeSpecificEvent runs for that handler key.</summary>
+		/// <summary>
+		/// Stand-in only: registers the formula handler that InvokeSpecificEvent runs for that handler key, and
+		/// adds the key's row to the server's event-handler table (Welririx.Core.EventHandler) when it has none.
+		/// </summary>
 		public static void RegisterFormula(int handlerKey, FormulaHandler handler)
 		{
 			lock (s_Formulas)
 				s_Formulas[handlerKey] = handler;
+			IComponent record = SqliteHost.IsStarted ? NewComponent("Welririx.Core.EventHandler", null, CurrentUser) : null;
+			if (record != null)
+			{
+				record.SetDataValue("HANDLERKEY", handlerKey);
+				if (!record.CheckInDatabase().IsSuccess)
+				{
+					Result result = record.Add();
+					if (!result.IsSuccess)
+						throw new ResultException("The handler " + handlerKey + " cannot be recorded: " + result, result);
+				}
+			}
 		}
 
 		/// <summary>Stand-in only: registers an agency event handler for a class (full name) and event name.</summary>
@@ -323,6 +354,12 @@ namespace Welririx.Core
 		public static ConfigContext ConfigContext
 		{
 			get { return s_ConfigContext; }
+		}
+
+		/// <summary>The Use status settings (the host fills StatusCodes and may change Deleted).</summary>
+		public static UseStatusSettings UseStatus
+		{
+			get { return s_UseStatus; }
 		}
 
 		public static EnumerationsConfiguration EnumerationsConfig

@@ -391,7 +391,7 @@ namespace Welririx.CDR
 			/// <summary>
 			/// Gets/Sets the value of FeeLibraryType (CDR.Use.USEFEETYPE)
   /// </summary>
-			public virtual IFeeType FeeLibraryType
+			public virtual Welririx.CDR.FeeType FeeLibraryType
 			{
 				get
 				{
@@ -416,15 +416,15 @@ namespace Welririx.CDR
 
 					if(res[0].Code == 30)
 					{
-						((IFeeType)obj).FeeTypeKey = _feeTypeBaseData.FEETYPEKEY;
+						((Welririx.CDR.FeeType)obj).FeeTypeKey = _feeTypeBaseData.FEETYPEKEY;
 					}
 					else if(obj != null)
 					{
-						_feeTypeBaseData.FEETYPEKEY = ((IFeeType)obj).FeeTypeKey;
+						_feeTypeBaseData.FEETYPEKEY = ((Welririx.CDR.FeeType)obj).FeeTypeKey;
 						InternalOnPropertyChanged("FEETYPEKEY", _feeTypeBaseData.FEETYPEKEY);
           }
 
-					return (IFeeType)obj;
+					return (Welririx.CDR.FeeType)obj;
 				}
 				set
 				{

@@ -94,6 +94,24 @@ namespace Welririx.Core.Business
 			}
 		}
 
+		/// <summary>The server's Use status settings.</summary>
+		public UseStatusSettings TheUseStatus
+		{
+			get { return ServerApplication.UseStatus; }
+		}
+
+		/// <summary>ADDBY of the row (empty where the table has none).</summary>
+		public string AddedBy
+		{
+			get { return GetDataValue("ADDBY") as string ?? NullDefault.StringDefault; }
+		}
+
+		/// <summary>ADDDTTM of the row (NullDefault where the table has none).</summary>
+		public DateTime AddedDateTime
+		{
+			get { object value = GetDataValue("ADDDTTM"); return value is DateTime ? (DateTime) value : NullDefault.DateTimeDefault; }
+		}
+
 		/// <summary>MODBY of the row (empty where the table has none).</summary>
 		public string LastModifiedBy
 		{
@@ -178,15 +196,15 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>The null record is the row with key 1 that tables with HasNullRec keep.</summary>
+		/// <summary>The null record is the row that tables with HasNullRec keep: key 1, or a blank code.</summary>
 		public virtual bool IsNullRec
 		{
 			get
 			{
 				if (KeyColumns.Count != 1)
 					return false;
-				object key = GetDataValue(KeyColumns[0].Column);
-				return key is int && (int) key == 1;
+				object key = RawValue(KeyColumns[0].Column);
+				return key is int ? (int) key == 1 : key is string && ((string) key).Length > 0 && ((string) key).Trim().Length == 0;
 			}
 		}
 
@@ -861,10 +879,11 @@ namespace Welririx.Core.Business
 			SchemaColumn column = ColumnByCommonID(name);
 			if (column == null || string.IsNullOrEmpty(column.FKeyColName))
 				return false;
+			// The held child wins while this row's column is unset or points at the null record (the getters then copy the child's key).
 			object mine = RawValue(column.Name);
 			Component heldComponent = held as Component;
 			object theirs = heldComponent != null ? heldComponent.RawValue(column.FKeyColName) : held.GetDataValue(column.FKeyColName);
-			if (IsEmptyValue(mine) || IsEmptyValue(theirs))
+			if (IsEmptyValue(mine) || IsEmptyValue(theirs) || Equals(mine, 1) || mine is string && ((string) mine).Trim().Length == 0)
 				return false;
 			return !Equals(Convert.ToString(mine, System.Globalization.CultureInfo.InvariantCulture),
 				Convert.ToString(theirs, System.Globalization.CultureInfo.InvariantCulture));

@@ -152,8 +152,9 @@ namespace Welririx.Core.Business
 			if (where != null)
 				filter.AddRange(where);
 			List<string> keys = table.KeyColumnNames;
-			if (table.HasNullRec && keys.Count == 1 && table.ColumnClrType(keys[0]) == typeof(int))
-				filter.Add(new IDOperativeByCommonID(table.ProductFamily, table.CommonID + "." + keys[0], ComparisonOperator.NotEqual, 1));
+			object nullKey = SqliteHost.NullRecordKey(table);
+			if (nullKey != null)
+				filter.Add(new IDOperativeByCommonID(table.ProductFamily, table.CommonID + "." + keys[0], ComparisonOperator.NotEqual, nullKey));
 			DBOperativeCollection order = orderBy;
 			if (order == null || order.Count == 0)
 			{
@@ -377,19 +378,17 @@ namespace Welririx.Core.Business
 			return result;
 		}
 
-		/// <summary>Sets each linkage column of an item that has no value from the collection or its parent.</summary>
+		/// <summary>Points each linkage column of an item at the collection's value for it, or else its parent's.</summary>
 		private void LinkToParent(Component item)
 		{
 			foreach (DBParentLinkage linkage in ParentLinkages)
 			{
-				if (!IsEmptyValue(item.RawValue(linkage.ChildColumn)))
-					continue;
 				object value = RawValue(linkage.ChildColumn);
 				Component parent = Parent as Component;
 				if (IsEmptyValue(value) && parent != null && parent.Schema != null
 					&& string.Equals(parent.Schema.Name, linkage.ParentTable, StringComparison.OrdinalIgnoreCase))
 					value = parent.RawValue(linkage.ParentColumn);
-				if (!IsEmptyValue(value))
+				if (!IsEmptyValue(value) && !Equals(value, item.RawValue(linkage.ChildColumn)))
 					item.SetDataValue(linkage.ChildColumn, value);
 			}
 		}

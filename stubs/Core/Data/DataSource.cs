@@ -152,6 +152,12 @@ namespace Welririx.Core.Data
 			return Select_AsSingleTable(select, where, null, ref pager);
 		}
 
+		public Result Select_AsSingleTable(DBOperativeCollection select, DBOperativeCollection where, out DataSetPager pager, bool outForm = true)
+		{
+			pager = null;
+			return Select_AsSingleTable(select, where, null, ref pager);
+		}
+
 		/// <summary>The out form; the optional parameter only keeps it apart from the ref form.</summary>
 		public Result Select_AsSingleTable(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection order, out DataSetPager pager, bool outForm = true)
 		{

@@ -67,7 +67,10 @@ namespace Welririx.Core.Data
 			lock (Sync)
 			{
 				if (s_Connection != null)
+				{
+					SqliteConnection.ClearPool(s_Connection);
 					s_Connection.Dispose();
+				}
 				s_Connection = null;
 				s_Transactions.Clear();
 				s_Attached.Clear();
@@ -151,9 +154,20 @@ namespace Welririx.Core.Data
 					sql.Append(", PRIMARY KEY (").Append(string.Join(", ", keys)).Append(')');
 				sql.Append(')');
 				Run(sql.ToString(), null);
-				if (table.HasNullRec && keys.Count == 1 && table.ColumnClrType(keys[0]) == typeof(int))
-					Run("INSERT OR IGNORE INTO " + table.QualifiedName + " (" + keys[0] + ") VALUES (1)", null);
+				object nullKey = NullRecordKey(table);
+				if (nullKey != null)
+					Run("INSERT OR IGNORE INTO " + table.QualifiedName + " (" + keys[0] + ") VALUES (" + (nullKey is int ? "1" : "' '") + ")", null);
 			}
+		}
+
+		/// <summary>The key of a table's null record (HasNullRec, one key column): 1, or a blank code.</summary>
+		public static object NullRecordKey(SchemaTable table)
+		{
+			List<string> keys = table.KeyColumnNames;
+			if (!table.HasNullRec || keys.Count != 1)
+				return null;
+			Type type = table.ColumnClrType(keys[0]);
+			return type == typeof(int) ? (object) 1 : type == typeof(string) ? " " : null;
 		}
 
 		private static string DefaultClause(SchemaColumn column)

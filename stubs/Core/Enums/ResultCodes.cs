@@ -13,6 +13,11 @@ namespace Welririx.Core
 		COMPONENT_ERRORINVALIDVALUE = (int) ResultCode.Component_ErrorInvalidValue
 	}
 
+	public enum StatusCodes
+	{
+		kMessageBaseDataStoreInvalidValue = (int) ResultCode.Component_ErrorInvalidValue
+	}
+
 	public enum ComponentErrors
 	{
 		ComponentInvalidValue = (int) ResultCode.Component_ErrorInvalidValue
