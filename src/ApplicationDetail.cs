@@ -13,7 +13,7 @@ namespace Welririx.CDR.Use
 // be overwritten by the Component Generator 
 
     [Serializable]
-    public class ApplicationDetail : ApplicationDetailBase
+    public class ApplicationDetail : ApplicationDetailBase, IApplicationDetail
     {
 
         #region Constructors

@@ -16,7 +16,7 @@ namespace Welririx.CDR.Use
     /// Represents a collection of ApplicationDetails.
     /// </summary>
     [Serializable]
-    public class ApplicationDetailCollection : ApplicationDetailCollectionBase
+    public class ApplicationDetailCollection : ApplicationDetailCollectionBase, IApplicationDetailCollection
     {
         #region Constructors
 

@@ -34,11 +34,11 @@ namespace Welririx.CDR.Use
 			sSQL += " AND (BFG.EXPDATE > GETDATE()";
 			sSQL += " OR BFG.EXPDATE IS NULL)";
 			sSQL += " AND BFG.CODE = T.FEEGROUP";
-			sSQL += " AND T.APUSEDEFNKEY = sApplicationTypeKey";
+			sSQL += " AND T.APUSEDEFNKEY = @sApplicationTypeKey";
 			sSQL += " ORDER BY BFG.CODE";
 
 			DataSet dsTemp = null;
-			oResult = Welririx.Core.DataServices.ExecSQL(this.UserInfo.UsersDefaultProvider, sSQL, null, ref dsTemp);
+			oResult = Welririx.Core.DataServices.ExecSQL(this.UserInfo.UsersDefaultProvider, sSQL, new DBParameterCollection { new DBParameter("@sApplicationTypeKey", sApplicationTypeKey) }, ref dsTemp);
 			if (oResult.IsSuccess)
 			{
 				// dsRet is set only on success, so callers see null whenever the query fails.

@@ -29,7 +29,7 @@ namespace Welririx.CDR.Use
 	/// </list>
 
 	[Serializable()]
-	public class FeeType: FeeTypeBase, Welririx.CDR.IFeeType
+	public class FeeType: FeeTypeBase, IFeeType, Welririx.CDR.IFeeType
 	{
 		/// <summary>
 		/// The deserialization constructor passes the stream to the base. The billing cache fields

@@ -14,7 +14,7 @@ namespace Welririx.CDR.Use
 	/// </summary>
 
 	[Serializable()]
-    public class InspectionCodeViolation : InspectionCodeViolationBase
+    public class InspectionCodeViolation : InspectionCodeViolationBase, IInspectionCodeViolation
     {
         /// <summary>
         /// Constructor used by the serialization framework.

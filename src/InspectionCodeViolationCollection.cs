@@ -14,7 +14,7 @@ namespace Welririx.CDR.Use
 	/// </summary>
 	
 	[Serializable()]
-    public class InspectionCodeViolationCollection : InspectionCodeViolationCollectionBase
+    public class InspectionCodeViolationCollection : InspectionCodeViolationCollectionBase, IInspectionCodeViolationCollection
     {
         /// <summary>
         /// Constructor used by the serialization framework.

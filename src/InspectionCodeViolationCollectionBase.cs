@@ -17,7 +17,7 @@ namespace Welririx.CDR.Use
 	/// Base Component Collection used by the .NET framework
 	/// </summary>
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")]
-	public class InspectionCodeViolationCollectionBase : ComponentCollection
+	public class InspectionCodeViolationCollectionBase : ComponentCollection, IInspectionCodeViolationCollectionBase
 	{
 
 		private InspectionCodeViolationBase.InspectionCodeViolationBaseData _inspectionCodeViolationBaseData = new InspectionCodeViolationBase.InspectionCodeViolationBaseData();

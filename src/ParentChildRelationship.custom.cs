@@ -9,7 +9,7 @@ using Welririx.Core.Business;
 namespace Welririx.CDR.Use
 {
 	[Serializable()] 
-	public class ParentChildRelationship : ParentChildRelationshipBase  
+	public class ParentChildRelationship : ParentChildRelationshipBase, IParentChildRelationship
 	{
 		public ParentChildRelationship(SerializationInfo info, StreamingContext context)
 			: base(info, context)

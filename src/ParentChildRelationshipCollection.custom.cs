@@ -8,7 +8,7 @@ namespace Welririx.CDR.Use
 	/// Component Collection Wrapper class for ParentChildRelationship objects.
 	/// </summary>
 	[Serializable()] 
-	public class ParentChildRelationshipCollection : ParentChildRelationshipCollectionBase
+	public class ParentChildRelationshipCollection : ParentChildRelationshipCollectionBase, IParentChildRelationshipCollection
 	{
 		public ParentChildRelationshipCollection(SerializationInfo info, StreamingContext context)
 			: base(info, context)

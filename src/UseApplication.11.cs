@@ -889,7 +889,7 @@ namespace Welririx.CDR.Use
 				{
 					// Fees added for the new milestone are linked to the deposit account only when
 					// every earlier step succeeded.
-					myResult = LinkFeesToDepositAccount();
+					myResult += LinkFeesToDepositAccount();
 				}
 
 			}

@@ -1,4 +1,3 @@
-using System;
 using Welririx.Billing;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -26,22 +25,18 @@ namespace Welririx.CDR.Use
 	public interface IFeeType : IFeeTypeBase
 	{
 		bool IsWaivable { get; }
-		bool UseInJobEstimation { get; }
 		bool IsSurcharge { get; }
 		bool IsRefundable { get; }
 		Welririx.CDR.FeeType InitialDepositFeeLibraryType { get; }
 		ApplicationFeeType FeeClass { get; }
-		IFeeGroup FeeGroup { get; }
-		string FeeCode { get; set; }
+		string FeeCode { get; }
 		IBudgetNumber DestinationBudgetNumber { get; }
 		IBudgetNumber SourceBudgetNumber { get; }
 		bool AutoPayFee { get; }
 		short PaymentOrder { get; }
 		short CalculationOrder { get; }
-		int PaymentMethodFlag { get; }
-		string FeeDescription { get; set; }
+		string FeeDescription { get; }
 		string DynamicPORTALDescription { get; }
-		string Comments { get; }
 		string AccountPrefix { get; }
 		FeeTypeUsedFor UsedFor { get; }
 		CDRFeeValueCalcType ValueCalculationType { get; }
@@ -51,8 +46,6 @@ namespace Welririx.CDR.Use
 		IEventHandler QuantityFormula { get; }
 		IEventHandler MinimumBalanceFormula { get; }
 		decimal MinimumBalance { get; }
-		DateTime EffectiveDate { get; }
-		DateTime ExpireDate { get; }
 	}
 
 	/// <summary>

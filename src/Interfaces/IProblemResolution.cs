@@ -3,9 +3,16 @@ using Welririx.Core.Business;
 namespace Welririx.CDR.Use
 {
 	/// <summary>
-	/// Members that callers use through this interface on the component of moniker "Welririx.CDR.Use.ProblemResolution".
+	/// Members of <see cref="ProblemResolutionBase"/> that callers use through this interface.
 	/// </summary>
-	public interface IProblemResolution : IComponentCode
+	public interface IProblemResolutionBase : IComponentCode
+	{
+	}
+
+	/// <summary>
+	/// Members of <see cref="ProblemResolution"/> that callers use through this interface.
+	/// </summary>
+	public interface IProblemResolution : IProblemResolutionBase
 	{
 	}
 }

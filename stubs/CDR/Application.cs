@@ -32,7 +32,7 @@ namespace Welririx.CDR
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			oTable = s_Table ?? (s_Table = CdrTable("AP", "Welririx.CDR.Application",
-				"APKEY:I", "ACCOUNT:I", "CDRPRODUCTFAMILY:I", "PRODFAMAPKEY:I", "OVERPAYMENT:N",
+				"APKEY:I:ApplicationKey", "ACCOUNT:I", "CDRPRODUCTFAMILY:I", "PRODFAMAPKEY:I", "OVERPAYMENT:N",
 				"ADDBY:V", "ADDDTTM:T", "MODBY:V", "MODDTTM:T"));
 			return Result.Success;
 		}

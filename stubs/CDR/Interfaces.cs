@@ -210,8 +210,6 @@ namespace Welririx.CDR
 		Result ValidateValuationSetup();
 	}
 
-	public interface IDepartment : IComponentCode { }
-
 	public interface ITimePreference : IComponentCode { }
 
 	public interface IRelationCapacity : IComponentCode { }

@@ -1,6 +1,7 @@
 // Stand-in for the application server's component cloning (Welririx.Core.CloningRule); not the product's code.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -36,6 +37,14 @@ namespace Welririx.Core
 
 		public string Target { get; private set; }
 
+		/// <summary>
+		/// Stand-in only: the child collections (property names, e.g. "InspectionTypes") the caller's rule clones with the
+		/// component; each of their rows is cloned under the clone (its parent columns take the clone's values).
+		/// </summary>
+		public readonly List<string> Children = new List<string>();
+
+		private static readonly string[] Stamps = { "ADDBY", "ADDDTTM", "MODBY", "MODDTTM" };
+
 		/// <summary>Creates a component of the source's class, copies the non-key columns, applies the rules and adds it.</summary>
 		internal static Result Clone(Component source, CloningRule rule, out IComponent clone)
 		{
@@ -45,7 +54,8 @@ namespace Welririx.Core
 			SchemaTable table = source.SchemaOrFail();
 			foreach (SchemaColumn column in table.Columns.Values)
 			{
-				if (source.IsKeyColumn(column.Name))
+				// The clone is a new row: it gets its own key and its own added/modified stamps.
+				if (source.IsKeyColumn(column.Name) || Array.IndexOf(Stamps, column.Name.ToUpperInvariant()) >= 0)
 					continue;
 				object value = source.RawValue(column.Name);
 				if (!Component.IsEmptyValue(value))
@@ -63,7 +73,27 @@ namespace Welririx.Core
 						value = SqliteHost.FromDb(SqliteHost.ToDb(value), column.ClrType);
 					clone.SetDataValue(column.Name, value);
 				}
-			return clone.Add();
+			Result result = clone.Add();
+			if (rule == null || !result.IsSuccess)
+				return result;
+			foreach (string name in rule.Children)
+			{
+				System.Reflection.PropertyInfo property = source.GetType().GetProperty(name);
+				ComponentCollection rows = property == null ? null : property.GetValue(source) as ComponentCollection;
+				if (rows == null)
+					return new Result(2092L, ResultSeverity.Error, "No child collection " + name + " of " + source.GetType().FullName);
+				foreach (IComponent row in new List<IComponent>(rows.Cast<IComponent>()))
+				{
+					CloningRule under = new CloningRule();
+					foreach (DBParentLinkage linkage in rows.ParentLinkages)
+						under.m_oReplacementRules.Add(linkage.ChildColumn, clone.GetDataValue(linkage.ParentColumn), false);
+					IComponent copy;
+					result.Add(Clone((Component) row, under, out copy));
+					if (!result.IsSuccess)
+						return result;
+				}
+			}
+			return result;
 		}
 	}
 }

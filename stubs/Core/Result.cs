@@ -14,7 +14,8 @@ namespace Welririx.Core
 
 	public enum ResultCode
 	{
-		SuccessSetObject = 0,
+		/// <summary>GetChild created the child: the caller sets the child's key from its own column.</summary>
+		SuccessSetObject = 30,
 		IS_ERROR_REQUIRED = 2001,
 		IS_ERROR_INVALID_RECORD = 2002,
 		IS_ERROR_INVALID_DATATYPE = 28011,
@@ -81,9 +82,12 @@ namespace Welririx.Core
 			get { return new Result(); }
 		}
 
+		private static readonly Result s_NoDataFound = new Result((long) StandardResultCode.NoDataFound, ResultSeverity.NoDataFound, "No data found.");
+
+		/// <summary>One shared instance, as callers compare with it by reference; adding to it gives a new result.</summary>
 		public static Result NoDataFound
 		{
-			get { return new Result((long) StandardResultCode.NoDataFound, ResultSeverity.NoDataFound, "No data found."); }
+			get { return s_NoDataFound; }
 		}
 
 		public static Result Fail(string description)
@@ -162,6 +166,8 @@ namespace Welririx.Core
 		{
 			if (other == null || other.IsPlainSuccess)
 				return this;
+			if (ReferenceEquals(this, s_NoDataFound))
+				return new Result().Add(this).Add(other);
 			if (IsPlainSuccess)
 				m_Entries.Clear();
 			m_Entries.AddRange(other.m_Entries);

@@ -88,7 +88,8 @@ namespace Welririx.Core
 
 		/// <summary>
 		/// Stand-in only. Loads the Welririx assemblies (Welririx.CDR.Use when present, and the stand-ins), opens the
-		/// SQLite database of the connection string and creates every table their classes describe. Registered
+		/// SQLite database of the connection string, creates every table their classes describe and runs the schema
+		/// scripts (embedded *.sql) the assemblies ship. Registered
 		/// handlers, configuration and the signed-in user are cleared.
 		/// </summary>
 		public static void Start(string sqliteConnectionString)
@@ -117,6 +118,11 @@ namespace Welririx.Core
 				s_UseStatus = new UseStatusSettings();
 				CurrentUser = null;
 				SqliteHost.Start(sqliteConnectionString, SchemaRegistry.Discover(s_Assemblies));
+				foreach (Assembly assembly in s_Assemblies)
+					foreach (string name in assembly.GetManifestResourceNames())
+						if (name.EndsWith(".sql", StringComparison.OrdinalIgnoreCase))
+							using (System.IO.StreamReader script = new System.IO.StreamReader(assembly.GetManifestResourceStream(name)))
+								SqliteHost.Execute(script.ReadToEnd(), null);
 			}
 		}
 

@@ -33,5 +33,11 @@ namespace Welririx.Resources
 			get { return Text("EMPID"); }
 			set { Set("EMPID", value); }
 		}
+
+		/// <summary>An employee reads as its id where the code writes it as text (e.g. Review.UpdateResult).</summary>
+		public override string ToString()
+		{
+			return EmployeeID;
+		}
 	}
 }

@@ -51,7 +51,10 @@ namespace Welririx.Core.Business
 		private DBParentLinkageCollection m_ParentLinkages = new DBParentLinkageCollection();
 		private readonly ColumnValues m_OwnData = new ColumnValues();
 		private readonly Dictionary<string, IComponent> m_Children = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
+		private readonly Dictionary<string, string> m_ChildColumnSeen = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 		private bool m_Loading;
+		/// <summary>The columns as the last load read them.</summary>
+		private Dictionary<string, object> m_LoadedValues;
 		private string m_LastLoadKey;
 		private DataSource m_DataSrc;
 
@@ -332,6 +335,12 @@ namespace Welririx.Core.Business
 
 		protected void InternalOnPropertyChanged(string name, object value)
 		{
+			// A getter that takes a held child's key into its column (e.g. after inspection.InspectionResult.Code = "FAIL")
+			// changes the loaded row without marking it: the changed column is saved with the row.
+			object loaded;
+			IComponentData data = UnderlyingDataStore;
+			if (!m_Loading && data != null && m_LoadedValues != null && m_LoadedValues.TryGetValue(name, out loaded) && !Equals(loaded, value) && !data.IsDirty(name))
+				data.SetDirty(name);
 			System.EventHandler<string> handler = PropertyChanged;
 			if (handler != null)
 				handler(this, name);
@@ -379,7 +388,7 @@ namespace Welririx.Core.Business
 
 		#region Loading
 
-		private string KeySignature()
+		internal string KeySignature()
 		{
 			if (KeyColumns.Count == 0)
 				return null;
@@ -432,24 +441,56 @@ namespace Welririx.Core.Business
 		/// <summary>Loads the row by the key columns.</summary>
 		public virtual Result LoadByKey()
 		{
+			TakeChildKeys();
 			m_LastLoadKey = KeySignature();
 			if (m_LastLoadKey == null)
 				return new Result(2040L, ResultSeverity.Error, "The key of " + GetType().Name + " is not set.");
-			return LoadWhere(KeyColumns);
+			return LoadWhere(KeyColumns, false);
 		}
 
-		/// <summary>Loads the row by the ID columns (the unique business identifiers).</summary>
+		/// <summary>Loads the row by the ID columns (the unique business identifiers) that have a value.</summary>
 		public virtual Result LoadByID()
 		{
 			if (IDColumns.Count == 0)
 				return LoadByKey();
-			return LoadWhere(IDColumns);
+			TakeChildKeys(true);
+			return LoadWhere(IDColumns, true);
 		}
 
 		/// <summary>By key when the keys are set, else by the ID columns.</summary>
 		public virtual Result Load()
 		{
+			TakeChildKeys();
 			return KeySignature() != null ? LoadByKey() : LoadByID();
+		}
+
+		/// <summary>
+		/// Takes the keys of the children held into the foreign-key columns that are unset or point at the null
+		/// record, as the generated getters do on their next read (e.g. after <c>link.FeeType.FeeTypeKey = n</c>);
+		/// byIds (a look-up by this row's IDs): a child given only by its own IDs is looked up for its key first.
+		/// </summary>
+		private void TakeChildKeys(bool byIds = false)
+		{
+			foreach (KeyValuePair<string, IComponent> held in new List<KeyValuePair<string, IComponent>>(m_Children))
+			{
+				SchemaColumn column = held.Value is ComponentCollection ? null : ColumnByCommonID(held.Key);
+				if (column == null || string.IsNullOrEmpty(column.FKeyColName))
+					continue;
+				object mine = RawValue(column.Name);
+				Component child = held.Value as Component;
+				object theirs = child != null ? child.RawValue(column.FKeyColName) : held.Value.GetDataValue(column.FKeyColName);
+				if (byIds && (IsEmptyValue(theirs) || Equals(theirs, 1)) && child != null && child.IDColumns.Count > 0 && child.CheckRequiredIDs().IsSuccess
+					&& child.LoadByID().IsSuccess)
+					theirs = child.RawValue(column.FKeyColName);
+				if (!IsEmptyValue(theirs) && !Equals(theirs, mine) && (IsEmptyValue(mine) || Equals(mine, 1) || mine is string && ((string) mine).Trim().Length == 0))
+				{
+					// Set without a load: the generated setters would load, which comes back here.
+					bool wasLoading = m_Loading;
+					m_Loading = true;
+					try { SetDataValue(column.Name, theirs); }
+					finally { m_Loading = wasLoading; }
+				}
+			}
 		}
 
 		/// <summary>Loads the first row that the operatives select.</summary>
@@ -470,7 +511,7 @@ namespace Welririx.Core.Business
 			return ByKey ? LoadByKey() : LoadByID();
 		}
 
-		private Result LoadWhere(DBRefCollection columns)
+		private Result LoadWhere(DBRefCollection columns, bool setOnly)
 		{
 			SchemaTable table = SchemaOrFail();
 			List<string> names = new List<string>();
@@ -478,14 +519,23 @@ namespace Welririx.Core.Business
 			foreach (DBRef column in columns)
 			{
 				object value = RawValue(column.Column);
+				if (IsEmptyValue(value) && setOnly)
+					continue;
 				if (IsEmptyValue(value))
 					return new Result(2040L, ResultSeverity.Error, "The value of " + column.Column + " is not set.");
 				names.Add(column.Column);
 				values.Add(value);
 			}
+			if (names.Count == 0)
+				return new Result(2040L, ResultSeverity.Error, "No ID of " + GetType().Name + " is set.");
 			DataTable rows = SqliteHost.SelectRows(table, names, values);
 			if (rows.Rows.Count == 0)
 				return Result.NoDataFound;
+			// A reload reads the child collections again from the database when they are next asked for.
+			if (IsLoaded)
+				foreach (KeyValuePair<string, IComponent> held in new List<KeyValuePair<string, IComponent>>(m_Children))
+					if (held.Value is ComponentCollection)
+						m_Children.Remove(held.Key);
 			FillFromRow(rows.Rows[0]);
 			return Result.Success;
 		}
@@ -514,6 +564,9 @@ namespace Welririx.Core.Business
 			IComponentData data = UnderlyingDataStore;
 			if (data != null)
 				data.ClearDirty();
+			m_LoadedValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+			foreach (SchemaColumn column in table.Columns.Values)
+				m_LoadedValues[column.Name] = RawValue(column.Name);
 			m_LastLoadKey = KeySignature();
 			IsLoaded = true;
 			IsValid = true;
@@ -534,7 +587,7 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>Whether the row of this component's key exists.</summary>
+		/// <summary>Whether the row of this component's key (or, without one, of its ID columns) exists.</summary>
 		public virtual Result CheckInDatabase()
 		{
 			if (IsNullRec)
@@ -544,7 +597,9 @@ namespace Welririx.Core.Business
 				return Result.Success;
 			List<string> names = new List<string>();
 			List<object> values = new List<object>();
-			foreach (DBRef key in KeyColumns)
+			TakeChildKeys(KeySignature() == null);
+			bool byIds = KeySignature() == null && IDColumns.Count > 0 && CheckRequiredIDs().IsSuccess;
+			foreach (DBRef key in byIds ? IDColumns : KeyColumns)
 			{
 				object value = RawValue(key.Column);
 				if (IsEmptyValue(value))
@@ -648,7 +703,9 @@ namespace Welririx.Core.Business
 		public Result AddInternal()
 		{
 			SchemaTable table = SchemaOrFail();
+			TakeChildKeys();
 			ComponentStatus = ComponentProcessStatus.New;
+			string assignedKey = null;
 			try
 			{
 				Result result = CheckBeforeAdd();
@@ -658,20 +715,28 @@ namespace Welririx.Core.Business
 				{
 					string keyName = KeyColumns[0].Column;
 					object key = RawValue(keyName);
-					if ((key is int || key == null && table.ColumnClrType(keyName) == typeof(int)) && IsEmptyValue(key))
+					// A key drawn from a sequence table (RefTable ZEQ_...) is drawn at every insert, as the
+					// server does: a held key (a collection's temporary one, or a copy's) is replaced.
+					SchemaColumn keyColumn;
+					bool drawn = table.Columns.TryGetValue(keyName, out keyColumn) && keyColumn.RefTable != null && keyColumn.RefTable.StartsWith("ZEQ_", StringComparison.OrdinalIgnoreCase);
+					if ((key is int || key == null && table.ColumnClrType(keyName) == typeof(int)) && (IsEmptyValue(key) || drawn))
+					{
 						SetDataValue(keyName, SqliteHost.NextKey(table, keyName));
+						assignedKey = keyName;
+					}
 				}
 				Stamp(table, "ADDBY", "ADDDTTM", false);
 				Stamp(table, "MODBY", "MODDTTM", false);
-				result = CheckAllRequired();
+				result.Add(CheckAllRequired());
 				if (result.IsSuccess && (BatchFlags & ComponentBatchFlags.NoCheckChildren) == 0)
-					result = CheckChildrenInDatabase();
+					result.Add(CheckChildrenInDatabase());
 				if (!result.IsSuccess)
 					return result;
 				Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 				foreach (SchemaColumn column in table.Columns.Values)
 					values[column.Name] = ColumnValueForDb(column.Name);
 				SqliteHost.InsertRow(table, values);
+				assignedKey = null;
 				IComponentData data = UnderlyingDataStore;
 				if (data != null)
 					data.ClearDirty();
@@ -680,11 +745,14 @@ namespace Welririx.Core.Business
 				m_LastLoadKey = KeySignature();
 				ComponentStatus = ComponentProcessStatus.Created;
 				if (ProcessCollectionsRecursively)
-					result = SaveChildCollections();
+					result.Add(SaveChildCollections());
 				return result;
 			}
 			finally
 			{
+				// A row that was not inserted gives its key back.
+				if (assignedKey != null)
+					SetDataValue(assignedKey, NullDefault.IntDefault);
 				if (ComponentStatus == ComponentProcessStatus.New)
 					ComponentStatus = ComponentProcessStatus.None;
 			}
@@ -694,11 +762,13 @@ namespace Welririx.Core.Business
 		public Result UpdateInternal()
 		{
 			SchemaTable table = SchemaOrFail();
+			TakeChildKeys();
 			Result result = CheckBeforeUpdate();
 			if (!result.IsSuccess)
 				return result;
 			if (KeySignature() == null)
 				return new Result(2032L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", KeyColumns.Count > 0 ? KeyColumns[0].Column : "Key", GetType().Name));
+			TakeMovedChildKeys();
 			IComponentData data = UnderlyingDataStore;
 			bool dirty = false;
 			foreach (SchemaColumn column in table.Columns.Values)
@@ -706,9 +776,9 @@ namespace Welririx.Core.Business
 					dirty = true;
 			if (dirty)
 				Stamp(table, "MODBY", "MODDTTM", true);
-			result = CheckAllRequired();
+			result.Add(CheckAllRequired());
 			if (result.IsSuccess && (BatchFlags & ComponentBatchFlags.NoCheckChildren) == 0)
-				result = CheckChildrenInDatabase();
+				result.Add(CheckChildrenInDatabase());
 			if (!result.IsSuccess)
 				return result;
 			Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
@@ -721,7 +791,7 @@ namespace Welririx.Core.Business
 				data.ClearDirty();
 			IsValid = true;
 			if (ProcessCollectionsRecursively)
-				result = SaveChildCollections();
+				result.Add(SaveChildCollections());
 			return result;
 		}
 
@@ -835,6 +905,7 @@ namespace Welririx.Core.Business
 			if (m_Children.TryGetValue(name, out held) && !IsStale(name, held))
 			{
 				child = held;
+				NoteHandedOut(name, held, false);
 				return Result.Success;
 			}
 			child = ServerApplication.NewComponent(moniker, this, UserInfo);
@@ -844,6 +915,7 @@ namespace Welririx.Core.Business
 				return new Result(2041L, ResultSeverity.Error, "Cannot create " + moniker);
 			}
 			m_Children[name] = child;
+			NoteHandedOut(name, child, true);
 			return new Result((long) StandardResultCode.NoItemsFound, ResultSeverity.Information, "New child " + name);
 		}
 
@@ -872,10 +944,61 @@ namespace Welririx.Core.Business
 			m_Children.Remove(name);
 		}
 
+		/// <summary>
+		/// Takes into the foreign-key columns the new keys of children held that were moved since they were handed
+		/// out (e.g. <c>ProcessState.LoadByID()</c> on another code) while the column stayed, as the getter would.
+		/// </summary>
+		private void TakeMovedChildKeys()
+		{
+			foreach (KeyValuePair<string, IComponent> held in new List<KeyValuePair<string, IComponent>>(m_Children))
+			{
+				SchemaColumn column = held.Value is ComponentCollection ? null : ColumnByCommonID(held.Key);
+				string seen;
+				if (column == null || string.IsNullOrEmpty(column.FKeyColName) || !m_ChildColumnSeen.TryGetValue(held.Key, out seen))
+					continue;
+				object mine = RawValue(column.Name);
+				Component child = held.Value as Component;
+				object theirs = child != null ? child.RawValue(column.FKeyColName) : held.Value.GetDataValue(column.FKeyColName);
+				string text = Convert.ToString(theirs, System.Globalization.CultureInfo.InvariantCulture);
+				if (!IsEmptyValue(theirs) && seen == Convert.ToString(mine, System.Globalization.CultureInfo.InvariantCulture) && text != seen)
+				{
+					bool wasLoading = m_Loading;
+					m_Loading = true;
+					try { SetDataValue(column.Name, theirs); }
+					finally { m_Loading = wasLoading; }
+					m_ChildColumnSeen[held.Key] = text;
+				}
+			}
+		}
+
+		/// <summary>Notes what this row's column holds once the getter has taken the child handed out (a new child takes the column's value).</summary>
+		private void NoteHandedOut(string name, IComponent child, bool isNew)
+		{
+			SchemaColumn column = child is ComponentCollection ? null : ColumnByCommonID(name);
+			if (column == null || string.IsNullOrEmpty(column.FKeyColName))
+				return;
+			Component component = child as Component;
+			object value = isNew ? RawValue(column.Name) : component != null ? component.RawValue(column.FKeyColName) : child.GetDataValue(column.FKeyColName);
+			m_ChildColumnSeen[name] = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
 		private bool IsStale(string name, IComponent held)
 		{
-			if (held is ComponentCollection)
+			ComponentCollection children = held as ComponentCollection;
+			if (children != null)
+			{
+				// A collection of this row's children is stale once this row's key is not the one it was made for.
+				SchemaTable table = Schema;
+				foreach (DBParentLinkage linkage in children.ParentLinkages)
+				{
+					object madeFor = children.RawValue(linkage.ChildColumn);
+					object key = table != null && string.Equals(table.Name, linkage.ParentTable, StringComparison.OrdinalIgnoreCase) ? RawValue(linkage.ParentColumn) : null;
+					if (!IsEmptyValue(madeFor) && !IsEmptyValue(key) && !Equals(Convert.ToString(key, System.Globalization.CultureInfo.InvariantCulture),
+						Convert.ToString(madeFor, System.Globalization.CultureInfo.InvariantCulture)))
+						return true;
+				}
 				return false;
+			}
 			SchemaColumn column = ColumnByCommonID(name);
 			if (column == null || string.IsNullOrEmpty(column.FKeyColName))
 				return false;
@@ -884,6 +1007,11 @@ namespace Welririx.Core.Business
 			Component heldComponent = held as Component;
 			object theirs = heldComponent != null ? heldComponent.RawValue(column.FKeyColName) : held.GetDataValue(column.FKeyColName);
 			if (IsEmptyValue(mine) || IsEmptyValue(theirs) || Equals(mine, 1) || mine is string && ((string) mine).Trim().Length == 0)
+				return false;
+			// It also wins while the column still holds what it held when the child was handed out: the child
+			// itself was moved (e.g. loaded by its ID), and the getter copies its new key.
+			string seen;
+			if (m_ChildColumnSeen.TryGetValue(name, out seen) && seen == Convert.ToString(mine, System.Globalization.CultureInfo.InvariantCulture))
 				return false;
 			return !Equals(Convert.ToString(mine, System.Globalization.CultureInfo.InvariantCulture),
 				Convert.ToString(theirs, System.Globalization.CultureInfo.InvariantCulture));

@@ -62,7 +62,8 @@ namespace Welririx.Core.Business
 		/// <summary>Loads when not loaded yet, or again when the linkage values changed since the last load.</summary>
 		private void EnsureLoaded()
 		{
-			if (m_ItemsLoading)
+			// A collection with no parent and no linkage value set is a plain list the caller fills.
+			if (m_ItemsLoading || Parent == null && LinkageSignature().Replace("|", "").Length == 0)
 				return;
 			if (!IsLoaded || (m_LoadedFilter != null && m_LoadedFilter != LinkageSignature()))
 				Load();
@@ -77,7 +78,7 @@ namespace Welririx.Core.Business
 			foreach (DBParentLinkage linkage in ParentLinkages)
 			{
 				object value = RawValue(linkage.ChildColumn);
-				if (IsEmptyValue(value) && parentTable != null && string.Equals(parentTable.Name, linkage.ParentTable, StringComparison.OrdinalIgnoreCase))
+				if (IsEmptyValue(value) && FilledByParent(linkage, parentTable))
 					value = parent.RawValue(linkage.ParentColumn);
 				parts.Add(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
 			}
@@ -116,7 +117,7 @@ namespace Welririx.Core.Business
 				{
 					Component parent = Parent as Component;
 					SchemaTable parentTable = parent == null ? null : parent.Schema;
-					if (parentTable == null || !string.Equals(parentTable.Name, linkage.ParentTable, StringComparison.OrdinalIgnoreCase))
+					if (!FilledByParent(linkage, parentTable))
 						continue;
 					value = parent.RawValue(linkage.ParentColumn);
 					if (IsEmptyValue(value))
@@ -269,7 +270,13 @@ namespace Welririx.Core.Business
 			if (child == null)
 				return new Result(2043L, ResultSeverity.Error, "No component to add.");
 			EnsureLoaded();
-			if (!m_Items.Contains(child))
+			// A row is held once: the component given takes the place of a loaded copy of the same row.
+			Component given = child as Component;
+			int same = given == null || !given.HasKey || given.IsNullRec ? -1
+				: m_Items.FindIndex(item => item != child && item is Component && item.GetType() == child.GetType() && ((Component) item).KeySignature() == given.KeySignature());
+			if (same >= 0)
+				m_Items[same] = child;
+			else if (!m_Items.Contains(child))
 				m_Items.Add(child);
 			m_Removed.Remove(child);
 			return Result.Success;
@@ -349,7 +356,7 @@ namespace Welririx.Core.Business
 				LinkToParent(component);
 				if (!component.HasKey || !component.IsLoaded)
 				{
-					if (!component.HasKey || component.CheckInDatabase().HasFailed)
+					if (!component.HasKey || component.IsNullRec || !StoredHere(component))
 						result.Add(item.Add());
 					else if (component.UnderlyingDataStore != null && component.UnderlyingDataStore.HasDirty)
 						result.Add(item.Update());
@@ -379,14 +386,50 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Points each linkage column of an item at the collection's value for it, or else its parent's.</summary>
+		/// <summary>Whether the parent's key fills this empty linkage: the parent is of its table and no other linkage to
+		/// that table has a value of its own (one side of a link between two rows of the same table).</summary>
+		private bool FilledByParent(DBParentLinkage linkage, SchemaTable parentTable)
+		{
+			if (parentTable == null || !string.Equals(parentTable.Name, linkage.ParentTable, StringComparison.OrdinalIgnoreCase))
+				return false;
+			foreach (DBParentLinkage other in ParentLinkages)
+				if (other != linkage && string.Equals(other.ParentTable, linkage.ParentTable, StringComparison.OrdinalIgnoreCase) && !IsEmptyValue(RawValue(other.ChildColumn)))
+					return false;
+			return true;
+		}
+
+		/// <summary>Whether the item's row is stored under this collection's parent (a temporary key, such as
+		/// NextAvailableKey gives, may name the row of another parent).</summary>
+		private bool StoredHere(Component item)
+		{
+			if (item.CheckInDatabase().HasFailed)
+				return false;
+			List<string> names = new List<string>();
+			List<object> values = new List<object>();
+			foreach (DBRef key in item.KeyColumns)
+			{
+				names.Add(key.Column);
+				values.Add(item.RawValue(key.Column));
+			}
+			foreach (DBParentLinkage linkage in ParentLinkages)
+			{
+				object value = item.RawValue(linkage.ChildColumn);
+				if (!IsEmptyValue(value))
+				{
+					names.Add(linkage.ChildColumn);
+					values.Add(value);
+				}
+			}
+			return SqliteHost.SelectRows(item.Schema, names, values).Rows.Count > 0;
+		}
+
 		private void LinkToParent(Component item)
 		{
 			foreach (DBParentLinkage linkage in ParentLinkages)
 			{
 				object value = RawValue(linkage.ChildColumn);
 				Component parent = Parent as Component;
-				if (IsEmptyValue(value) && parent != null && parent.Schema != null
-					&& string.Equals(parent.Schema.Name, linkage.ParentTable, StringComparison.OrdinalIgnoreCase))
+				if (IsEmptyValue(value) && parent != null && FilledByParent(linkage, parent.Schema))
 					value = parent.RawValue(linkage.ParentColumn);
 				if (!IsEmptyValue(value) && !Equals(value, item.RawValue(linkage.ChildColumn)))
 					item.SetDataValue(linkage.ChildColumn, value);

@@ -139,7 +139,18 @@ namespace Welririx.Core.Data
 		{
 			DataTable rows;
 			int total;
-			Result result = SqlQuery.Select(Schema == null ? null : Schema.MainTable, select, where, order, MaxRecords, out rows, out total);
+			// As with collection loads, the null record of the table the query runs over is no row of data.
+			SchemaTable main = SqlQuery.MainTableOf(select, where, order, Schema == null ? null : Schema.MainTable);
+			object nullKey = main == null ? null : SqliteHost.NullRecordKey(main);
+			if (nullKey != null)
+			{
+				DBOperativeCollection filter = new DBOperativeCollection();
+				if (where != null)
+					filter.AddRange(where);
+				filter.Add(new IDOperativeByCommonID(main.ProductFamily, main.CommonID + "." + main.KeyColumnNames[0], ComparisonOperator.NotEqual, nullKey));
+				where = filter;
+			}
+			Result result = SqlQuery.Select(main, select, where, order, MaxRecords, out rows, out total);
 			if (!result.IsSuccess)
 				return result;
 			pager = new DataSetPager();

@@ -45,15 +45,19 @@ namespace Welririx.Core.Data
 		public OrderByDirection Direction { get; private set; }
 	}
 
-	/// <summary>A group of operatives joined by Inner, joined to what comes before it by Outer.</summary>
+	/// <summary>
+	/// A group of operatives joined by Inner, joined to what comes before it by Outer. The code names the two in
+	/// both orders ((Or, And) and (And, Or) alike for "null or before now"; (And, None) for the same): a group whose
+	/// concatinators name Or, or leave the second unset, holds alternatives (Or) and is ANDed in; (And, And) is ANDed.
+	/// </summary>
 	[Serializable]
 	public class IDOpNestCollection : IDOperative
 	{
 		public IDOpNestCollection(DBOperativeCollection operatives, Concatinator inner, Concatinator outer)
 		{
 			Operatives = operatives;
-			Inner = inner;
-			Outer = outer;
+			Inner = inner == Concatinator.Or || outer == Concatinator.Or || outer == Concatinator.None ? Concatinator.Or : Concatinator.And;
+			Outer = Concatinator.And;
 		}
 
 		public DBOperativeCollection Operatives { get; private set; }
@@ -78,6 +82,7 @@ namespace Welririx.Core.Data
 	{
 		private readonly SchemaTable m_Main;
 		private readonly StringBuilder m_Joins = new StringBuilder();
+		private bool m_Distinct;
 		private readonly Dictionary<string, string> m_Aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 		private readonly Dictionary<string, SchemaTable> m_AliasTables = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
 		private readonly List<KeyValuePair<string, object>> m_Parameters = new List<KeyValuePair<string, object>>();
@@ -85,12 +90,16 @@ namespace Welririx.Core.Data
 		private SqlQuery(SchemaTable main)
 		{
 			m_Main = main;
-			m_Aliases[""] = "T0";
-			m_AliasTables["T0"] = main;
+			// The main table keeps its own name, so free-form SQL of the caller (AND APFEE.APKEY IN …) can name it.
+			m_MainAlias = main.Name;
+			m_Aliases[""] = m_MainAlias;
+			m_AliasTables[m_MainAlias] = main;
 		}
 
+		private readonly string m_MainAlias;
+
 		/// <summary>
-		/// Selects rows: the select operatives name the columns (all of the main table when none), the where
+		/// Selects rows: the select operatives name the columns (an operative naming only the entity, or none: all its columns), the where
 		/// operatives filter, the order operatives sort; at most maxRecords rows when above zero.
 		/// </summary>
 		public static Result Select(SchemaTable main, DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection order,
@@ -107,8 +116,7 @@ namespace Welririx.Core.Data
 			totalCount = 0;
 			try
 			{
-				// The operatives' paths start at the main table's CommonID; the schema's first table is the fallback.
-				main = MainTableOf(select, main) ?? MainTableOf(where, main) ?? MainTableOf(order, main) ?? main;
+				main = MainTableOf(select, where, order, main);
 				if (main == null)
 					return new Result(2045L, ResultSeverity.Error, "The query names no table.");
 				SqlQuery query = new SqlQuery(main);
@@ -117,7 +125,9 @@ namespace Welririx.Core.Data
 					foreach (IDOperative op in select)
 					{
 						IDOperativeByCommonID column = op as IDOperativeByCommonID;
-						if (column != null)
+						if (column != null && column.Path.IndexOf('.') < 0)
+							columns.Add(query.m_MainAlias + ".*");
+						else if (column != null)
 						{
 							string name = query.Column(column);
 							string rest = column.Path.Substring(column.Path.IndexOf('.') + 1);
@@ -125,7 +135,7 @@ namespace Welririx.Core.Data
 						}
 					}
 				if (columns.Count == 0)
-					columns.Add("T0.*");
+					columns.Add(query.m_MainAlias + ".*");
 				string filter = where == null ? "" : query.Where(where);
 				List<string> orderBy = new List<string>();
 				if (order != null)
@@ -135,7 +145,7 @@ namespace Welririx.Core.Data
 						if (column != null)
 							orderBy.Add(query.Column(column));
 					}
-				string sql = "SELECT " + string.Join(", ", columns) + " FROM " + main.QualifiedName + " T0" + query.m_Joins
+				string sql = "SELECT " + (query.m_Distinct ? "DISTINCT " : "") + string.Join(", ", columns) + " FROM " + main.QualifiedName + " " + query.m_MainAlias + query.m_Joins
 					+ (filter.Length > 0 ? " WHERE " + filter : "")
 					+ (orderBy.Count > 0 ? " ORDER BY " + string.Join(", ", orderBy) : "");
 				rows = SqliteHost.Query(sql, query.m_Parameters);
@@ -151,6 +161,12 @@ namespace Welririx.Core.Data
 			}
 		}
 
+		/// <summary>The table the query runs over: the operatives' paths start at its CommonID; the schema's first table is the fallback.</summary>
+		internal static SchemaTable MainTableOf(DBOperativeCollection select, DBOperativeCollection where, DBOperativeCollection order, SchemaTable given)
+		{
+			return MainTableOf(select, given) ?? MainTableOf(where, given) ?? MainTableOf(order, given) ?? given;
+		}
+
 		/// <summary>The table the first operative's path starts at (the given one when its CommonID is that start).</summary>
 		private static SchemaTable MainTableOf(DBOperativeCollection operatives, SchemaTable given)
 		{
@@ -162,7 +178,8 @@ namespace Welririx.Core.Data
 				if (column != null)
 				{
 					string start = column.Path.Split('.')[0];
-					if (given != null && string.Equals(given.CommonID, start, StringComparison.OrdinalIgnoreCase))
+					if (given != null && string.Equals(given.CommonID, start, StringComparison.OrdinalIgnoreCase)
+						&& string.Equals(given.ProductFamily, column.ProductFamily, StringComparison.OrdinalIgnoreCase))
 						return given;
 					return SchemaRegistry.TableByCommonID(column.ProductFamily, start);
 				}
@@ -178,12 +195,31 @@ namespace Welririx.Core.Data
 		private string Column(IDOperativeByCommonID operative)
 		{
 			string[] segments = operative.Path.Split('.');
-			string alias = "T0";
+			string alias = m_MainAlias;
 			SchemaTable table = m_Main;
 			string prefix = "";
 			for (int i = 1; i < segments.Length; i++)
 			{
 				SchemaColumn column = table.ColumnByCommonID(segments[i]) ?? (table.Columns.Contains(segments[i]) ? table.Columns[segments[i]] : null);
+				CRelation children = column == null && i < segments.Length - 1 ? SchemaRegistry.ChildRelation(table, segments[i]) : null;
+				SchemaTable childTable = children == null ? null : SchemaRegistry.TableByReference(children.FromProdFamAndTable);
+				if (childTable != null)
+				{
+					// A child collection: its rows joined by their key to this row; a main row is listed once.
+					prefix += "." + segments[i];
+					string childAlias;
+					if (!m_Aliases.TryGetValue(prefix, out childAlias))
+					{
+						childAlias = "T" + m_Aliases.Count;
+						m_Aliases[prefix] = childAlias;
+						m_AliasTables[childAlias] = childTable;
+						m_Joins.Append(" LEFT JOIN " + childTable.QualifiedName + " " + childAlias + " ON " + alias + "." + children.ToKey + " = " + childAlias + "." + children.FromKey);
+						m_Distinct = true;
+					}
+					alias = childAlias;
+					table = childTable;
+					continue;
+				}
 				if (column == null)
 					throw new ArgumentException("No column " + segments[i] + " in " + table.Name + " (" + operative.Path + ")");
 				if (i == segments.Length - 1)
@@ -255,7 +291,8 @@ namespace Welririx.Core.Data
 			if (!operative.HasComparison)
 				return column + " IS NOT NULL";
 			object value = operative.Value;
-			if (operative.Operator == ComparisonOperator.IsNull || value == null)
+			// The code passes the string "null" for SQL null, with IsNull or Equal alike.
+			if (operative.Operator == ComparisonOperator.IsNull || value == null || "null".Equals(value as string, StringComparison.OrdinalIgnoreCase))
 				return column + (operative.Operator == ComparisonOperator.NotEqual ? " IS NOT NULL" : " IS NULL");
 			string name = "@w" + m_Parameters.Count;
 			m_Parameters.Add(new KeyValuePair<string, object>(name, value));

@@ -228,6 +228,13 @@ namespace Welririx.Core.Data
 						null, new[] { typeof(SchemaTable).MakeByRefType() }, null);
 					if (method != null)
 						table = Invoke(method);
+					MethodInfo relations = method == null ? null : t.GetMethod("GetFKRelationships", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly,
+						null, new[] { typeof(RelationPool).MakeByRefType() }, null);
+					if (relations != null)
+					{
+						object[] args = { Relations };
+						relations.Invoke(null, args);
+					}
 				}
 				ByType[type] = table;
 				if (table != null)
@@ -291,6 +298,24 @@ namespace Welririx.Core.Data
 				}
 			}
 			return tables;
+		}
+
+		/// <summary>The foreign-key relations the classes' static GetFKRelationships describe.</summary>
+		private static readonly RelationPool Relations = new RelationPool();
+
+		/// <summary>The relation by which rows of another table point at a row of this one, by its CommonID
+		/// ("AssociatedProperties" from USEASSOCPROP to USEAPPL): the path to a child collection.</summary>
+		public static CRelation ChildRelation(SchemaTable parent, string commonID)
+		{
+			lock (Sync)
+				foreach (object value in Relations.Values)
+				{
+					CRelation relation = value as CRelation;
+					if (relation != null && string.Equals(relation.CommonID, commonID, StringComparison.OrdinalIgnoreCase)
+						&& relation.ToProdFamAndTable != null && relation.ToProdFamAndTable.EndsWith("." + parent.Name, StringComparison.OrdinalIgnoreCase))
+						return relation;
+				}
+			return null;
 		}
 
 		public static void Add(SchemaTable table)

@@ -129,7 +129,7 @@ namespace Welririx.Core.Data
 			s_Attached.Add(owner);
 		}
 
-		/// <summary>CREATE TABLE IF NOT EXISTS from the schema table; a table with HasNullRec and one integer key gets its row with key 1.</summary>
+		/// <summary>CREATE TABLE IF NOT EXISTS from the schema table; a table with HasNullRec and one key gets its null record (1 or ' ').</summary>
 		public static void CreateTable(SchemaTable table)
 		{
 			lock (Sync)
@@ -146,6 +146,9 @@ namespace Welririx.Core.Data
 						sql.Append(", ");
 					first = false;
 					sql.Append(column.Name).Append(' ').Append(column.SqlType);
+					// Text compares as on SQL Server's usual case-insensitive collation.
+					if (column.ClrType == typeof(string))
+						sql.Append(" COLLATE NOCASE");
 					string defaultValue = DefaultClause(column);
 					if (defaultValue != null)
 						sql.Append(" DEFAULT ").Append(defaultValue);
@@ -191,8 +194,22 @@ namespace Welririx.Core.Data
 			return Regex.Replace(sql, @"\[DBTOWNER\]\.(\[?)(\w+)", m =>
 			{
 				SchemaTable table = SchemaRegistry.TableByName(m.Groups[2].Value);
-				return table != null ? Locate(table) : "main." + m.Groups[1].Value + m.Groups[2].Value;
+				return table != null ? Locate(table) : OwnerOf(m.Groups[2].Value) + "." + m.Groups[1].Value + m.Groups[2].Value;
 			}, RegexOptions.IgnoreCase);
+		}
+
+		/// <summary>The attached database holding an object no schema table describes (a view a module's script made), else main.</summary>
+		private static string OwnerOf(string name)
+		{
+			foreach (string owner in s_Attached)
+				using (SqliteCommand command = Connection.CreateCommand())
+				{
+					command.CommandText = "SELECT COUNT(*) FROM " + QuoteName(owner) + ".sqlite_master WHERE name = @name COLLATE NOCASE";
+					command.Parameters.AddWithValue("@name", name);
+					if (Convert.ToInt64(command.ExecuteScalar(), CultureInfo.InvariantCulture) > 0)
+						return owner;
+				}
+			return "main";
 		}
 
 		public static DataTable Query(string sql, IEnumerable<KeyValuePair<string, object>> parameters)
