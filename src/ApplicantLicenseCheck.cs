@@ -77,7 +77,7 @@ namespace Welririx.CDR.Use
                                 IApplicant alcApplicant = ServerApplication.NewComponent<Applicant>();
                                 alcApplicant.Contact.Identity.IdentityKey = alc.RequiredContractorLicense.Licensee.IdentityKey;
                                 alcApplicant.Load();
-                                if (applicant.Capacity == alcApplicant.Capacity)
+                                if (applicant.Capacity.Code == alcApplicant.Capacity.Code)
                                 {
                                     r = new Result(4201999, ResultSeverity.Error, "Duplicate Item Found");
                                     break;

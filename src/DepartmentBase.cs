@@ -6,7 +6,6 @@ namespace Welririx.CDR.Use
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 
-    [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class DepartmentBase : ComponentCode, IDepartmentBase
     {
 
@@ -627,7 +626,6 @@ namespace Welririx.CDR.Use
 		#region DepartmentBaseData type definition
 
 		[Serializable]
-		[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 		public class DepartmentBaseData : Welririx.Core.ComponentCode.ComponentCodeData<DepartmentBaseData>, Welririx.Core.ComponentCode.IComponentCodeData
 		{
             public DepartmentBaseData() : base(8)

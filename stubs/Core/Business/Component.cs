@@ -706,6 +706,7 @@ namespace Welririx.Core.Business
 			TakeChildKeys();
 			ComponentStatus = ComponentProcessStatus.New;
 			string assignedKey = null;
+			object heldKey = null;
 			try
 			{
 				Result result = CheckBeforeAdd();
@@ -723,6 +724,7 @@ namespace Welririx.Core.Business
 					{
 						SetDataValue(keyName, SqliteHost.NextKey(table, keyName));
 						assignedKey = keyName;
+						heldKey = IsEmptyValue(key) ? NullDefault.IntDefault : key;
 					}
 				}
 				Stamp(table, "ADDBY", "ADDDTTM", false);
@@ -752,7 +754,7 @@ namespace Welririx.Core.Business
 			{
 				// A row that was not inserted gives its key back.
 				if (assignedKey != null)
-					SetDataValue(assignedKey, NullDefault.IntDefault);
+					SetDataValue(assignedKey, heldKey);
 				if (ComponentStatus == ComponentProcessStatus.New)
 					ComponentStatus = ComponentProcessStatus.None;
 			}
