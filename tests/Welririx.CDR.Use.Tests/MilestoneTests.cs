@@ -150,10 +150,9 @@ namespace Welririx.CDR.Use.Tests
 			Result refused = app.ProcessNextState(approval);
 			Assert.Contains(refused, e => e.Code == 4166998);
 			Assert.Equal(0, Rows("SELECT * FROM CDR_Use.USESUPOVR WHERE APUSEKEY > 1"));
+			Assert.Equal("A", Load(app.UseApplicationKey).ProcessState.Code);
 
-			var boss = (IComponent) ServerApplication.NewComponent("Welririx.Core.AccessControl.AccessUser", null, User);
-			boss.SetDataValue("USERNAME", "BOSS");
-			Assert.True(boss.Add().IsSuccess);
+			var boss = Add<IComponent>("Welririx.Core.AccessControl.AccessUser", "USERNAME", "BOSS");
 			approval.Supervisor = (Welririx.Core.AccessControl.IAccessUser) boss;
 			approval.Comments = "Site visit done by phone";
 			Result moved = app.ProcessNextState(approval);
@@ -162,7 +161,7 @@ namespace Welririx.CDR.Use.Tests
 			Assert.Equal(1, Rows("SELECT * FROM CDR_Use.USESUPOVR WHERE APUSEKEY > 1"));
 			Assert.Equal(1, Rows("SELECT * FROM CDR_Use.USESTATUSLOG WHERE APUSEKEY > 1 AND COMMENTS LIKE '%supervisor override%'"));
 		}
-	
+
 		private static DataTable StatusTable(UseApplication app)
 		{
 			DataTable table = new DataTable();
