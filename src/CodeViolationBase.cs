@@ -13,12 +13,10 @@ namespace Welririx.CDR.Use
 	/// Component "CodeViolation" base implementation: the code sections an inspection or review can find violated
 	/// (table USECODEVIOL), each linked to its code violation group.
 	/// </summary>
-	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class CodeViolationBase : LinkComponent, ICodeViolationBase
 	{
 		#region ComponentData
 
-		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 		[Serializable]
 		public class CodeViolationBaseData : ComponentData<CodeViolationBaseData>
 		{

@@ -13,12 +13,10 @@ namespace Welririx.CDR.Use
 	/// Component "InspectionResult" base implementation: the results an inspection can be given (table USEINSPRESULT),
 	/// with the action recording the result takes and the status given to violations a compliance check closes.
 	/// </summary>
-	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class InspectionResultBase : Welririx.Core.ComponentCode, IInspectionResult
 	{
 		#region ComponentData
 
-		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 		[Serializable]
 		public class InspectionResultBaseData : ComponentCodeData<InspectionResultBaseData>, Welririx.Core.ComponentCode.IComponentCodeData
 		{

@@ -13,12 +13,10 @@ namespace Welririx.CDR.Use
 	/// Component "OccupancyTypeGroupLink" base implementation: links an occupancy type to a filter group
 	/// (table USEOCCTYPEGRPLINK).
 	/// </summary>
-	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class OccupancyTypeGroupLinkBase : LinkComponent
 	{
 		#region ComponentData
 
-		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 		[Serializable]
 		public class OccupancyTypeGroupLinkBaseData : ComponentData<OccupancyTypeGroupLinkBaseData>
 		{

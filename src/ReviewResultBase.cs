@@ -13,12 +13,10 @@ namespace Welririx.CDR.Use
 	/// Component "ReviewResult" base implementation: the results a review can be given (table USEREVIEWRESULT),
 	/// with the action recording the result takes and the resolution used to close open problems.
 	/// </summary>
-	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class ReviewResultBase : Welririx.Core.ComponentCode, IReviewResultBase
 	{
 		#region ComponentData
 
-		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 		[Serializable]
 		public class ReviewResultBaseData : ComponentCodeData<ReviewResultBaseData>, Welririx.Core.ComponentCode.IComponentCodeData
 		{

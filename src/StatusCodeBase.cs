@@ -14,12 +14,10 @@ namespace Welririx.CDR.Use
 	/// Component "StatusCode" base implementation: the application statuses (table USESTATUSCODE).
 	/// Each status code owns the access item the framework generated for it (ACCESSID).
 	/// </summary>
-	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class StatusCodeBase : Welririx.Core.ComponentCode
 	{
 		#region ComponentData
 
-		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 		[Serializable]
 		public class StatusCodeBaseData : ComponentCodeData<StatusCodeBaseData>, Welririx.Core.ComponentCode.IComponentCodeData
 		{

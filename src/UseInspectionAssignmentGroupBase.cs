@@ -13,12 +13,10 @@ namespace Welririx.CDR.Use
 	/// Component "UseInspectionAssignmentGroup" base implementation: the groups inspections are auto-assigned by
 	/// (table USEINSPASSGNGROUP); the object model and property say where the assignment area is read.
 	/// </summary>
-	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class UseInspectionAssignmentGroupBase : Component, IUseInspectionAssignmentGroupBase
 	{
 		#region ComponentData
 
-		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 		[Serializable]
 		public class UseInspectionAssignmentGroupBaseData : ComponentData<UseInspectionAssignmentGroupBaseData>
 		{

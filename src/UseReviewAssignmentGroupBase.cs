@@ -15,12 +15,10 @@ namespace Welririx.CDR.Data.BusinessData
 	/// Component "UseReviewAssignmentGroup" base implementation: the groups reviews are auto-assigned by
 	/// (table USERVWASSGNGRP); the object model and property say where the assignment area is read.
 	/// </summary>
-	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class UseReviewAssignmentGroupBase : Component, IUseReviewAssignmentGroupBase
 	{
 		#region ComponentData
 
-		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 		[Serializable]
 		public class UseReviewAssignmentGroupBaseData : ComponentData<UseReviewAssignmentGroupBaseData>
 		{

@@ -188,11 +188,28 @@ namespace Welririx.CDR.Use.Tests
 			Add<IComponent>("Constraint", "APTYPEKEY", _type.ApplicationTypeKey, "MILESTONE", _a.ProcessStateKey, "CONSTRAINTNAME", "Site",
 				"CONSTRAINTCONTORLTYPE", (int) CDRConstraintControlEnum.Address, "SETTING", (int) CDRConstraintsEnum.Required);
 
+			var frame = Add<InspectionType>("InspectionType", "APUSEDEFNKEY", _type.ApplicationTypeKey, "INSPTYPE", "FRAME", "DESCRIPT", "Framing");
+			var inspCheck = Add<ProcessStateStatusCheck>("ProcessStateStatusCheck", "APUSEPROCESSSTATEKEY", _a.ProcessStateKey, "CHECKTITLE", "Framing inspected",
+				"CHECKTYPE", (int) UseProcessStateCheckType.InspectionStatus);
+			Add<IComponent>("ProcessStateInspectionStatusCheck", "APUSEPROCSTATECHKKEY", inspCheck.ProcessStateStatusCheckKey, "APUSEINSPTYPEKEY", frame.InspectionTypeKey);
+			Add<IComponent>("Inspection", "APUSEKEY", app.UseApplicationKey, "APUSEINSPTYPEKEY", frame.InspectionTypeKey, "RELEVANTINSP", "Y");
+
+			var library = Add<IComponent>("Welririx.CDR.FeeType", "FEEDESC", "Permit fee", "PRODFAMILY", (int) CDRProductFamily.Use);
+			var feeType = Add<IComponent>("FeeType", "APUSEDEFNKEY", _type.ApplicationTypeKey, "FEETYPEKEY", library.GetDataValue("FEETYPEKEY"));
+			var feeCheck = Add<ProcessStateStatusCheck>("ProcessStateStatusCheck", "APUSEPROCESSSTATEKEY", _a.ProcessStateKey, "CHECKTITLE", "Fees paid",
+				"CHECKTYPE", (int) UseProcessStateCheckType.FeeStatus);
+			Add<IComponent>("ProcessStateFeeStatusCheck", "APUSEPROCSTATECHKKEY", feeCheck.ProcessStateStatusCheckKey, "APUSEFEETYPEKEY", 1, "STAT", "U");
+			Add<IComponent>("Welririx.CDR.Fee", "APKEY", app.Application.ApplicationKey, "APFEETYPEKEY", feeType.GetDataValue("APUSEFEETYPEKEY"), "FEEDESC", "Permit fee", "FEESTATUS", "U");
+
 			DataTable table = StatusTable(Load(app.UseApplicationKey));
 			Assert.Equal(14, table.Columns.Count);
 			Assert.Equal(new[] { "Failed", "Required", "Required" }, Row(table, "Site"));
 			Assert.Equal(new[] { "Pending", "Pending", "Condition" }, Row(table, "SITE approved"));
 			Assert.Equal(new[] { "Successful", "Success", "Open Case" }, Row(table, "No open case"));
+			Assert.Equal(new[] { "Pending", "No result code", "Inspection" }, Row(table, "Framing"));
+			Assert.Equal(new[] { "Pending", "Pending", "Inspection" }, Row(table, "Framing inspected"));
+			Assert.Equal(new[] { "Pending", "Pending", "Fee" }, Row(table, "Fees paid"));
+			Assert.Contains(table.Rows.Cast<DataRow>(), row => Convert.ToString(row["gcItemDescription"]).StartsWith("Permit fee") && Convert.ToString(row["gcItemStatus"]) == "Unpaid");
 
 			app.SetDataValue("PRCLKEY", parcel.GetDataValue("PRCLKEY"));
 			Assert.True(app.Update().IsSuccess);
@@ -201,7 +218,7 @@ namespace Welririx.CDR.Use.Tests
 			Assert.Equal(new[] { "Pending", "Pending", "Open Case" }, Row(table, "No open case"));
 			Assert.Null(Row(table, "Site"));
 		}
-	
+
 		[Fact]
 		public void TheCountsForFormulasMatchTypeApprovalAndResult()
 		{
@@ -232,6 +249,15 @@ namespace Welririx.CDR.Use.Tests
 			Assert.Equal(1, app.CheckInspectionStatus(" ", ""));
 			Assert.Equal(0, app.CheckInspectionStatus("PASS", "FRAME"));
 			Assert.Equal(0, app.CheckReviewStatus("", ""));
+
+			int apKey = app.Application.ApplicationKey;
+			foreach (string status in new[] { "U", "D", "E" })
+				Add<IComponent>("Welririx.CDR.Fee", "APKEY", apKey, "FEESTATUS", status);
+			Add<IComponent>("Welririx.CDR.Fee", "APKEY", apKey, "FEESTATUS", "U", "HIDDEN", "Y");
+			app = Load(app.UseApplicationKey);
+			Assert.Equal(1, app.CheckFeeStatus());
+			Assert.Equal(1, app.CheckFeeStatus(1, true));
+			Assert.Equal(2, app.CheckFeeStatus(1, false));
 		}
 
 		[Fact]
@@ -240,6 +266,8 @@ namespace Welririx.CDR.Use.Tests
 			UseApplication app = NewApplication();
 			var schedule = Add<IComponent>("Welririx.Resources.TimeSchedule", "FREQUENCY", 2, "INTERVAL", 1, "STARTDATE", new DateTime(2026, 1, 5));
 			var inspType = Add<InspectionType>("InspectionType", "APUSEDEFNKEY", _type.ApplicationTypeKey, "INSPTYPE", "ANNUAL", "DESCRIPT", "Annual");
+			Add<InspectionType>("InspectionType", "APUSEDEFNKEY", _type.ApplicationTypeKey, "INSPTYPE", "FINAL", "DESCRIPT", "Final", "APUSEPROCESSSTATEKEY", _b.ProcessStateKey);
+			Add<IComponent>("ReviewType", "APUSEDEFNKEY", _type.ApplicationTypeKey, "REVIEWTYPE", "PLAN", "DESCRIPT", "Plan review", "APUSEPROCESSSTATEKEY", _b.ProcessStateKey);
 			Add<IComponent>("PeriodicInspectionScheduleSetup", "APUSEDEFNKEY", _type.ApplicationTypeKey, "APUSEPROCESSSTATEKEY", _b.ProcessStateKey,
 				"APUSEINSPTYPEKEY", inspType.InspectionTypeKey, "TIMESCHEDKEY", schedule.GetDataValue("TIMESCHEDKEY"), "COMMENTS", "Weekly walk");
 			var group = Add<IComponent>("LicenseGroup", "APUSEDEFNKEY", _type.ApplicationTypeKey, "APUSEPROCESSSTATEKEY", _b.ProcessStateKey, "DESCRIPT", "Builder");
@@ -266,6 +294,8 @@ namespace Welririx.CDR.Use.Tests
 
 			app = Load(app.UseApplicationKey);
 			Assert.Equal(2, app.Conditions.Count);
+			Assert.Equal("FINAL", Assert.Single(app.Inspections.Cast<IInspection>()).InspectionType.Code);
+			Assert.Equal("PLAN", Assert.Single(app.Reviews.Cast<IReview>()).ReviewType.Code);
 			Assert.Equal(new DateTime(2030, 6, 15), app.ExpireDateTime);
 			Assert.True(app.PermitIssuedDateTime.Year > 1);
 			Assert.Single(app.RequiredLicenses.Cast<IRequiredLicense>(), l => l.ContractorLicenseType.Code == "GC" && l.GroupNumber == 1);
@@ -274,7 +304,7 @@ namespace Welririx.CDR.Use.Tests
 			Assert.Equal(DayOfWeek.Monday, periodic.NextScheduled.DayOfWeek);
 			Assert.True(periodic.NextScheduled > DateTime.Now && periodic.NextScheduled <= DateTime.Now.AddDays(7));
 		}
-	
+
 		[Fact]
 		public void ContractorLicencesPassWhenValidAndFailWhenExpired()
 		{
@@ -303,6 +333,7 @@ namespace Welririx.CDR.Use.Tests
 			Assert.True(filled.IsSuccess, filled.ToString());
 			Assert.Equal(2, Rows("SELECT * FROM CDR_Use.USELICCHK WHERE APUSEKEY > 1"));
 
+			// With autofill on, a licence not found valid is looked for again among the applicants' licences.
 			_type.SetDataValue("AUTOFILL", "N");
 			Assert.True(_type.Update().IsSuccess);
 			app = Load(app.UseApplicationKey);

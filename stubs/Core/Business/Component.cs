@@ -544,6 +544,8 @@ namespace Welririx.Core.Business
 		internal void FillFromRow(DataRow row)
 		{
 			SchemaTable table = SchemaOrFail();
+			// The row read is what the children held must now match.
+			m_ChildColumnSeen.Clear();
 			bool wasLoading = m_Loading;
 			m_Loading = true;
 			try
@@ -770,7 +772,6 @@ namespace Welririx.Core.Business
 				return result;
 			if (KeySignature() == null)
 				return new Result(2032L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", KeyColumns.Count > 0 ? KeyColumns[0].Column : "Key", GetType().Name));
-			TakeMovedChildKeys();
 			IComponentData data = UnderlyingDataStore;
 			bool dirty = false;
 			foreach (SchemaColumn column in table.Columns.Values)
@@ -935,42 +936,20 @@ namespace Welririx.Core.Business
 
 		public void SetChild(string moniker, string name, IComponent child)
 		{
+			m_ChildColumnSeen.Remove(name);
 			if (child == null)
 				m_Children.Remove(name);
 			else
+			{
 				m_Children[name] = child;
+				NoteHandedOut(name, child, false);
+			}
 		}
 
 		public void RemoveChild(string moniker, string name)
 		{
+			m_ChildColumnSeen.Remove(name);
 			m_Children.Remove(name);
-		}
-
-		/// <summary>
-		/// Takes into the foreign-key columns the new keys of children held that were moved since they were handed
-		/// out (e.g. <c>ProcessState.LoadByID()</c> on another code) while the column stayed, as the getter would.
-		/// </summary>
-		private void TakeMovedChildKeys()
-		{
-			foreach (KeyValuePair<string, IComponent> held in new List<KeyValuePair<string, IComponent>>(m_Children))
-			{
-				SchemaColumn column = held.Value is ComponentCollection ? null : ColumnByCommonID(held.Key);
-				string seen;
-				if (column == null || string.IsNullOrEmpty(column.FKeyColName) || !m_ChildColumnSeen.TryGetValue(held.Key, out seen))
-					continue;
-				object mine = RawValue(column.Name);
-				Component child = held.Value as Component;
-				object theirs = child != null ? child.RawValue(column.FKeyColName) : held.Value.GetDataValue(column.FKeyColName);
-				string text = Convert.ToString(theirs, System.Globalization.CultureInfo.InvariantCulture);
-				if (!IsEmptyValue(theirs) && seen == Convert.ToString(mine, System.Globalization.CultureInfo.InvariantCulture) && text != seen)
-				{
-					bool wasLoading = m_Loading;
-					m_Loading = true;
-					try { SetDataValue(column.Name, theirs); }
-					finally { m_Loading = wasLoading; }
-					m_ChildColumnSeen[held.Key] = text;
-				}
-			}
 		}
 
 		/// <summary>Notes what this row's column holds once the getter has taken the child handed out (a new child takes the column's value).</summary>
