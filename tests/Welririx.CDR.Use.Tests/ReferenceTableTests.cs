@@ -30,6 +30,7 @@ namespace Welririx.CDR.Use.Tests
 		{
 			AddCode("WorkType", "NEW", "New construction");
 			AddCode("Priority", "HIGH", "High");
+			AddCode("StatusCode", "ISSUED", "Permit issued");
 
 			IComponentCode workType = Load("WorkType", "NEW");
 			Assert.True(workType.IsLoaded);
@@ -38,6 +39,7 @@ namespace Welririx.CDR.Use.Tests
 			Assert.True(workType.Update().IsSuccess);
 			Assert.Equal("New building", Load("WorkType", "NEW").GetDataValue("DESCRIPT"));
 			Assert.Equal("High", Load("Priority", "HIGH").GetDataValue("DESCRIPT"));
+			Assert.Equal("Permit issued", Load("StatusCode", "ISSUED").GetDataValue("DESCRIPT"));
 
 			AddCode("WorkType", "ALT", "Alteration");
 			IComponentCollection all = New<IComponentCollection>("WorkTypeCollection");
