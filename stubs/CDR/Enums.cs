@@ -164,8 +164,6 @@ namespace Welririx.CDR
 	{
 		None = 0,
 		Cash = 1,
-		Check = 2,
-		Credit = 3,
 		Escrow = 4,
 		EscrowAccount = Escrow,
 		Adjustment = 5,

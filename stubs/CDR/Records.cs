@@ -92,7 +92,6 @@ namespace Welririx.CDR
 
 		/// <summary>The plan copy as every product sees it (this record).</summary>
 		public PlanCopy CommonPlanCopy { get { return this; } }
-		public int PlanCopyKey { get { return Key; } set { Key = value; } }
 		public int ApplicationKey { get { return Int("APKEY"); } set { Set("APKEY", value); } }
 		public string CopyId { get { return Text("COPYID"); } set { Set("COPYID", value); } }
 		public int CopyNumber { get { return Int("COPYNUMBER"); } set { Set("COPYNUMBER", value); } }

@@ -15,7 +15,6 @@ namespace Welririx.WorkManagement
 
 	public interface IWorkApplication : IComponent
 	{
-		int WorkApplicationKey { get; set; }
 		IWorkOrder WorkOrder { get; }
 		IComponent UseApplication { get; set; }
 	}
@@ -40,12 +39,6 @@ namespace Welririx.WorkManagement
 			oTable = s_Table ?? (s_Table = Table("WORKAPPL", "WorkManagement", "Welririx.WorkManagement.WorkApplication",
 				"WORKAPPLKEY:I", "WONUMBER:V", "APUSEKEY:I"));
 			return Result.Success;
-		}
-
-		public int WorkApplicationKey
-		{
-			get { return Int("WORKAPPLKEY"); }
-			set { Set("WORKAPPLKEY", value); }
 		}
 
 		public IWorkOrder WorkOrder

@@ -40,16 +40,6 @@ namespace Welririx.CDR.CodeEnforcement
 			return GetSchemaTable(out oTable);
 		}
 
-		public int CaseKey { get { return Key; } set { Key = value; } }
-		public string CaseNumber { get { return Text("CASENUMBER"); } set { Set("CASENUMBER", value); } }
-		public string Description { get { return Text("DESCRIPT"); } set { Set("DESCRIPT", value); } }
-		public string CaseStatus { get { return Text("CASESTATUS"); } set { Set("CASESTATUS", value); } }
-		public int AddressKey { get { return Int("ADDRKEY"); } set { Set("ADDRKEY", value); } }
-		public int ParcelKey { get { return Int("PARCELKEY"); } set { Set("PARCELKEY", value); } }
-		public int PropertyKey { get { return Int("PROPERTYKEY"); } set { Set("PROPERTYKEY", value); } }
-		public DateTime OpenDateTime { get { return Date("OPENDTTM"); } set { Set("OPENDTTM", value); } }
-		public DateTime ClosedDateTime { get { return Date("CLOSEDTTM"); } set { Set("CLOSEDTTM", value); } }
-
 		public bool CheckOpenCase(int addressKey, int parcelKey, int propertyKey, CDRProductFamily family, bool detail, ref DataTable status, ArrayList statusCodes)
 		{
 			return CheckOpenCase(1, addressKey, parcelKey, propertyKey, family, detail, ref status, statusCodes);

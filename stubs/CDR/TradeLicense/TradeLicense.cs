@@ -35,6 +35,5 @@ namespace Welririx.CDR.TradeLicense
 		}
 
 		public int TradeLicenseKey { get { return Key; } set { Key = value; } }
-		public string LicenseNumber { get { return Text("LICENSENUMBER"); } set { Set("LICENSENUMBER", value); } }
 	}
 }

@@ -30,12 +30,11 @@ namespace Welririx.Core.BatchProcessing
 		Result AddLog(int scheduleKey, string status, string message);
 	}
 
-	/// <summary>A component the batch manager runs: Run does the work, Halt asks it to stop, Complete ends it.</summary>
+	/// <summary>A component the batch manager runs: Run does the work, Complete ends it.</summary>
 	public interface IBatchProcess
 	{
 		Result Run(IWelririxBatchTask task);
 		Result Complete(IWelririxBatchTask task);
-		Result Halt(IWelririxBatchTask task);
 	}
 
 	/// <summary>A row of Core.BatchProcessing.TASK.</summary>

@@ -30,16 +30,6 @@ namespace Welririx.Core.Data
 		{
 			return (string) SqliteHost.FromDb(value, typeof(string));
 		}
-
-		public DateTime GetDateTime(object value)
-		{
-			return (DateTime) SqliteHost.FromDb(value, typeof(DateTime));
-		}
-
-		public double GetDouble(object value)
-		{
-			return (double) SqliteHost.FromDb(value, typeof(double));
-		}
 	}
 
 	/// <summary>The tables a query is built over, named by product family and CommonID path.</summary>

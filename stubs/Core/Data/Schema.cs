@@ -204,7 +204,7 @@ namespace Welririx.Core.Data
 
 	/// <summary>
 	/// Finds the schema tables of component classes through their static GetSchemaTable(out SchemaTable),
-	/// and the tables by name, by moniker and by product family and CommonID.
+	/// and the tables by name and by product family and CommonID.
 	/// </summary>
 	public static class SchemaRegistry
 	{
@@ -212,7 +212,6 @@ namespace Welririx.Core.Data
 		private static readonly Dictionary<Type, SchemaTable> ByType = new Dictionary<Type, SchemaTable>();
 		private static readonly Dictionary<string, SchemaTable> ByName = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
 		private static readonly Dictionary<string, SchemaTable> ByCommonID = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
-		private static readonly Dictionary<string, SchemaTable> ByMoniker = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
 
 		/// <summary>The table of a class: the static GetSchemaTable of the class or of its nearest base that has one.</summary>
 		public static SchemaTable ForType(Type type)
@@ -265,8 +264,6 @@ namespace Welririx.Core.Data
 				ByName[table.Name] = table;
 			if (!string.IsNullOrEmpty(table.CommonID) && !ByCommonID.ContainsKey(table.ProductFamily + "." + table.CommonID))
 				ByCommonID[table.ProductFamily + "." + table.CommonID] = table;
-			if (!string.IsNullOrEmpty(table.Moniker) && !ByMoniker.ContainsKey(table.Moniker))
-				ByMoniker[table.Moniker] = table;
 		}
 
 		/// <summary>Every table the classes of these assemblies describe.</summary>
@@ -358,15 +355,6 @@ namespace Welririx.Core.Data
 			if (dot < 0)
 				return TableByName(reference);
 			return TableByCommonID(reference.Substring(0, dot), reference.Substring(dot + 1));
-		}
-
-		public static SchemaTable TableByMoniker(string moniker)
-		{
-			lock (Sync)
-			{
-				SchemaTable table;
-				return ByMoniker.TryGetValue(moniker ?? "", out table) ? table : null;
-			}
 		}
 	}
 }

@@ -39,14 +39,6 @@ namespace Welririx.Core.Security
 					m_Rights.Add(right);
 		}
 
-		/// <summary>Stand-in only: withdraws access rights.</summary>
-		public void Revoke(params string[] rights)
-		{
-			if (rights != null)
-				foreach (string right in rights)
-					m_Rights.Remove(right);
-		}
-
 		/// <summary>True when every one of the rights was granted to this user.</summary>
 		public bool HaveAccRight(params string[] rights)
 		{
