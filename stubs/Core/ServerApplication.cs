@@ -89,7 +89,7 @@ namespace Welririx.Core
 		/// <summary>
 		/// Stand-in only. Loads the Welririx assemblies (Welririx.CDR.Use when present, and the stand-ins), opens the
 		/// SQLite database of the connection string, creates every table their classes describe and runs the schema
-		/// scripts (embedded *.sql) the assemblies ship. Registered
+		/// scripts (embedded *.sql) the assemblies ship (a column one adds that the database has is left as it is). Registered
 		/// handlers, configuration and the signed-in user are cleared.
 		/// </summary>
 		public static void Start(string sqliteConnectionString)
@@ -122,7 +122,14 @@ namespace Welririx.Core
 					foreach (string name in assembly.GetManifestResourceNames())
 						if (name.EndsWith(".sql", StringComparison.OrdinalIgnoreCase))
 							using (System.IO.StreamReader script = new System.IO.StreamReader(assembly.GetManifestResourceStream(name)))
-								SqliteHost.Execute(script.ReadToEnd(), null);
+								try
+								{
+									SqliteHost.Execute(script.ReadToEnd(), null);
+								}
+								catch (Microsoft.Data.Sqlite.SqliteException e) when (e.Message.Contains("duplicate column name"))
+								{
+									// The column the script adds (its last statement) is there from an earlier start.
+								}
 			}
 		}
 

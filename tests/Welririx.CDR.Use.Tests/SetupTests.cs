@@ -399,8 +399,20 @@ namespace Welririx.CDR.Use.Tests
 			Ok(New<ReviewType>("ReviewType").GetDistinctReviewTypes(out found, "", 0));
 			Assert.Equal(new[] { "PLANS" }, Codes(found.Tables[0], "REVIEWTYPE"));
 
-			AddFeeType(type, "PERMIT", ApplicationFeeType.InitialFee);
-			AddFeeType(AddType("PLB", CDRAccountTypeConfiguration.None), "PLUMB", ApplicationFeeType.InitialFee);
+			FeeGroup permits = New<FeeGroup>("FeeGroup");
+			permits.Code = "PERMITS";
+			permits.Description = "Permit fees";
+			Ok(permits.Add());
+			Welririx.CDR.FeeType permitFee = AddFeeType(type, "PERMIT", ApplicationFeeType.InitialFee).FeeLibraryType;
+			permitFee.FeeGroup = permits;
+			Ok(permitFee.Update());
+			Welririx.CDR.FeeType plumbFee = AddFeeType(AddType("PLB", CDRAccountTypeConfiguration.None), "PLUMB", ApplicationFeeType.InitialFee).FeeLibraryType;
+			plumbFee.FeeGroup = permits;
+			Ok(plumbFee.Update());
+			Ok(New<FeeGroup>("FeeGroup").GetFeeGroupsByApplicationType(out found, type.ApplicationTypeKey.ToString()));
+			Assert.Equal(new[] { "PERMITS" }, Codes(found.Tables[0], "CODE"));
+			Ok(New<FeeGroup>("FeeGroup").GetFeeGroupsByApplicationType(out found, (type.ApplicationTypeKey + 99).ToString()));
+			Assert.Empty(Codes(found.Tables[0], "CODE"));
 			FeeType query = New<FeeType>("FeeType");
 			query.ApplicationType = type;
 			query.FeeLibraryType.FeeClass = ApplicationFeeType.Unknown; // any class
