@@ -26,7 +26,7 @@ namespace Welririx.Property
 
 	/// <summary>A street address (ADDRESS) with its map position; current while effective.</summary>
 	[Serializable]
-	public class Address : StoredComponent, Welririx.Addressing.IUSAddress
+	public class Address : SiteRecord, Welririx.Addressing.IUSAddress
 	{
 		private static SchemaTable s_Table;
 
@@ -51,21 +51,6 @@ namespace Welririx.Property
 			get { int value = Int("ADDRTYPE"); return value == NullDefault.IntDefault ? AddressType.Standard : (AddressType) value; }
 			set { Set("ADDRTYPE", (int) value); }
 		}
-
-		public DateTime ExpireDate
-		{
-			get { return Date("EXPDATE"); }
-			set { Set("EXPDATE", value); }
-		}
-
-		public bool IsCurrent
-		{
-			get { return IsEffective; }
-		}
-
-		public double GPSXCoordinate { get { return Number("GPSX"); } }
-		public double GPSYCoordinate { get { return Number("GPSY"); } }
-		public double GPSZCoordinate { get { return Number("GPSZ"); } }
 
 		public IAddressParcelLinkCollection AddressParcelLinks
 		{

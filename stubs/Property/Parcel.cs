@@ -26,7 +26,7 @@ namespace Welririx.Property
 
 	/// <summary>A land parcel (PARCEL) with its ID, name and map position; current while effective.</summary>
 	[Serializable]
-	public class Parcel : StoredComponent, IParcel
+	public class Parcel : SiteRecord, IParcel
 	{
 		private static SchemaTable s_Table;
 
@@ -56,21 +56,6 @@ namespace Welririx.Property
 			get { return Text("PRCLNAME"); }
 			set { Set("PRCLNAME", value); }
 		}
-
-		public DateTime ExpireDate
-		{
-			get { return Date("EXPDATE"); }
-			set { Set("EXPDATE", value); }
-		}
-
-		public bool IsCurrent
-		{
-			get { return IsEffective; }
-		}
-
-		public double GPSXCoordinate { get { return Number("GPSX"); } }
-		public double GPSYCoordinate { get { return Number("GPSY"); } }
-		public double GPSZCoordinate { get { return Number("GPSZ"); } }
 
 		public IAddressParcelLinkCollection AddressParcelLinks
 		{

@@ -27,7 +27,7 @@ namespace Welririx.Property
 
 	/// <summary>A property (PROPERTYINFORMATION): its parcels, addresses and parent/child properties.</summary>
 	[Serializable]
-	public class PropertyInformation : StoredComponent, IPropertyInformation
+	public class PropertyInformation : SiteRecord, IPropertyInformation
 	{
 		private static SchemaTable s_Table;
 
@@ -57,21 +57,6 @@ namespace Welririx.Property
 			get { return Text("PROPNAME"); }
 			set { Set("PROPNAME", value); }
 		}
-
-		public DateTime ExpireDate
-		{
-			get { return Date("EXPDATE"); }
-			set { Set("EXPDATE", value); }
-		}
-
-		public bool IsCurrent
-		{
-			get { return IsEffective; }
-		}
-
-		public double GPSXCoordinate { get { return Number("GPSX"); } }
-		public double GPSYCoordinate { get { return Number("GPSY"); } }
-		public double GPSZCoordinate { get { return Number("GPSZ"); } }
 
 		public IProperty_ParcelCollection Property_Parcels
 		{
