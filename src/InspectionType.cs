@@ -115,7 +115,7 @@ namespace Welririx.CDR.Use
             effDateNullOps.Add(new IDOperativeByCommonID("CDR.Use", "InspectionType.EffectiveDate",
                 ComparisonOperator.Equal, "null"));
             effDateNullOps.Add(new IDOperativeByCommonID("CDR.Use", "InspectionType.EffectiveDate",
-                ComparisonOperator.Greater,
+                ComparisonOperator.LessThan,
                 Welririx.Core.ServerApplication.GetDateNow()));
 
             // The nested group is joined to the outer filter with And. Its own members are joined
@@ -126,7 +126,7 @@ namespace Welririx.CDR.Use
             expireDateNullOps.Add(new IDOperativeByCommonID("CDR.Use", "InspectionType.ExpireDate",
                 ComparisonOperator.Equal, "null"));
             expireDateNullOps.Add(new IDOperativeByCommonID("CDR.Use", "InspectionType.ExpireDate",
-                ComparisonOperator.LessEqual,
+                ComparisonOperator.GreaterThan,
                 Welririx.Core.ServerApplication.GetDateNow()));
 
             whereOps.Add(new IDOpNestCollection(expireDateNullOps, Concatinator.Or, Concatinator.And));

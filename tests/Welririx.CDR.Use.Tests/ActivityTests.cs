@@ -218,8 +218,13 @@ namespace Welririx.CDR.Use.Tests
 			Ok(_app.Update());
 			Assert.Equal(1, Count("USEINSP", "APUSEINSPTYPEKEY = " + final.InspectionTypeKey + " AND CMPTRGEN = 'Y' AND TYPENO = 1"));
 
-			Result refused = _app.AddInspection(NewInspection("NOSUCH"));
-			Assert.Contains(refused, entry => entry.Code == 4192003);
+			Ok(_app.AddInspection(NewInspection("FINAL")));
+			InspectionType expired = AddInspectionType("OLDFINAL");
+			expired.EffectiveDate = DateTime.Now.AddDays(-30);
+			expired.ExpireDate = DateTime.Now.AddDays(-1);
+			Ok(expired.Update());
+			foreach (string code in new[] { "NOSUCH", "OLDFINAL" })
+				Assert.Contains(_app.AddInspection(NewInspection(code)), entry => entry.Code == 4192003);
 		}
 
 		[Fact]
