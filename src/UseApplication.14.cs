@@ -125,7 +125,7 @@ namespace Welririx.CDR.Use
 	            if (result.IsSuccess && ! ReferenceEquals(result, Result.NoDataFound))
 	            {
 	                //Check that the current date is <= the ExpireDate
-	                if (appState.ExpireDate.Day > 1 && appState.ExpireDate.Month > 1 && appState.ExpireDate.Year > 1)
+	                if (appState.ExpireDate.Day > 1 || appState.ExpireDate.Month > 1 || appState.ExpireDate.Year > 1)
 	                {
 	                    if (appState.ExpireDate.CompareTo(ServerApplication.GetDateNow()) < 0)
 	                    {
@@ -134,7 +134,7 @@ namespace Welririx.CDR.Use
 	                }
 
 	                //Check that the EffectiveDate is either invalid (1/1/1)  or the current date is >= the EffectiveDate									
-	                if (result.IsSuccess && appState.EffectiveDate.Day > 1 && appState.EffectiveDate.Month > 1 && appState.EffectiveDate.Year > 1)
+	                if (result.IsSuccess && (appState.EffectiveDate.Day > 1 || appState.EffectiveDate.Month > 1 || appState.EffectiveDate.Year > 1))
 	                {
 	                    if (appState.EffectiveDate.CompareTo(ServerApplication.GetDateNow()) > 0)
 	                    {

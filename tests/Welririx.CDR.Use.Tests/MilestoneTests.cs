@@ -128,8 +128,8 @@ namespace Welririx.CDR.Use.Tests
 			ServerApplication.RegisterFormula(50, (user, args) => code);
 			_a.DefaultNextState = null;
 			Assert.True(_a.Update().IsSuccess);
-			Add<ApplicationProcessState>("ApplicationProcessState", "APUSEDEFNKEY", _type.ApplicationTypeKey, "CODE", "OLD", "EXPDATE", new DateTime(2000, 6, 15));
-			Add<ApplicationProcessState>("ApplicationProcessState", "APUSEDEFNKEY", _type.ApplicationTypeKey, "CODE", "NEW", "EFFDATE", new DateTime(2999, 6, 15));
+			Add<ApplicationProcessState>("ApplicationProcessState", "APUSEDEFNKEY", _type.ApplicationTypeKey, "CODE", "OLD", "EXPDATE", new DateTime(2000, 1, 15));
+			Add<ApplicationProcessState>("ApplicationProcessState", "APUSEDEFNKEY", _type.ApplicationTypeKey, "CODE", "NEW", "EFFDATE", new DateTime(2999, 6, 1));
 			foreach (string refused in new[] { "OLD", "NEW", "NOSUCH" })
 			{
 				code = refused;
@@ -322,7 +322,7 @@ namespace Welririx.CDR.Use.Tests
 			object identityKey = identity.GetDataValue("IDENTKEY");
 			var contact = Add<IComponent>("Welririx.Resources.Contact", "IDENTKEY", identityKey);
 			var gc = Add<IComponent>("Welririx.Resources.ContractorsLicense", "LICTYPE", "GC", "LICENSEE", identityKey, "EXPDATE", new DateTime(2099, 6, 15));
-			Add<IComponent>("Welririx.Resources.ContractorsLicense", "LICTYPE", "ELEC", "LICENSEE", identityKey, "EXPDATE", new DateTime(2000, 6, 15));
+			Add<IComponent>("Welririx.Resources.ContractorsLicense", "LICTYPE", "ELEC", "LICENSEE", identityKey, "EXPDATE", new DateTime(2000, 1, 15));
 			Add<IComponent>("Applicant", "APUSEKEY", app.UseApplicationKey, "CNTCTKEY", contact.GetDataValue("CNTCTKEY"));
 
 			app = Load(app.UseApplicationKey);
