@@ -269,12 +269,11 @@ namespace Welririx.Core.Data
 				IDOpNestCollection nest = op as IDOpNestCollection;
 				if (nest != null)
 				{
-					part = Join(nest.Operatives, nest.Inner == Concatinator.None ? Concatinator.And : nest.Inner);
+					part = Join(nest.Operatives, nest.Inner);
 					if (part.Length == 0)
 						continue;
 					part = "(" + part + ")";
-					if (nest.Outer != Concatinator.None)
-						before = nest.Outer;
+					before = nest.Outer;
 				}
 				else
 					part = Comparison((IDOperativeByCommonID) op);
