@@ -887,7 +887,7 @@ namespace Welririx.CDR.Use
             dbOpColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeTypeKey"));
             // CalculationOrder is selected so it can be used in the ordering below; only column 0,
             // the key, is read from each row.
-            dbOpColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.CalculationOrder"));
+            dbOpColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.CalculationOrder"));
 
             DBOperativeCollection dbOpCollCriteria = new DBOperativeCollection();
             // Excludes keys of 1 and below from the result whatever other filters apply.
@@ -904,21 +904,21 @@ namespace Welririx.CDR.Use
 
             // Generate the /Effective/Expiration check
             DBOperativeCollection ecColl = new DBOperativeCollection();
-            ecColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.EffectiveDate", ComparisonOperator.IsNull, "null"));
-            ecColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.EffectiveDate", ComparisonOperator.Before, ServerApplication.GetDateNow()));
+            ecColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.IsNull, "null"));
+            ecColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.Before, ServerApplication.GetDateNow()));
             dbOpCollCriteria.Add(new IDOpNestCollection(ecColl, Concatinator.Or, Concatinator.And));
 
             DBOperativeCollection edColl = new DBOperativeCollection();
-            edColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.ExpireDate", ComparisonOperator.IsNull, "null"));
-            edColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.ExpireDate", ComparisonOperator.AfterOrEqual, ServerApplication.GetDateNow()));
+            edColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.IsNull, "null"));
+            edColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.AfterOrEqual, ServerApplication.GetDateNow()));
             dbOpCollCriteria.Add(new IDOpNestCollection(edColl, Concatinator.Or, Concatinator.And));
 
             DBOperativeCollection orderByColl = new DBOperativeCollection();
             // Fees sort by calculation order, with surcharges placed by IsSurcharge inside each
             // order and the key breaking remaining ties, so the list order is the order fees are
             // meant to be processed.
-            orderByColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.CalculationOrder"));
-            orderByColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.IsSurcharge"));
+            orderByColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.CalculationOrder"));
+            orderByColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.IsSurcharge"));
             orderByColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeTypeKey"));
 
             DataSource ds = new DataSource();

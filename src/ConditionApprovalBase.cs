@@ -6,7 +6,6 @@ namespace Welririx.CDR.Use
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 
-    [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class ConditionApprovalBase : ComponentCode, IComponentCode
     {
 
@@ -627,7 +626,6 @@ namespace Welririx.CDR.Use
 		#region ConditionApprovalBaseData type definition
 
 		[Serializable]
-		[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 		public class ConditionApprovalBaseData : Welririx.Core.ComponentCode.ComponentCodeData<ConditionApprovalBaseData>, Welririx.Core.ComponentCode.IComponentCodeData
 		{
             public ConditionApprovalBaseData() : base(8)

@@ -805,9 +805,9 @@ namespace Welririx.CDR.Use
                 this.ResultDateTime = ServerApplication.GetDateNow();
             }
 
-            // Only an empty id is replaced here, and it is replaced with the user name rather than
+            // Only an empty (blank) id is replaced here, and it is replaced with the user name rather than
             // an employee id.
-            if (ResultBy.EmployeeID.CompareTo(String.Empty) == 0)
+            if (string.IsNullOrWhiteSpace(ResultBy.EmployeeID))
             {
                 ResultBy.EmployeeID = UserInfo.UserName;
             }

@@ -516,6 +516,7 @@ namespace Welririx.CDR.Use
                     {
                         this.ProcessState = oProcessState;
                         this.ProcessState = objStatusLog.ProcessState;
+                        this.ProcessCollectionsRecursively = true;
                         if (oReturnResult.IsSuccess && UseApplicationKey > 1)
                             oReturnResult += this.Update();
                     }
@@ -552,6 +553,7 @@ namespace Welririx.CDR.Use
                         this.UseApplicationStatus = ApplStatus;
                         this.ProcessState = oProcessState;
                         this.ProcessState = objStatusLog.ProcessState;
+                        this.ProcessCollectionsRecursively = true;
                         if (oReturnResult.IsSuccess && UseApplicationKey > 1)
                             oReturnResult += this.Update();
                     }
@@ -593,6 +595,7 @@ namespace Welririx.CDR.Use
                     {
                         this.UseApplicationStatus = ApplStatus;
                         this.ProcessState = this.ProcessState;
+                        this.ProcessCollectionsRecursively = true;
                         oReturnResult += this.Update();
                     }
                 }
@@ -611,7 +614,7 @@ namespace Welririx.CDR.Use
             DataSetPager ds = null;
             strAPInfo = "";
             string tableStart = "<UL>";
-            string tableRowForm = "<LI><B>Application Number:</B> {0} <B> Application Type: </B> {1} <B> Application Name: </B> {2} <B> Application Date: </B> {3} <B> Issued Date: </B> {4} <B> Process State: </B> {5} <B> Application Status: </B> {6}</LI>";
+            string tableRowForm = "<LI><B>Application Number:</B> {0} <B> Application Type: </B> {2} <B> Application Name: </B> {1} <B> Application Date: </B> {3} <B> Issued Date: </B> {4} <B> Process State: </B> {5} <B> Application Status: </B> {6}</LI>";
             string tableEnd = "</UL>";
             // Without an address key the query is not run, ds stays null, and strAPInfo is
             // returned empty with success.

@@ -389,6 +389,9 @@ namespace Welririx.CDR.Use.Tests
 				if (one.ReviewKey == other.ReviewKey) one.AssignedTo = _inspector;
 			Ok(reviews.AssignReviews());
 			Assert.Equal(1, Count("USEREVIEW", "APUSEREVIEWKEY = " + other.ReviewKey + " AND ASSIGNTO = 'INSP1' AND ASSIGNED = 'Y'"));
+			// A review completed with no result-by carries the user.
+			Ok(LoadReview(other.ReviewKey).CompleteReview());
+			Assert.Equal("TESTER", LoadReview(other.ReviewKey).ResultBy.EmployeeID);
 		}
 
 		[Fact]

@@ -285,6 +285,13 @@ namespace Welririx.CDR.Use.Tests
 			Ok(loaded.UpdateProcessState(moved));
 			Assert.Equal("REVIEW", Load(app.UseApplicationKey).ProcessState.Code);
 			Assert.Equal(before + 2, StatusLogs(app.UseApplicationKey));
+			// The changes without a log of the caller's each write one computer-generated log.
+			Ok(Load(app.UseApplicationKey).UpdateApplicationStatus(hold));
+			Assert.Equal(before + 3, StatusLogs(app.UseApplicationKey));
+			Ok(Load(app.UseApplicationKey).UpdateApplicationStatusAndProcessState(hold, review));
+			Assert.Equal(before + 4, StatusLogs(app.UseApplicationKey));
+			Ok(Load(app.UseApplicationKey).UpdateProcessState((IApplicationProcessState)review));
+			Assert.Equal(before + 5, StatusLogs(app.UseApplicationKey));
 		}
 
 		[Fact]
@@ -410,7 +417,7 @@ namespace Welririx.CDR.Use.Tests
 			string summary;
 			Ok(Load(app.UseApplicationKey).GetGeneralAPInfoByAddressKey(out summary));
 			Assert.StartsWith("<UL><LI><B>Application Number:</B> B-" + app.UseApplicationKey + " ", summary);
-			Assert.Contains("Garage", summary);
+			Assert.Contains("<B> Application Type: </B> BLD <B> Application Name: </B> Garage <B>", summary);
 			UseApplication elsewhere = New<UseApplication>("UseApplication");
 			elsewhere.SetDataValue("ADDRKEY", Store("Welririx.Property.Address", "STNAME", "Elm St"));
 			Ok(elsewhere.GetGeneralAPInfoByAddressKey(out summary));

@@ -329,6 +329,23 @@ namespace Welririx.CDR.Use.Tests
 			Ok(stored.GetProcessStateConditionTypes(1, out list));
 			Assert.Equal(new[] { "FINAL", "SETBACK" }, Codes(list));
 
+			// Fee types at the milestone come in calculation order, the expired one left out.
+			FeeType[] fees = { AddFeeType(type, "PLAN", ApplicationFeeType.InitialFee), AddFeeType(type, "PERMIT", ApplicationFeeType.InitialFee), AddFeeType(type, "OLDFEE", ApplicationFeeType.InitialFee) };
+			for (int i = 0; i < fees.Length; i++)
+			{
+				fees[i].AddOnProcessState = intake;
+				Ok(fees[i].Update());
+				Welririx.CDR.FeeType library = (Welririx.CDR.FeeType)fees[i].FeeLibraryType;
+				library.CalculationOrder = (short)(3 - i);
+				if (i == 2) library.ExpireDate = now.AddDays(-1);
+				Ok(library.Update());
+			}
+			Ok(stored.GetProcessStateFeeTypes(intake.ProcessStateKey, out list));
+			var keys = new System.Collections.Generic.List<int>();
+			foreach (DictionaryEntry entry in list)
+				keys.Add(((FeeType)entry.Value).FeeTypeKey);
+			Assert.Equal(new[] { fees[1].FeeTypeKey, fees[0].FeeTypeKey }, keys);
+
 			string initial;
 			Assert.True(stored.CheckInitialState(out initial));
 			Assert.Equal("INTAKE", initial);
