@@ -241,12 +241,17 @@ namespace Welririx.CDR.Use.Tests
 			Ok(inspection.SetComments("Back gate"));
 			Ok(inspection.SetCallDate(new DateTime(2030, 5, 1)));
 			Ok(inspection.AssignInspector(Employee("INSP2")));
+			AddCode("TimePreference", "AM");
+			ITimePreference morning = Make<ITimePreference>("TimePreference");
+			morning.Code = "AM";
+			Ok(inspection.SetTimePreference(morning));
 			Inspection stored = LoadInspection(added.InspectionKey);
 			Assert.Equal(new DateTime(2030, 5, 6), stored.ScheduledDateTime);
 			Assert.True(stored.IsScheduled);
 			Assert.Equal("INSP2", stored.AssignedTo.EmployeeID);
 			Assert.Equal("Back gate", stored.Comments);
 			Assert.Equal(new DateTime(2030, 5, 1), stored.CallDateTime);
+			Assert.Equal("AM", stored.TimePreference.Code);
 			Assert.Equal(1, events);
 
 			Ok(stored.ScheduleInspection(new DateTime(1, 1, 1)));
