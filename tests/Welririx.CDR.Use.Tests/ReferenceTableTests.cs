@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -50,6 +51,63 @@ namespace Welririx.CDR.Use.Tests
 
 			Assert.True(Load("WorkType", "ALT").Delete().IsSuccess);
 			Assert.False(Load("WorkType", "ALT").IsLoaded);
+		}
+
+		private static List<object> Column(IComponentCollection links, string column)
+		{
+			var values = new List<object>();
+			foreach (IComponent link in links) values.Add(link.GetDataValue(column));
+			return values;
+		}
+
+		private T Link<T>(string className, Action<T> set) where T : class, IComponent
+		{
+			T link = New<T>(className);
+			set(link);
+			Assert.True(link.Add().IsSuccess);
+			return link;
+		}
+
+		[Fact]
+		public void FilterGroupsListTheirLinks()
+		{
+			ApplicationType building = New<ApplicationType>("ApplicationType"), fence = New<ApplicationType>("ApplicationType");
+			building.ApplicationType = building.Description = "BLD";
+			fence.ApplicationType = fence.Description = "FNC";
+			Assert.True(building.Add().IsSuccess && fence.Add().IsSuccess);
+			InspectionType framing = New<InspectionType>("InspectionType");
+			framing.ApplicationType = building;
+			framing.Code = framing.Description = "FRAMING";
+			Assert.True(framing.Add().IsSuccess);
+			ReviewType plans = New<ReviewType>("ReviewType");
+			plans.ApplicationType = building;
+			plans.Code = plans.Description = "PLANS";
+			Assert.True(plans.Add().IsSuccess);
+			IComponentCode approved = AddCode("ReviewResult", "OK", "Approved");
+			FilterGroup group = New<FilterGroup>("FilterGroup");
+			group.Name = "Residential";
+			Assert.True(group.Add().IsSuccess);
+
+			Link<ApplTypeGroupLink>("ApplTypeGroupLink", link => { link.FilterGroup = group; link.ApplicationType = building; });
+			Link<ApplTypeGroupLink>("ApplTypeGroupLink", link => { link.FilterGroup = group; link.ApplicationType = fence; });
+			Link<ReviewTypeGroupLink>("ReviewTypeGroupLink", link => { link.FilterGroup = group; link.ReviewType = plans; });
+			Link<ReviewResultGroupLink>("ReviewResultGroupLink", link => { link.FilterGroup = group; link.ReviewResult = (IReviewResult)approved; });
+			InspectionTypeGroupLink inspectionLink = Link<InspectionTypeGroupLink>("InspectionTypeGroupLink", link => { link.FilterGroup = group; link.InspectionType = framing; });
+
+			FilterGroup stored = New<FilterGroup>("FilterGroup");
+			stored.FilterGroupKey = group.FilterGroupKey;
+			Assert.Equal(new object[] { building.ApplicationTypeKey, fence.ApplicationTypeKey }, Column(stored.ApplicationTypeLinks, "APPLTYPEKEY"));
+			Assert.Equal(new object[] { framing.InspectionTypeKey }, Column(stored.InspectionTypeLinks, "INSPTYPE"));
+			Assert.Equal(new object[] { plans.ReviewTypeKey }, Column(stored.ReviewTypeLinks, "REVTYPE"));
+			Assert.Equal(new object[] { "OK" }, Column(stored.ReviewResultLinks, "REVRES"));
+			Assert.Equal(new object[] { group.FilterGroupKey }, Column(fence.FilterGroupLinks, "FILTERGRP"));
+			Assert.Equal(new object[] { group.FilterGroupKey }, Column(framing.FilterGroupLinks, "FILTERGRP"));
+			Assert.Equal(new object[] { group.FilterGroupKey }, Column(plans.FilterGroupLinks, "FILTERGRP"));
+
+			Assert.True(inspectionLink.Delete().IsSuccess);
+			stored = New<FilterGroup>("FilterGroup");
+			stored.FilterGroupKey = group.FilterGroupKey;
+			Assert.Empty(Column(stored.InspectionTypeLinks, "INSPTYPE"));
 		}
 
 		[Fact]

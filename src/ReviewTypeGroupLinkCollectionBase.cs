@@ -1,0 +1,189 @@
+namespace Welririx.CDR.Use
+{
+    using Welririx.Core;
+	using Welririx.Core.Attributes;
+    using Welririx.Core.Business;
+    using Welririx.Core.Data;
+    using System;
+    using System.Runtime.Serialization;
+
+    public class ReviewTypeGroupLinkCollectionBase : LinkComponentCollection, IReviewTypeGroupLinkCollectionBase
+    {
+        private ReviewTypeGroupLinkBase.ReviewTypeGroupLinkBaseData
+                                   _reviewTypeGroupLinkBaseData = new ReviewTypeGroupLinkBase.ReviewTypeGroupLinkBaseData();
+        #region Constructor(s)
+        /// <summary>
+        /// Constructor to use when creating a new instance in code.
+        /// </summary>
+        public ReviewTypeGroupLinkCollectionBase() 
+        {
+            this.m_sTableName = "USEREVTYPEGRPLINK";
+            this.KeyColumns.Add(new DBRef(this.m_sTableName, "FILTERGRP"));
+            this.KeyColumns.Add(new DBRef(this.m_sTableName, "REVTYPE"));
+            this.ParentLinkages.Add(new DBParentLinkage("FILTERGRP", "USEFILTERGRPKEY", "USEFILTERGRP"));
+            this.ParentLinkages.Add(new DBParentLinkage("REVTYPE", "APUSEREVIEWTYPEKEY", "USEREVIEWTYPE"));
+            this.SetDefaultValues();
+        }
+        /// <summary>
+        /// Constructor to support serialization/deserialization, used in .Net Remoting.
+        /// </summary>
+        /// <param name="info">Serialization information, containing name/value pairs of a serialized composite.</param>
+        /// <param name="context">Streaming information, describing the serialization information format.</param>
+        public ReviewTypeGroupLinkCollectionBase(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+            this.m_sTableName = "USEREVTYPEGRPLINK";
+            this.KeyColumns.Add(new DBRef(this.m_sTableName, "FILTERGRP"));
+            this.KeyColumns.Add(new DBRef(this.m_sTableName, "REVTYPE"));
+            this.ParentLinkages.Add(new DBParentLinkage("FILTERGRP", "USEFILTERGRPKEY", "USEFILTERGRP"));
+            this.ParentLinkages.Add(new DBParentLinkage("REVTYPE", "APUSEREVIEWTYPEKEY", "USEREVIEWTYPE"));
+            this.SetDefaultValues();
+        }
+        #endregion
+        #region Child Trait
+        /// <summary>The Moniker of the Child Components.</summary>
+        protected override string ChildMoniker { get { 	return "Welririx.CDR.Use.ReviewTypeGroupLink"; } }
+        #endregion
+
+        /// <summary>
+        /// Gets or sets the FilterGroup property.
+        /// </summary>
+        public virtual int FilterGroup
+        {
+            get { return this._reviewTypeGroupLinkBaseData.FILTERGRP; }
+            set
+            {
+                bool theNotifyParent = false; // Track if the parent needs to be notified of a change
+                bool theNotifyComponent = false; // Track if the InternalOnPropertyChanged method needs to be called
+                // Only take action if the values are different
+                if (this._reviewTypeGroupLinkBaseData.FILTERGRP != value)
+                {
+                    this._reviewTypeGroupLinkBaseData.SetDirty("FILTERGRP");
+                    theNotifyComponent = true;
+                    // Track that the value of a column has changed and needs to be persisted
+                    base.IsValid = false;
+                    base.IsLoaded = false; // The Component needs to be revalidated
+                    theNotifyParent = true; // Flag the parent of the change
+                }
+                if (Component.IsEmptyValue(value))
+                {
+                    this._reviewTypeGroupLinkBaseData.SetNull("FILTERGRP");
+                    this._reviewTypeGroupLinkBaseData.FILTERGRP = NullDefault.IntDefault;
+                } // end if
+                else
+                {
+                    this._reviewTypeGroupLinkBaseData.SetNotNull("FILTERGRP");
+                    this._reviewTypeGroupLinkBaseData.FILTERGRP = value;
+                } // end if
+                if (theNotifyParent)
+                    base.NotifyParent(); // Notify the parent
+                if (theNotifyComponent)
+                    base.InternalOnPropertyChanged("FILTERGRP", this._reviewTypeGroupLinkBaseData.FILTERGRP);
+            } // End of Set
+        } // End of FilterGroup
+
+        /// <summary>
+        /// Gets or sets the ReviewType property.
+        /// </summary>
+        public virtual int ReviewType
+        {
+            get { return this._reviewTypeGroupLinkBaseData.REVTYPE; }
+            set
+            {
+                bool theNotifyParent = false; // Track if the parent needs to be notified of a change
+                bool theNotifyComponent = false; // Track if the InternalOnPropertyChanged method needs to be called
+                // Only take action if the values are different
+                if (this._reviewTypeGroupLinkBaseData.REVTYPE != value)
+                {
+                    this._reviewTypeGroupLinkBaseData.SetDirty("REVTYPE");
+                    theNotifyComponent = true;
+                    // Track that the value of a column has changed and needs to be persisted
+                    base.IsValid = false;
+                    base.IsLoaded = false; // The Component needs to be revalidated
+                    theNotifyParent = true; // Flag the parent of the change
+                }
+                if (Component.IsEmptyValue(value))
+                {
+                    this._reviewTypeGroupLinkBaseData.SetNull("REVTYPE");
+                    this._reviewTypeGroupLinkBaseData.REVTYPE = NullDefault.IntDefault;
+                } // end if
+                else
+                {
+                    this._reviewTypeGroupLinkBaseData.SetNotNull("REVTYPE");
+                    this._reviewTypeGroupLinkBaseData.REVTYPE = value;
+                } // end if
+                if (theNotifyParent)
+                    base.NotifyParent(); // Notify the parent
+                if (theNotifyComponent)
+                    base.InternalOnPropertyChanged("REVTYPE", this._reviewTypeGroupLinkBaseData.REVTYPE);
+            } // End of Set
+        } // End of ReviewType
+		
+        /// <summary>
+        /// Returns the system license for this component. 
+        /// </summary>
+        public override string SystemLicense
+        {
+             get
+             {
+                return "CDR Use";
+             }
+        } // End of SystemLicense
+        /// <summary> 
+        /// Gets the underlying component data object for this instance.  This data object stores all component state information allowing 
+        /// dynamic typecasting of the underlying data as needed
+        /// </summary> 
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
+        public override IComponentData UnderlyingDataStore { get { 	return _reviewTypeGroupLinkBaseData; } }
+        /// <summary>
+        /// Gets the value of a member data element.
+        /// </summary>
+        /// <param name="name">The property name of the member data element to be read.</param>
+        /// <returns>The value of the member data element.</returns>
+        public override object GetDataValue(string name)
+        {
+            // Try to match the Property Name
+            object theValue = null;
+            switch (name.ToUpper())
+            {
+                case ("FILTERGRP"):
+                    theValue = _reviewTypeGroupLinkBaseData.FILTERGRP;
+                    break;
+                case ("REVTYPE"):
+                    theValue = _reviewTypeGroupLinkBaseData.REVTYPE;
+                    break;
+                default:
+                    theValue = base.GetDataValue(name);
+                    break;
+            } // End of switch
+            return theValue;
+        }
+        /// <summary>
+        /// Gets the schema definition for this component. The schema will represent the DDL for the database table definition.
+        /// </summary>
+        public static Result GetSchemaTable(out SchemaTable oTable)
+        {
+            return (ReviewTypeGroupLinkBase.GetSchemaTable(out oTable));
+        } // End of GetSchemaTable
+        /// <summary>Gets the schema table for this component. In contrast to the static method, this method must consider data security and respond to the current data security in the current thread.</summary>		
+        /// <param name="oTable">Upon successful completion contains the description of the component as represented in schema form.</param>		
+        /// <returns>Returns a <see cref="Welririx.Core.Result"/> object that describes the result, consider using the ResultOutcome property for a simple success/failure response.</returns>		
+        protected override Result GetTheSchemaTable(out SchemaTable oTable)
+        {
+            oTable = null;
+            return (ReviewTypeGroupLinkBase.GetSchemaTable(out oTable));
+        } // End of GetTheSchemaTable
+        /// <summary>
+        /// Sets the member data elements to their default values.
+        /// </summary>
+        public override void SetDefaultValues()
+        {
+            this._reviewTypeGroupLinkBaseData.ADDBY = NullDefault.StringDefault;
+            this._reviewTypeGroupLinkBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+            this._reviewTypeGroupLinkBaseData.FILTERGRP = NullDefault.IntDefault;
+            this._reviewTypeGroupLinkBaseData.MODBY = NullDefault.StringDefault;
+            this._reviewTypeGroupLinkBaseData.MODDTTM = NullDefault.DateTimeDefault;
+            this._reviewTypeGroupLinkBaseData.REVTYPE = NullDefault.IntDefault;
+            base.SetDefaultValues();
+        }
+    } // End of ReviewTypeGroupLinkCollectionBase
+} // End of namespace Welririx.CDR.Use
