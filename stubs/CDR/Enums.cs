@@ -25,11 +25,36 @@ namespace Welririx.CDR
 		Active = 3
 	}
 
+	/// <summary>
+	/// The control a constraint is on. The set-up writes some controls under one name and the application's
+	/// required-constraint check reads them under another: the two names of each share one value. No control is 0,
+	/// which the constraint's generated code stores as no value.
+	/// </summary>
 	public enum CDRConstraintControlEnum
 	{
-		Name = 0, APName, Address, Applicants, AssociatedProperties, AssociatedSites, CalculatedValuation, Comments,
-		DeclaredValuation, DescriptionOfWork, EndDate, JobEstimation, NumberOfPages, NumberOfPlans, OccupancyType,
-		Pages, Plans, PrimarySite, Priority, SquareFootage, StartDate, UseArea, WorkType
+		Name = 1,
+		APName = Name,
+		Address = 2,
+		PrimarySite = Address,
+		AssociatedProperties = 3,
+		AssociatedSites = AssociatedProperties,
+		UseArea = 4,
+		SquareFootage = UseArea,
+		NumberOfPlans = 5,
+		Plans = NumberOfPlans,
+		NumberOfPages = 6,
+		Pages = NumberOfPages,
+		Comments = 7,
+		DescriptionOfWork = Comments,
+		Applicants = 8,
+		CalculatedValuation = 9,
+		DeclaredValuation = 10,
+		EndDate = 11,
+		JobEstimation = 12,
+		OccupancyType = 13,
+		Priority = 14,
+		StartDate = 15,
+		WorkType = 16
 	}
 
 	public enum CDRAccountTypeConfiguration

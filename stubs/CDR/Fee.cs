@@ -205,20 +205,20 @@ namespace Welririx.CDR
 			return result;
 		}
 
-		/// <summary>As above; a surcharge's quantity is the total of the run's other fees up to the last calculation order.</summary>
+		/// <summary>As above; a surcharge's quantity is the base its product's fee type works out from the run's fees and the last calculation order.</summary>
 		public Result CalculateAllFeeAmounts(ArrayList feesOfRun, int lastOrder, IFeeRecalc application, bool recalculateUnpaid)
 		{
 			if (!IsSurchargeFee || feesOfRun == null)
 				return CalculateAllFeeAmounts(application, recalculateUnpaid);
-			decimal basis = 0m;
-			foreach (object item in feesOfRun)
-			{
-				IFee other = item as IFee;
-				if (other != null && !other.IsSurchargeFee && other.CalculationOrder <= Math.Max(lastOrder, CalculationOrder))
-					basis += other.TotalAmount;
-			}
-			Quantity = (double) basis;
-			Result result = CalculateValue(application);
+			IFeeType feeType = (IFeeType) ServerApplication.NewComponent("Welririx.CDR.Use.FeeType", null, UserInfo);
+			feeType.FeeTypeKey = FeeType;
+			Result result = feeType.LoadByKey();
+			if (result.IsSuccess)
+				result += feeType.CalculateSurchargeFee(feesOfRun, lastOrder);
+			if (!result.IsSuccess)
+				return result;
+			Quantity = feeType.FeeLibraryType.CurrentFeeTypeVersion.Quantity;
+			result += CalculateValue(application);
 			if (result.IsSuccess)
 				result += CalculateTotalAmount(recalculateUnpaid);
 			return result;

@@ -11,7 +11,13 @@ using Welririx.Resources;
 namespace Welririx.CDR
 {
 	/// <summary>A product's fee type, as the CDR module sees it (a product's fee type class implements it).</summary>
-	public interface IFeeType : IComponent { }
+	public interface IFeeType : IComponent
+	{
+		int FeeTypeKey { get; set; }
+		FeeType FeeLibraryType { get; }
+		/// <summary>Puts the base of a surcharge of this type, from the run's fees, in the quantity of its library type's current version.</summary>
+		Result CalculateSurchargeFee(ArrayList feesOfRun, int lastOrder);
+	}
 
 	/// <summary>The CDR application row behind an application of any product.</summary>
 	public interface IApplication : IComponent

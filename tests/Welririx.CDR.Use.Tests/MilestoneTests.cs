@@ -185,8 +185,13 @@ namespace Welririx.CDR.Use.Tests
 			Add<IComponent>("Welririx.CDR.CodeEnforcement.Case", "CASENUMBER", "CE-7", "DESCRIPT", "Unsafe fence", "CASESTATUS", "OPEN", "PARCELKEY", parcel.GetDataValue("PRCLKEY"));
 			Add<ProcessStateStatusCheck>("ProcessStateStatusCheck", "APUSEPROCESSSTATEKEY", _a.ProcessStateKey, "CHECKTITLE", "No open case",
 				"CHECKTYPE", (int) UseProcessStateCheckType.OpenCase);
-			Add<IComponent>("Constraint", "APTYPEKEY", _type.ApplicationTypeKey, "MILESTONE", _a.ProcessStateKey, "CONSTRAINTNAME", "Site",
-				"CONSTRAINTCONTORLTYPE", (int) CDRConstraintControlEnum.Address, "SETTING", (int) CDRConstraintsEnum.Required);
+			// The milestone's constraints as the set-up makes them, its primary site and applicants required.
+			Assert.True(_a.AddConstraints().IsSuccess);
+			foreach (Constraint constraint in _a.Constraints)
+				if (constraint.ConstraintControlType == CDRConstraintControlEnum.PrimarySite || constraint.ConstraintControlType == CDRConstraintControlEnum.Applicants)
+					constraint.Setting = CDRConstraintsEnum.Required;
+			_a.ProcessCollectionsRecursively = true;
+			Assert.True(_a.Update().IsSuccess);
 
 			var frame = Add<InspectionType>("InspectionType", "APUSEDEFNKEY", _type.ApplicationTypeKey, "INSPTYPE", "FRAME", "DESCRIPT", "Framing");
 			var inspCheck = Add<ProcessStateStatusCheck>("ProcessStateStatusCheck", "APUSEPROCESSSTATEKEY", _a.ProcessStateKey, "CHECKTITLE", "Framing inspected",
@@ -203,7 +208,8 @@ namespace Welririx.CDR.Use.Tests
 
 			DataTable table = StatusTable(Load(app.UseApplicationKey));
 			Assert.Equal(14, table.Columns.Count);
-			Assert.Equal(new[] { "Failed", "Required", "Required" }, Row(table, "Site"));
+			Assert.Equal(new[] { "Failed", "Required", "Required" }, Row(table, "Primary Site"));
+			Assert.Equal(new[] { "Failed", "Required", "Required" }, Row(table, "Applicants"));
 			Assert.Equal(new[] { "Pending", "Pending", "Condition" }, Row(table, "SITE approved"));
 			Assert.Equal(new[] { "Successful", "Success", "Open Case" }, Row(table, "No open case"));
 			Assert.Equal(new[] { "Pending", "No result code", "Inspection" }, Row(table, "Framing"));
@@ -216,7 +222,8 @@ namespace Welririx.CDR.Use.Tests
 			table = StatusTable(Load(app.UseApplicationKey));
 			Assert.Equal(new[] { "Failed", "OPEN", "Case" }, Row(table, "Case CE-7 - Unsafe fence"));
 			Assert.Equal(new[] { "Pending", "Pending", "Open Case" }, Row(table, "No open case"));
-			Assert.Null(Row(table, "Site"));
+			Assert.Null(Row(table, "Primary Site"));
+			Assert.Equal(new[] { "Failed", "Required", "Required" }, Row(table, "Applicants"));
 		}
 
 		[Fact]

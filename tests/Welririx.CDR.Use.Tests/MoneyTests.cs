@@ -141,8 +141,10 @@ namespace Welririx.CDR.Use.Tests
 		{
 			ApplicationType type = AddType("BLD");
 			UseApplication app = AddApplication(type);
-			FeeType permit = AddFeeType(type, "PRM", 2, 50);
-			FeeType plan = AddFeeType(type, "PLN", 1, 30);
+			FeeType permit = AddFeeType(type, "PRM", 2, 50, setUp: (library, version) => library.CalculationOrder = 1);
+			FeeType plan = AddFeeType(type, "PLN", 1, 30, setUp: (library, version) => library.CalculationOrder = 2);
+			// A 10% surcharge at the last order reached is on the other fees of that order only (the module's FeeType.CalculateSurchargeFee).
+			AddFeeType(type, "LEV", 0, 0.1, setUp: (library, version) => { library.CalculationOrder = 2; library.IsSurcharge = true; });
 			FeeType old = AddFeeType(type, "OLD", 1, 99);
 			old.FeeLibraryTypeUsedToDate = DateTime.Today.AddDays(-1);
 			Assert.True(old.Update().IsSuccess);
@@ -153,6 +155,7 @@ namespace Welririx.CDR.Use.Tests
 			Assert.Equal(100m, Fee(fees, "PRM").TotalAmount);
 			Assert.Equal(100m, Fee(fees, "PRM").TotalUnpaidAmount);
 			Assert.Equal(30m, Fee(fees, "PLN").TotalAmount);
+			Assert.Equal(3m, Fee(fees, "LEV").TotalAmount);
 			Assert.False(fees.ContainsKey("OLD"));
 
 			var manual = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", null, User);
@@ -170,7 +173,7 @@ namespace Welririx.CDR.Use.Tests
 			Assert.Contains(app.AddFee(manual, "PLN"), e => e.Code == 4166992);
 			manual.FeeDescription = "No such fee";
 			Assert.Contains(app.AddFee(manual, "PRM"), e => e.Code == 4166994);
-			Assert.Equal(3, Reload(app).Application.Fees.Count);
+			Assert.Equal(4, Reload(app).Application.Fees.Count);
 
 			FeeTypeVersion version = ((Welririx.CDR.FeeType)permit.FeeLibraryType).CurrentFeeTypeVersion;
 			version.Value = 60;

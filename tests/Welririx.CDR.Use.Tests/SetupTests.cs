@@ -156,7 +156,6 @@ namespace Welririx.CDR.Use.Tests
 			Assert.Equal(16, stored.Constraints.Count);
 			Assert.Equal(CDRConstraintsEnum.Required, stored.GetConstraintSetting(CDRConstraintControlEnum.PrimarySite));
 			Assert.Equal(CDRConstraintsEnum.Optional, stored.GetConstraintSetting(CDRConstraintControlEnum.JobEstimation));
-			Assert.Equal(CDRConstraintsEnum.NotUsed, stored.GetConstraintSetting(CDRConstraintControlEnum.Address));
 			Assert.Equal(2, stored.StatusCodes.Count);
 			StatusCode open = New<StatusCode>("StatusCode");
 			open.Code = "OPEN";
