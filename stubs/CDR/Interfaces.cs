@@ -216,8 +216,6 @@ namespace Welririx.CDR
 		Result ValidateValuationSetup();
 	}
 
-	public interface ITimePreference : IComponentCode { }
-
 	public interface IRelationCapacity : IComponentCode { }
 
 	public interface ISiteStatus : IComponentCode { }
