@@ -207,6 +207,16 @@ namespace Welririx.CDR.Use.Tests
 			Assert.True(LoadInspection(second.InspectionKey).IsRelevantInspection);
 			Assert.Equal("INSP2", LoadInspection(second.InspectionKey).AssignedTo.EmployeeID);
 
+			// A group on the inspection's own property ("Inspections.Location") assigns by the inspection's location.
+			group.Property = "Inspections.Location";
+			Ok(group.Update());
+			rule.AssignmentArea = "Attic";
+			Ok(rule.Update());
+			Inspection attic = NewInspection("FRAMING");
+			attic.Location = "Attic";
+			Ok(_app.AddInspection(attic));
+			Assert.Equal("INSP2", LoadInspection(attic.InspectionKey).AssignedTo.EmployeeID);
+
 			InspectionType final = Make<InspectionType>("InspectionType");
 			final.ApplicationType = _app.ApplicationType;
 			final.Code = "FINAL";
@@ -304,6 +314,21 @@ namespace Welririx.CDR.Use.Tests
 			first.StartDateTime = new DateTime(2030, 2, 1, 9, 0, 0);
 			first.CompletedDateTime = new DateTime(2030, 2, 1, 8, 0, 0);
 			Assert.Contains(first.DataValidation(), entry => entry.Code == 4192995);
+
+			// A bulk add stores exactly the violations given to a new list.
+			long stored = Count("USEFAILED", "APUSEFAILKEY > 1");
+			InspectionCodeViolationCollection bulk = Make<InspectionCodeViolationCollection>("InspectionCodeViolationCollection");
+			foreach (string location in new[] { "Roof", "Stair" })
+			{
+				InspectionCodeViolation more = Make<InspectionCodeViolation>("InspectionCodeViolation");
+				more.Inspection = again;
+				more.CodeViolation.Code = "FIRE1";
+				more.Location = location;
+				more.ViolationDateTime = new DateTime(2030, 1, 1);
+				Ok(bulk.Add(more));
+			}
+			Ok(bulk.ManageBulkAddCodeViolation());
+			Assert.Equal(stored + 2, Count("USEFAILED", "APUSEFAILKEY > 1"));
 		}
 
 		[Fact]

@@ -340,6 +340,9 @@ namespace Welririx.CDR.Use.Tests
 			gone.UseApplicationKey = child.UseApplicationKey;
 			Assert.True(gone.LoadByKey().IsNoDataFound);
 			Assert.Equal(0, Load(parent.UseApplicationKey).ChildrenRelationships.Count);
+			// The next application never takes the deleted one's key, nor the rows it left.
+			UseApplication next = AddApp();
+			Assert.Empty(Contacts(Load(next.UseApplicationKey)));
 		}
 
 		[Fact]

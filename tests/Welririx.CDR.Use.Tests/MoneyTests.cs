@@ -210,6 +210,7 @@ namespace Welririx.CDR.Use.Tests
 			estimate.ApplicationType = type;
 			estimate.Name = "House";
 			estimate.UseArea = 250;
+			estimate.DeclaredValuation = 40000m;
 			EstimatedValuationDetail line = New<EstimatedValuationDetail>("EstimatedValuationDetail");
 			line.ValuationSetup = setup;
 			line.UseArea = 250;
@@ -217,6 +218,9 @@ namespace Welririx.CDR.Use.Tests
 			Assert.True(estimate.Add().IsSuccess);
 			Assert.Equal(33000m, line.CalculatedValuation);
 
+			var stray = (IComponent)ServerApplication.NewComponent("Welririx.CDR.Fee", null, User); // a stored fee under the estimate's first number
+			stray.SetDataValue("FEECODE", "ZON");
+			Assert.True(stray.Add().IsSuccess);
 			UseApplication unsaved = New<UseApplication>("UseApplication");
 			EstimatedValuation stored = New<EstimatedValuation>("EstimatedValuation");
 			stored.EstimatedValuationKey = estimate.EstimatedValuationKey;
@@ -228,8 +232,11 @@ namespace Welririx.CDR.Use.Tests
 
 			Assert.True(stored.CopyEstimatedValuationDetails(app).IsSuccess);
 			Assert.True(app.UpdateApplicationValuation().IsSuccess);
-			Valuation valuation = Assert.Single((IEnumerable)Reload(app).Valuations) as Valuation;
+			UseApplication filled = Reload(app);
+			Valuation valuation = Assert.Single((IEnumerable)filled.Valuations) as Valuation;
 			Assert.Equal(33000m, valuation.CalculatedValuation);
+			Assert.Equal(250, filled.UseArea); // the empty area and valuation are filled from the estimate
+			Assert.Equal(40000m, filled.DeclaredValuation);
 
 			ApplicationType other = AddType("SIGN");
 			EstimatedValuation none = New<EstimatedValuation>("EstimatedValuation");

@@ -292,17 +292,27 @@ namespace Welririx.CDR.Use.Tests
 			reviewLink.FeeType = hourly;
 			reviewLink.ReviewType = plans;
 			Ok(reviewLink.Add());
+			// Rows of another type and an assignment of FRAMING: the deletes and checks below leave them out.
+			ApplicationType plumbing = AddType("PLB", CDRAccountTypeConfiguration.None);
+			AddConditionType(plumbing, "VENT", DateTime.MinValue, DateTime.MinValue);
+			UseInspectionAssignmentGroup north = New<UseInspectionAssignmentGroup>("UseInspectionAssignmentGroup");
+			north.AssignmentGroup = "NORTH";
+			Ok(north.Add());
+			Welririx.Resources.IEmployee inspector = (Welririx.Resources.IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", null, User);
+			inspector.EmployeeID = "INSP0";
+			Ok(inspector.Add());
+			AddAssignment(framing, north, "A1", inspector);
 
 			Assert.Equal("", Load<InspectionType>("InspectionType", "APUSEINSPTYPEKEY", unused.InspectionTypeKey).CheckCollectionConstraints());
 			Assert.Contains("fee types", Load<InspectionType>("InspectionType", "APUSEINSPTYPEKEY", framing.InspectionTypeKey).CheckCollectionConstraints());
 			Assert.Equal("Unable to delete Review Type. Must first delete associated Review fee types.", Load<ReviewType>("ReviewType", "APUSEREVIEWTYPEKEY", plans.ReviewTypeKey).CheckCollectionConstraints());
 
 			Ok(Load<ApplicationType>("ApplicationType", "APUSEDEFNKEY", type.ApplicationTypeKey).Delete());
-			Assert.Equal(0, Count("CDR_Use.USEAPPLTYPE", "APUSEDEFNKEY"));
+			Assert.Equal(1, Count("CDR_Use.USEAPPLTYPE", "APUSEDEFNKEY"));
 			Assert.Equal(0, Count("CDR_Use.USEPROCESSSTATE", "APUSEPROCESSSTATEKEY"));
 			Assert.Equal(0, Count("CDR_Use.USECONSTRAINTS", "USECONSTRAINTSKEY"));
 			Assert.Equal(0, Count("CDR_Use.USESTATUSLINK", "APUSEDEFNKEY"));
-			Assert.Equal(0, Count("CDR_Use.USECONDTYPE", "APUSECONDTYPEKEY"));
+			Assert.Equal(1, Count("CDR_Use.USECONDTYPE", "APUSECONDTYPEKEY"));
 			Assert.Equal(1, Count("CDR_Use.USEINSPTYPE", "APUSEINSPTYPEKEY"));
 		}
 
@@ -470,6 +480,8 @@ namespace Welririx.CDR.Use.Tests
 			Assert.False(found);
 			Ok(bulk.CheckAssignmentGroupInUsed(north.AssignmentGroupKey, out found));
 			Assert.True(found);
+			Ok(bulk.CheckAssignmentGroupInUsed(north.AssignmentGroupKey + 1, out found)); // a group no rule uses
+			Assert.False(found);
 			Ok(New<UseInspectionAssignmentGroup>("UseInspectionAssignmentGroup").CheckAssignmentGroupExist("north", out found));
 			Assert.True(found);
 			Assert.Equal(new[] { "NORTH" }, Codes(New<UseInspectionAssignmentGroup>("UseInspectionAssignmentGroup").LoadValidAssignmentGroups().Tables[0].Table, "ASSGNGROUP"));
@@ -499,6 +511,8 @@ namespace Welririx.CDR.Use.Tests
 			Assert.Equal("INSP1", Load<UseReviewAssignment>("UseReviewAssignment", "ASSGNKEY", rule.AssignmentKey).Reviewer.EmployeeID);
 			Ok(reviewBulk.CheckAssignmentArea(plans.ReviewTypeKey, 0, "SOUTH", "B1", out found));
 			Assert.True(found);
+			Ok(reviewBulk.CheckAssignmentGroupInUsed(south.AssignmentGroupKey + 1, out found)); // a group no rule uses
+			Assert.False(found);
 		}
 
 		[Fact]

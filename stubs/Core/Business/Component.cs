@@ -56,6 +56,8 @@ namespace Welririx.Core.Business
 		/// <summary>The columns as the last load read them.</summary>
 		private Dictionary<string, object> m_LoadedValues;
 		private string m_LastLoadKey;
+		/// <summary>Set once this component was read from or written to the database.</summary>
+		private bool m_InDatabase;
 		private DataSource m_DataSrc;
 
 		protected Component() { }
@@ -325,12 +327,21 @@ namespace Welririx.Core.Business
 			property.SetValue(this, value);
 		}
 
+		/// <summary>A property by name, or by a dotted path ("Inspection.Location"): a first part that names this
+		/// component's class stands for the component itself, each further part is read from the one before.</summary>
 		public object GetProperty(string name)
 		{
-			PropertyInfo property = GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-			if (property == null)
-				throw new ArgumentException("No property " + name + " on " + GetType().FullName);
-			return property.GetValue(this);
+			string[] parts = name.Split('.');
+			int first = parts.Length > 1 && string.Equals(parts[0], GetType().Name, StringComparison.OrdinalIgnoreCase) ? 1 : 0;
+			object value = this;
+			for (int i = first; i < parts.Length && value != null; i++)
+			{
+				PropertyInfo property = value.GetType().GetProperty(parts[i], BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+				if (property == null)
+					throw new ArgumentException("No property " + name + " on " + GetType().FullName);
+				value = property.GetValue(value);
+			}
+			return value;
 		}
 
 		protected void InternalOnPropertyChanged(string name, object value)
@@ -424,13 +435,26 @@ namespace Welririx.Core.Business
 			get { return KeySignature() != null; }
 		}
 
-		/// <summary>True when the keys are set, the row is not loaded yet and this object is not being added.</summary>
+		/// <summary>True when the keys are set, the row is not loaded yet and this object is not being added; a component
+		/// whose values the caller set and that was never read from or written to the database keeps its own values.</summary>
 		public virtual bool CanAutoLoad(string propertyName)
 		{
 			if (m_Loading || IsLoaded || IsAdding || !AutoLoad)
 				return false;
 			string signature = KeySignature();
-			return signature != null && signature != m_LastLoadKey;
+			return signature != null && signature != m_LastLoadKey && (m_InDatabase || !HasValuesSet());
+		}
+
+		/// <summary>Whether a column besides the keys was changed since the row was read or written.</summary>
+		private bool HasValuesSet()
+		{
+			SchemaTable table = Schema;
+			IComponentData data = UnderlyingDataStore;
+			if (table != null && data != null)
+				foreach (SchemaColumn column in table.Columns.Values)
+					if (!IsKeyColumn(column.Name) && data.IsDirty(column.Name))
+						return true;
+			return false;
 		}
 
 		private bool IsAdding
@@ -570,6 +594,7 @@ namespace Welririx.Core.Business
 			foreach (SchemaColumn column in table.Columns.Values)
 				m_LoadedValues[column.Name] = RawValue(column.Name);
 			m_LastLoadKey = KeySignature();
+			m_InDatabase = true;
 			IsLoaded = true;
 			IsValid = true;
 			ComponentStatus = ComponentProcessStatus.Loaded;
@@ -747,6 +772,7 @@ namespace Welririx.Core.Business
 				IsLoaded = true;
 				IsValid = true;
 				m_LastLoadKey = KeySignature();
+				m_InDatabase = true;
 				ComponentStatus = ComponentProcessStatus.Created;
 				if (ProcessCollectionsRecursively)
 					result.Add(SaveChildCollections());
@@ -792,6 +818,7 @@ namespace Welririx.Core.Business
 				SqliteHost.UpdateRow(table, values, KeyValues());
 			if (data != null)
 				data.ClearDirty();
+			m_InDatabase = true;
 			IsValid = true;
 			if (ProcessCollectionsRecursively)
 				result.Add(SaveChildCollections());

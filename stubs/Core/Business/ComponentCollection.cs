@@ -12,7 +12,8 @@ namespace Welririx.Core.Business
 {
 	/// <summary>
 	/// The rows of the child moniker's table that belong to a parent: the parent linkages say which child column
-	/// holds which parent column. The collection loads when it is first read (enumerated, counted or indexed).
+	/// holds which parent column; a value set on the collection's own properties narrows them. The collection loads
+	/// when it is first read (enumerated, counted or indexed).
 	/// </summary>
 	[Serializable]
 	public class ComponentCollection : Component, IComponentCollection, ICollection, IEnumerable, IListSource, IPager
@@ -59,17 +60,25 @@ namespace Welririx.Core.Business
 			return false;
 		}
 
-		/// <summary>Loads when not loaded yet, or again when the linkage values changed since the last load.</summary>
+		/// <summary>Loads when not loaded yet, or again when the linkage or filter values changed since the last load.</summary>
 		private void EnsureLoaded()
 		{
-			// A collection with no parent and no linkage value set is a plain list the caller fills.
-			if (m_ItemsLoading || Parent == null && LinkageSignature().Replace("|", "").Length == 0)
+			// A collection that no parent links and no value set on it filters is a plain list the caller fills.
+			if (m_ItemsLoading || !LinkedToParent() && LinkageSignature().Replace("|", "").Length == 0)
 				return;
 			if (!IsLoaded || (m_LoadedFilter != null && m_LoadedFilter != LinkageSignature()))
 				Load();
 		}
 
-		/// <summary>The values the parent linkages select by (the collection's own, else the parent's).</summary>
+		/// <summary>Whether the parent's key fills a linkage (the parent is of a linkage's table).</summary>
+		private bool LinkedToParent()
+		{
+			Component parent = Parent as Component;
+			SchemaTable parentTable = parent == null ? null : parent.Schema;
+			return ParentLinkages.Exists(linkage => FilledByParent(linkage, parentTable));
+		}
+
+		/// <summary>The values the parent linkages select by (the collection's own, else the parent's), then the filter values.</summary>
 		private string LinkageSignature()
 		{
 			List<string> parts = new List<string>();
@@ -80,9 +89,26 @@ namespace Welririx.Core.Business
 				object value = RawValue(linkage.ChildColumn);
 				if (IsEmptyValue(value) && FilledByParent(linkage, parentTable))
 					value = parent.RawValue(linkage.ParentColumn);
-				parts.Add(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+				parts.Add(IsEmptyValue(value) ? "" : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
 			}
+			foreach (string column in FilterColumns())
+				parts.Add(column + "=" + Convert.ToString(RawValue(column), System.Globalization.CultureInfo.InvariantCulture));
 			return string.Join("|", parts);
+		}
+
+		/// <summary>The columns besides the linkages that the code set a value on (the collection's own properties): the load selects by them.</summary>
+		private List<string> FilterColumns()
+		{
+			List<string> columns = new List<string>();
+			SchemaTable table = Schema;
+			IComponentData data = UnderlyingDataStore;
+			if (table == null || data == null)
+				return columns;
+			foreach (SchemaColumn column in table.Columns.Values)
+				if (data.IsDirty(column.Name) && !IsEmptyValue(RawValue(column.Name))
+					&& !ParentLinkages.Exists(linkage => string.Equals(linkage.ChildColumn, column.Name, StringComparison.OrdinalIgnoreCase)))
+					columns.Add(column.Name);
+			return columns;
 		}
 
 		#region Loading
@@ -102,7 +128,7 @@ namespace Welririx.Core.Business
 			return Load();
 		}
 
-		/// <summary>Loads the children of the parent (or of the linkage values set on the collection).</summary>
+		/// <summary>Loads the children of the parent (or of the linkage values set on the collection) that match the other values set on it.</summary>
 		public override Result Load()
 		{
 			string signature = LinkageSignature();
@@ -131,6 +157,8 @@ namespace Welririx.Core.Business
 				}
 				where.Add(new IDOperativeByCommonID(table.ProductFamily, table.CommonID + "." + linkage.ChildColumn, ComparisonOperator.Equal, value));
 			}
+			foreach (string column in FilterColumns())
+				where.Add(new IDOperativeByCommonID(table.ProductFamily, table.CommonID + "." + column, ComparisonOperator.Equal, RawValue(column)));
 			Result result = Load(null, where, null, false, true);
 			m_LoadedFilter = signature;
 			return result;

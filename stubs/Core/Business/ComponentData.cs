@@ -10,8 +10,9 @@ namespace Welririx.Core.Business
 		public const int IntDefault = int.MinValue;
 		public const short ShortDefault = short.MinValue;
 		public const long LongDefault = long.MinValue;
-		public const double DoubleDefault = double.MinValue;
-		public const decimal DecimalDefault = decimal.MinValue;
+		/// <summary>An empty number reads as 0, as the module's code expects (e.g. an application's area or valuation).</summary>
+		public const double DoubleDefault = 0;
+		public const decimal DecimalDefault = 0m;
 		public const string StringDefault = "";
 		public static readonly DateTime DateTimeDefault = DateTime.MinValue;
 

@@ -23,6 +23,8 @@ namespace Welririx.Core.Data
 		private static SqliteConnection s_Connection;
 		private static readonly List<string> s_Transactions = new List<string>();
 		private static readonly HashSet<string> s_Attached = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+		/// <summary>The highest key handed out per table and column since the start.</summary>
+		private static readonly Dictionary<string, int> s_KeysGiven = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 		private static string s_Directory;
 		private static string s_BaseName;
 		private static bool s_InMemory;
@@ -74,6 +76,7 @@ namespace Welririx.Core.Data
 				s_Connection = null;
 				s_Transactions.Clear();
 				s_Attached.Clear();
+				s_KeysGiven.Clear();
 			}
 		}
 
@@ -334,12 +337,22 @@ namespace Welririx.Core.Data
 			return Execute("DELETE FROM " + table.QualifiedName + " WHERE " + string.Join(" AND ", where), parameters);
 		}
 
-		/// <summary>The next integer key: one above the highest (from 2 where key 1 is the null record).</summary>
+		/// <summary>The next integer key: one above the highest stored or handed out before (from 2 where key 1 is the null
+		/// record); as with an identity, a key is never handed out twice, even when its row was deleted or not inserted.</summary>
 		public static int NextKey(SchemaTable table, string column)
 		{
-			object max = Scalar("SELECT MAX(" + column + ") FROM " + table.QualifiedName, null);
-			int next = max == null || max is DBNull ? 1 : Convert.ToInt32(max, CultureInfo.InvariantCulture) + 1;
-			return table.HasNullRec && next < 2 ? 2 : next;
+			lock (Sync)
+			{
+				object max = Scalar("SELECT MAX(" + column + ") FROM " + table.QualifiedName, null);
+				int next = max == null || max is DBNull ? 1 : Convert.ToInt32(max, CultureInfo.InvariantCulture) + 1;
+				string name = table.QualifiedName + "." + column;
+				int given;
+				if (s_KeysGiven.TryGetValue(name, out given) && given >= next)
+					next = given + 1;
+				next = table.HasNullRec && next < 2 ? 2 : next;
+				s_KeysGiven[name] = next;
+				return next;
+			}
 		}
 
 		#endregion
