@@ -23,8 +23,6 @@ namespace Welririx.Core.Data
 		private static SqliteConnection s_Connection;
 		private static readonly List<string> s_Transactions = new List<string>();
 		private static readonly HashSet<string> s_Attached = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-		/// <summary>The highest key handed out per table and column since the start.</summary>
-		private static readonly Dictionary<string, int> s_KeysGiven = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 		private static string s_Directory;
 		private static string s_BaseName;
 		private static bool s_InMemory;
@@ -60,6 +58,8 @@ namespace Welririx.Core.Data
 						Attach(owner);
 				foreach (SchemaTable table in all)
 					CreateTable(table);
+				// The highest key handed out per table and column, kept with the data as an identity's seed is.
+				Run("CREATE TABLE IF NOT EXISTS HOSTKEYMARK (NAME TEXT PRIMARY KEY, LASTKEY INTEGER NOT NULL)", null);
 			}
 		}
 
@@ -76,7 +76,6 @@ namespace Welririx.Core.Data
 				s_Connection = null;
 				s_Transactions.Clear();
 				s_Attached.Clear();
-				s_KeysGiven.Clear();
 			}
 		}
 
@@ -338,19 +337,20 @@ namespace Welririx.Core.Data
 		}
 
 		/// <summary>The next integer key: one above the highest stored or handed out before (from 2 where key 1 is the null
-		/// record); as with an identity, a key is never handed out twice, even when its row was deleted or not inserted.</summary>
+		/// record); as with an identity, the mark is kept in the database, so a deleted row's key is not handed out again.</summary>
 		public static int NextKey(SchemaTable table, string column)
 		{
 			lock (Sync)
 			{
 				object max = Scalar("SELECT MAX(" + column + ") FROM " + table.QualifiedName, null);
 				int next = max == null || max is DBNull ? 1 : Convert.ToInt32(max, CultureInfo.InvariantCulture) + 1;
-				string name = table.QualifiedName + "." + column;
-				int given;
-				if (s_KeysGiven.TryGetValue(name, out given) && given >= next)
-					next = given + 1;
+				KeyValuePair<string, object>[] name = { new KeyValuePair<string, object>("@name", table.QualifiedName + "." + column) };
+				object given = Scalar("SELECT LASTKEY FROM HOSTKEYMARK WHERE NAME = @name", name);
+				if (given != null && Convert.ToInt32(given, CultureInfo.InvariantCulture) >= next)
+					next = Convert.ToInt32(given, CultureInfo.InvariantCulture) + 1;
 				next = table.HasNullRec && next < 2 ? 2 : next;
-				s_KeysGiven[name] = next;
+				Execute("INSERT INTO HOSTKEYMARK (NAME, LASTKEY) VALUES (@name, @key) ON CONFLICT (NAME) DO UPDATE SET LASTKEY = excluded.LASTKEY",
+					new[] { name[0], new KeyValuePair<string, object>("@key", next) });
 				return next;
 			}
 		}
