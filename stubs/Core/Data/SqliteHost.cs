@@ -342,12 +342,10 @@ namespace Welririx.Core.Data
 		{
 			lock (Sync)
 			{
-				object max = Scalar("SELECT MAX(" + column + ") FROM " + table.QualifiedName, null);
-				int next = max == null || max is DBNull ? 1 : Convert.ToInt32(max, CultureInfo.InvariantCulture) + 1;
 				KeyValuePair<string, object>[] name = { new KeyValuePair<string, object>("@name", table.QualifiedName + "." + column) };
-				object given = Scalar("SELECT LASTKEY FROM HOSTKEYMARK WHERE NAME = @name", name);
-				if (given != null && Convert.ToInt32(given, CultureInfo.InvariantCulture) >= next)
-					next = Convert.ToInt32(given, CultureInfo.InvariantCulture) + 1;
+				object max = Scalar("SELECT MAX(K) FROM (SELECT MAX(" + column + ") AS K FROM " + table.QualifiedName
+					+ " UNION ALL SELECT LASTKEY FROM HOSTKEYMARK WHERE NAME = @name)", name);
+				int next = max == null || max is DBNull ? 1 : Convert.ToInt32(max, CultureInfo.InvariantCulture) + 1;
 				next = table.HasNullRec && next < 2 ? 2 : next;
 				Execute("INSERT INTO HOSTKEYMARK (NAME, LASTKEY) VALUES (@name, @key) ON CONFLICT (NAME) DO UPDATE SET LASTKEY = excluded.LASTKEY",
 					new[] { name[0], new KeyValuePair<string, object>("@key", next) });
