@@ -787,7 +787,7 @@ namespace Welririx.CDR.Use {
         public override void SetDefaultValues() {
             _applWorkGroupLinkBaseData.ADDBY = NullDefault.StringDefault;
             _applWorkGroupLinkBaseData.ADDDTTM = NullDefault.DateTimeDefault;
-            _applWorkGroupLinkBaseData.APPLWORKGROUPLINKKEY = 1;
+            _applWorkGroupLinkBaseData.APPLWORKGROUPLINKKEY = NullDefault.IntDefault;
             _applWorkGroupLinkBaseData.APPLWORKGRP = NullDefault.IntDefault;
             _applWorkGroupLinkBaseData.MODBY = NullDefault.StringDefault;
             _applWorkGroupLinkBaseData.MODDTTM = NullDefault.DateTimeDefault;
