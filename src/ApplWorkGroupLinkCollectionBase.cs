@@ -329,8 +329,8 @@ public override Result  SetDataValue(string name, object value) {
 public override void  SetDefaultValues() {
 	_applWorkGroupLinkBaseData.ADDBY = NullDefault.StringDefault ;
 	_applWorkGroupLinkBaseData.ADDDTTM = NullDefault.DateTimeDefault ;
-	// The key defaults to 1, not the null default, so a new record starts with a non-empty key.
-	_applWorkGroupLinkBaseData.APPLWORKGROUPLINKKEY = 1 ;
+	// The key defaults to the null default, so a new record starts with an empty key.
+	_applWorkGroupLinkBaseData.APPLWORKGROUPLINKKEY = NullDefault.IntDefault ;
 	_applWorkGroupLinkBaseData.APPLWORKGRP = NullDefault.IntDefault ;
 	_applWorkGroupLinkBaseData.MODBY = NullDefault.StringDefault ;
 	_applWorkGroupLinkBaseData.MODDTTM = NullDefault.DateTimeDefault ;
