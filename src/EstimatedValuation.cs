@@ -110,6 +110,8 @@ namespace Welririx.CDR.Use
                             else
                                 r += RollBackTransaction("A_1059_4187");
                         }
+                        else
+                            r += RollBackTransaction("A_1059_4187");
                     }
                     catch (Exception e)
                     {
