@@ -187,7 +187,7 @@ namespace Welririx.CDR.Use
                         // schedule.
                         if ((oTemp != null) && (oTemp.GetType() == typeof(bool)) && ((bool)oTemp == false))
                         {
-                            oRes = new Result(4748992, ResultSeverity.Error, this.InspectionType.Code + " cannot be scheduled.");
+                            oRes = new Result(4192992, ResultSeverity.Error, this.InspectionType.Code + " cannot be scheduled.");
                             
                             
                         }
