@@ -82,6 +82,7 @@ namespace Welririx.CDR.Use
         public Result UpdateInspectionCodeViolation()
         {
             Result oResult = Result.Success;
+            bool bTransactionOpen = false;
             try
             {
                     // This transaction is opened on the violation itself. When a bulk update calls
@@ -89,10 +90,12 @@ namespace Welririx.CDR.Use
                     oResult += BeginTransaction("UpdateInspCV");
                     if (oResult.IsSuccess)
                     {
+                        bTransactionOpen = true;
                         oResult += UpdateInternal();
                         if (oResult.IsSuccess)
                         {
                             oResult += CommitTransaction("UpdateInspCV");
+                            bTransactionOpen = false;
                             // The workflow advances only after the commit, so ProcessNextState
                             // sees the saved violation. Its result is added to the commit's
                             // result, and a failure here does not undo the update.
@@ -110,8 +113,12 @@ namespace Welririx.CDR.Use
             }
             catch (Exception ex)
             {
-                // An exception here adds an error but rolls nothing back, so a transaction begun
-                // above may stay open.
+                // An exception here adds an error and rolls back a transaction begun above that
+                // was not yet committed.
+                if (bTransactionOpen)
+                {
+                    oResult += RollBackTransaction("UpdateInspCV");
+                }
                 oResult = oResult + new Result(4189999, ResultSeverity.Error, "An error occurred during Update Inspection Code Violations", ex);
             }
             return oResult;
