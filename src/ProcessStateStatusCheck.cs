@@ -88,10 +88,12 @@ namespace Welririx.CDR.Use
                     }
 
 
-                    // This assignment overwrites the result of the open-case loop, so a failed
-                    // child delete does not stop this record from being deleted or the transaction
-                    // from committing.
-                    oResult = DeleteInternal();
+                    // This record is deleted only when the open-case loop succeeded, so a failed
+                    // child delete rolls the whole transaction back.
+                    if (oResult.IsSuccess)
+                    {
+                        oResult = DeleteInternal();
+                    }
                     if (oResult.IsSuccess)
                     {
                         oResult = CommitTransaction("DeleteProcStateSC");
