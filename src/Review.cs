@@ -321,7 +321,7 @@ namespace Welririx.CDR.Use
                                 }
                             }
 
-                            oResult = UseApplication.UpdateLastActivityForApplication();
+                            oResult += UseApplication.UpdateLastActivityForApplication();
 
                             if (oResult.IsSuccess)
                             {
