@@ -63,9 +63,9 @@ namespace Welririx.CDR.Use {
 					if (result.IsSuccess) { 
 						result = CommitTransaction();
 					} else { 
-						// On failure this returns the rollback's result, so the earlier failure is
-						// lost to the caller when the rollback itself succeeds.
-						result = RollBackTransaction();
+						// On failure the rollback's result is added to the earlier failure, so the
+						// caller still sees the failure when the rollback itself succeeds.
+						result += RollBackTransaction();
 					}
 				} catch (Exception e) { 
 					result = RollBackTransaction();
