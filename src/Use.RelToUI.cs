@@ -233,6 +233,10 @@ namespace Welririx.CDR.Use
 				
 				sError = sError + ".";
 			}
+			else if (!result.IsSuccess)
+			{
+				sError = "Unable to delete Review Type. Associated records could not be checked.";
+			}
 
 			return sError;
 		}
