@@ -36,8 +36,8 @@ namespace Welririx.CDR.Use
         /// <param name="failedControls">arraylist of control names that need to be redone</param>
         private Result CheckRequiredConstraints(out ArrayList failedControls)
         {
-            // Results are combined with +=, so every later check reads the combined result of all
-            // earlier loads and clears, not just its own load.
+            // Each block resets the result with its own clear unless a load failed, so every check
+            // reads only the result of its own clear and load, and a failed load is returned.
             Result oResult = Result.Success;
             failedControls = new ArrayList();
             // Stages with a key of 0 or 1 skip every check below and return success with an empty
@@ -58,8 +58,8 @@ namespace Welririx.CDR.Use
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.Milestone.ProcessStateKey",
                     ComparisonOperator.Equals, nProcessStateKey));
-                // Plain assignment, not +=, so this first load sets the starting result for the
-                // checks that follow.
+                // Plain assignment, not +=, so this first load sets the result for the first
+                // check.
                 oResult = oConstraint.Load(conditions);
 
                 // add the failing control so it can be displayed
@@ -73,7 +73,7 @@ namespace Welririx.CDR.Use
                 // Each later block needs a fresh condition collection and a cleared constraint so
                 // the previous control type's filter and setting do not carry over into this load.
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.AssociatedProperties));
@@ -110,7 +110,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.DeclaredValuation));
@@ -126,7 +126,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.CalculatedValuation));
@@ -141,7 +141,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.WorkType));
@@ -158,7 +158,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.OccupancyType));
@@ -174,7 +174,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.UseArea));
@@ -190,7 +190,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.Name));
@@ -207,7 +207,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.Priority));
@@ -223,7 +223,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.NumberOfPlans));
@@ -239,7 +239,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.NumberOfPages));
@@ -254,7 +254,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.Comments));
@@ -270,7 +270,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.Applicants));
@@ -285,7 +285,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.StartDate));
@@ -303,7 +303,7 @@ namespace Welririx.CDR.Use
                 }
 
                 conditions = new DBOperativeCollection();
-                oResult += oConstraint.Clear();
+                oResult = oResult.IsSuccess ? oConstraint.Clear() : oResult;
                 conditions.Add(new IDOperativeByCommonID("CDR.Use",
                     "Constraint.ConstraintControlType",
                     ComparisonOperator.Equals, CDRConstraintControlEnum.EndDate));
@@ -319,8 +319,8 @@ namespace Welririx.CDR.Use
                 }
             }
             // The list may hold several names, and a name is added once for each failing control
-            // type. The returned result reflects the loads and clears, not whether any control
-            // failed.
+            // type. The returned result is a failed load, else the last clear and load, not whether
+            // any control failed.
             return oResult;
         }
 
@@ -343,6 +343,7 @@ namespace Welririx.CDR.Use
             string sTransactionLabel = "ProcessBlAcctTrnsfr";
             int iNewBillingAccountKey = 0;
             string sComments = "";
+            bool bTransactionOpen = false;
             // The change log is created before the license check but only written once a new
             // account has been found.
             IApplicationAccountChangeLog oLog =
@@ -378,6 +379,7 @@ namespace Welririx.CDR.Use
                         oResult += base.BeginTransaction(sTransactionLabel);
                         if (oResult.IsSuccess)
                         {
+                            bTransactionOpen = true;
                             // find out the new account
                             if (oResult.IsSuccess)
                             {
@@ -554,6 +556,7 @@ namespace Welririx.CDR.Use
                             {
                                 oResult += base.RollBackTransaction(sTransactionLabel);
                             }
+                            bTransactionOpen = false;
                         }
                     }
                 }
@@ -564,6 +567,10 @@ namespace Welririx.CDR.Use
                     oResult += new Result(4166988L,
                         ResultSeverity.Failure, "An error occurred when changing the billing account" +
                         " associated with an application", ex);
+                    if (bTransactionOpen)
+                    {
+                        oResult += base.RollBackTransaction(sTransactionLabel);
+                    }
                 }
                 
             }
