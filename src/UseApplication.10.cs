@@ -130,7 +130,7 @@ namespace Welririx.CDR.Use
 
 						if (oResult.IsSuccess) 
 						{
-							this.CommitTransaction("RefundOverpayment");
+							oResult = this.CommitTransaction("RefundOverpayment");
 						} 
 						else 
 						{
@@ -626,6 +626,10 @@ namespace Welririx.CDR.Use
 				foreach (int nUAK in al)
 				{
 					oResult = GetFeesAndPayments(oPaymentList, dtFeeInfo, nUAK, out oPayments, out oFees);
+					if (oResult.HasFailed)
+					{
+						break;
+					}
 
 					// Applications with no fees or no payments are passed over; processing stops
 					// at the first application whose payment fails.
