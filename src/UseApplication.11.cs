@@ -806,20 +806,23 @@ namespace Welririx.CDR.Use
 								// if next state has been found
 								if (sProcessState.Length>0 && myResult.IsSuccess && !myResult.IsNoDataFound) 
 								{
-									// Activities and fees for the next milestone are added before
-									// any transaction is started, so they are not rolled back if
-									// the status update fails.
-									myResult = AddProcessStateActivitiesAndFees(oNextProcessState, true);
+									// Activities and fees for the next milestone are added inside
+									// the transaction, so they are rolled back together with the
+									// status update when it fails.
+									// begin transaction if 
+									// if this function is called together with other workflow, the transaction will be separate by preceding workflow
+									if (bSeparateTransaction) 
+									{
+										myResult = BeginTransaction("ProcessNextState");
+										if (myResult.IsSuccess) bTransactionStarted = true;
+									}
+									if (myResult.IsSuccess)
+									{
+										myResult = AddProcessStateActivitiesAndFees(oNextProcessState, true);
+									}
 									if (myResult.IsSuccess) 
 									{
 
-										// begin transaction if 
-										// if this function is called together with other workflow, the transaction will be separate by preceding workflow
-										if (bSeparateTransaction) 
-										{
-											myResult = BeginTransaction("ProcessNextState");
-											if (myResult.IsSuccess) bTransactionStarted = true;
-										}
 										string sNone = ""; 
 										LoadLocalString( ref sNone, "None");
 
@@ -857,6 +860,10 @@ namespace Welririx.CDR.Use
 									else 
 									{
 										// update application fail
+										if (bTransactionStarted)
+										{
+											RollBackTransaction("ProcessNextState");
+										}
 										bContinue = false;
 									}
 								}
