@@ -542,6 +542,10 @@ namespace Welririx.CDR.Use
                                 {
                                     result = InspRecord.Add();
                                 }
+                                else
+                                {
+                                    break;
+                                }
                             }
                             else
                             {
