@@ -140,6 +140,8 @@ namespace Welririx.CDR.Use
 				nNumOfRecsCompleted = 0,
 				nCurrRecord = 0;
 
+			// A run resumed after a pause starts again.
+			m_HaltProcessNextStage = false;
 			oResult = GetApplicationsToProcessNextState(bStart, out oDSP, NSBC);
 
 			if (oResult.IsSuccess)
@@ -171,10 +173,9 @@ namespace Welririx.CDR.Use
 						{
 							foreach (DataRow dr in dtPager.Rows)
 							{
-								// A pause request is honoured only once a full group has been
-								// completed, so a halt never lands in the middle of a partly built
-								// group.
-								if (nNumOfRecsCompleted >= NSBC.nNumOfRecsToCommit)
+								// A pause request is honoured only between groups, so a halt
+								// never lands in the middle of a partly built group.
+								if (nNumOfRecsCompleted == 0)
 								{
 									if (oTaskRun.Status == BatchTaskStatus.PauseRequested)
 									{
@@ -257,13 +258,14 @@ namespace Welririx.CDR.Use
 									catch (Exception ex)
 									{
 										// An exception rolls back the group and resets the
-										// counter. Because nCurrRecord is not advanced, the final
+										// counter. nCurrRecord is still advanced so the final
 										// commit test, which compares against nTotalRecs, can
 										// still be reached on later rows.
 										oResult = new Result(4166010, ResultSeverity.Error,
 											"An error occurred: " + ex.Message, ex);
 										oResult += base.RollBackTransaction("NextStateProcessing");
 										nNumOfRecsCompleted = 0;
+										nCurrRecord++;
 										dtLog.Rows.Add(new object[] {"Error", ex.ToString()});
 									}
 								}
@@ -741,7 +743,7 @@ namespace Welririx.CDR.Use
 										dTotalAmountOwed += objSingleFee.TotalAmount;
 									}
 								}
-								if (oResult.IsSuccess && dTotalAmountOwed > 0)
+								if (oResult.IsSuccess && dTotalAmountOwed > 0 && (dDepFeeBalance - dMinBalance) > 0)
 								{
 									// The payout keeps the minimum balance in the deposit. For
 									// example, a balance of 500, a minimum of 100 and 600 owed pay
