@@ -684,7 +684,7 @@ namespace Welririx.CDR.Use
                 // never fail the check.
                 if (rReturn.IsSuccess && dPassed > 0.005M)
                 {
-                    bPassed = Application.CheckDepositMinimumBalance(MinDepositBalance, dPassed, oDepFee, CDRProductFamily.Landuse);
+                    bPassed = Application.CheckDepositMinimumBalance(MinDepositBalance, dPassed, oDepFee, CDRProductFamily.UseAndOccupancy);
                 }
             }
 
