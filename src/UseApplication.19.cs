@@ -360,9 +360,9 @@ namespace Welririx.CDR.Use
 						}
 						if (oResult.IsSuccess)
 						{
-							// The commit result is not merged into oResult, so a failed commit
-							// still returns success.
-							this.CommitTransaction("RefundDeposit");
+							// The commit result is merged into oResult, so a failed commit
+							// returns failure.
+							oResult += this.CommitTransaction("RefundDeposit");
 						}
 						else
 						{
@@ -394,9 +394,13 @@ namespace Welririx.CDR.Use
 			ComponentList ListPayments = new ComponentList(this.UserInfo);
 			// Payments are keyed by PaymentKey and fees by ApplicationFeeKey; entries sharing a
 			// key must be distinct for the list to hold all of them.
+			int nNewPayment = 0;
 			foreach (Welririx.CDR.IFeePayment oFeePayment in oPayments)
 			{
-				ListPayments.Add(oFeePayment, oFeePayment.PaymentKey.ToString());
+				if (oFeePayment.PaymentKey > 1)
+					ListPayments.Add(oFeePayment, oFeePayment.PaymentKey.ToString());
+				else
+					ListPayments.Add(oFeePayment, "New" + (nNewPayment++).ToString());
 			}
 			ComponentList ListSelectedFees = new ComponentList(this.UserInfo);
 			foreach (Welririx.CDR.IFee oFee in oSelectedFees)
@@ -516,7 +520,7 @@ namespace Welririx.CDR.Use
 
 								// Check to see if escrow is selected
 								// Create transaction
-								if (objCurrentPayment.PaymentMethod == ApplicationPaymentMethod.Escrow)
+								if (oResult.IsSuccess && objCurrentPayment.PaymentMethod == ApplicationPaymentMethod.Escrow)
 								{
 									IEscrowTransaction oUseEscrowTrans = (IEscrowTransaction)Welririx.Core.ServerApplication.NewComponent(
 										"Welririx.Resources.EscrowTransaction", null, this.UserInfo);
@@ -528,8 +532,8 @@ namespace Welririx.CDR.Use
 										oUseEscrowTrans.TransactionDateTime = objCurrentPayment.PaymentDateTime;
 										oUseEscrowTrans.Comments = objCurrentPayment.Comments;
 										oUseEscrowTrans.EscrowAccount = objCurrentPayment.EscrowAccount;
-										// Plain assignment discards any failure recorded by
-										// earlier payments in this loop; a failed escrow
+										// This runs only when earlier payments in this loop
+										// succeeded; a failed escrow
 										// transaction stops the payment from being saved.
 										oResult = oUseEscrowTrans.AddTransaction();
 										if (oResult.IsSuccess)
