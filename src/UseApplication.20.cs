@@ -178,6 +178,7 @@ namespace Welririx.CDR.Use
                                     oResult = new Result(4409950L, ResultSeverity.Error, ex);
                                     oResult += base.RollBackTransaction(sLogMsgError);
                                     nCommitCount = 0;
+                                    i++;
                                     dtLog.Rows.Add(new object[] { "Error", ex.Message.ToString() });
                                 }
                             }
@@ -215,10 +216,12 @@ namespace Welririx.CDR.Use
                 oResult = oTemplate.LoadByKey();
             }
 
-            // The template result loaded above is overwritten here, so a template that fails to
-            // load does not stop posting. However, oTemplate.CashBudgetNumber is still read for
-            // every payment.
-            oResult = BeginTransaction(sLogMsgError);
+            // A template that fails to load stops posting before the transaction begins.
+            // oTemplate.CashBudgetNumber is read for every payment.
+            if (oResult.IsSuccess)
+            {
+                oResult = BeginTransaction(sLogMsgError);
+            }
             if (oResult.IsSuccess)
             {
                 bTransaction = true;
