@@ -267,7 +267,7 @@ namespace Welririx.CDR.Use
                                 // A failed add assigns a failure to oResult, which blocks the
                                 // later loops and the final reload. Rows added before the failure
                                 // stay written.
-                                if (this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
+                                if (oResult.IsSuccess && this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
                                     oResult = oAssocProp.AddAssociatedProperty();
 
                             }
@@ -280,7 +280,7 @@ namespace Welririx.CDR.Use
                                 oAssocProp.Property.PropertyKey = oPropParce.PropertyKey.PropertyKey;
                                 oAssocProp.Type = ApplicationSiteOption.Property;
                                 oAssocProp.UseApplication.UseApplicationKey = UseApplicationKey;
-                                if (this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
+                                if (oResult.IsSuccess && this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
 
                                     oResult = oAssocProp.AddAssociatedProperty();
 
@@ -305,7 +305,7 @@ namespace Welririx.CDR.Use
                                 oAssocProp.Parcel.ParcelKey = oAddreParceLink.Parcel.ParcelKey;
                                 oAssocProp.Type = ApplicationSiteOption.Parcel;
                                 oAssocProp.UseApplication.UseApplicationKey = UseApplicationKey;
-                                if (this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
+                                if (oResult.IsSuccess && this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
                                     oResult = oAssocProp.AddAssociatedProperty();
                             }
                         }
@@ -317,7 +317,7 @@ namespace Welririx.CDR.Use
                                 oAssocProp.Property.PropertyKey = oPropAddreLink.PropertyKey.PropertyKey;
                                 oAssocProp.Type = ApplicationSiteOption.Property;
                                 oAssocProp.UseApplication.UseApplicationKey = UseApplicationKey;
-                                if (this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
+                                if (oResult.IsSuccess && this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
                                     oResult = oAssocProp.AddAssociatedProperty();
                             }
                         }
@@ -338,7 +338,7 @@ namespace Welririx.CDR.Use
                                 oAssocProp.Parcel.ParcelKey = oPropParce.ParcelKey.ParcelKey;
                                 oAssocProp.Type = ApplicationSiteOption.Parcel;
                                 oAssocProp.UseApplication.UseApplicationKey = UseApplicationKey;
-                                if (this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
+                                if (oResult.IsSuccess && this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
                                     oResult = oAssocProp.AddAssociatedProperty();
                             }
                         }
@@ -350,7 +350,7 @@ namespace Welririx.CDR.Use
                                 oAssocProp.Address.AddressKey = oPropAddreLink.AddressKey.AddressKey;
                                 oAssocProp.Type = ApplicationSiteOption.Address;
                                 oAssocProp.UseApplication.UseApplicationKey = UseApplicationKey;
-                                if (this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
+                                if (oResult.IsSuccess && this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
                                     oResult = oAssocProp.AddAssociatedProperty();
 
                             }
@@ -518,7 +518,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        oResult = RollBackTransaction("AddUseApplicant");
+                        oResult += RollBackTransaction("AddUseApplicant");
                     }
                 }
                 catch (Exception ex)
@@ -628,7 +628,7 @@ namespace Welririx.CDR.Use
                                 }
                                 else
                                 {
-                                    oResult = RollBackTransaction("UpdUseApplicant");
+                                    oResult += RollBackTransaction("UpdUseApplicant");
                                 }
 
                                 if (sOperationStatus.Length > 0)
