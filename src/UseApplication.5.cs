@@ -794,7 +794,7 @@ namespace Welririx.CDR.Use
                 //Check the effective dates
                 if (currentTime.Year < 1 ||
                     (oConditionType.EffectiveDate < ServerApplication.GetDateNow() &&
-                     (oConditionType.ExpireDate.Year < 1 || oConditionType.ExpireDate > ServerApplication.GetDateNow())))
+                     (oConditionType.ExpireDate == DateTime.MinValue || oConditionType.ExpireDate > ServerApplication.GetDateNow())))
                 {
                     ICondition oCondition = (ICondition)ServerApplication.NewComponent(
                         "Welririx.CDR.Use.Condition", null, this.UserInfo);
