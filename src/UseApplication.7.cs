@@ -505,10 +505,10 @@ namespace Welririx.CDR.Use
 								int num3 = 0;
 								int reviewKey = 0;
 								// Reviews is walked after the delete. If the collection still
-								// holds the deleted review, it can be the one picked here.
+								// holds the deleted review, it is skipped here.
 								foreach (IReview review in this.Reviews)
 								{
-									if (review.ReviewType.ReviewTypeKey == reviewTypeKey && review.ReviewTypeNumber > num3)
+									if (review.ReviewKey != oReview.ReviewKey && review.ReviewType.ReviewTypeKey == reviewTypeKey && review.ReviewTypeNumber > num3)
 									{
 										num3 = review.ReviewTypeNumber;
 										reviewKey = review.ReviewKey;
