@@ -108,7 +108,8 @@ namespace Welririx.CDR.Use
 										// A property without the "Reviews." prefix is read from
 										// this application rather than from the review.
 										objProperty = GetProperty(sProperty);
-										sAssignArea = objProperty.ToString();
+										if (objProperty != null)
+											sAssignArea = objProperty.ToString();
 									}
 									// A null property value skips the assignment lookup entirely,
 									// so the reviewer stays null.
