@@ -1091,13 +1091,14 @@ namespace Welririx.CDR.Use
 					{
 						// Set the Association (to a Business License Type or a Use Permit)
 						fee.CDRProductFamily = CDRProductFamily.UsePermit;
-						fee.SetFeeTypeVersion(feeType.FeeLibraryType, this);
+						result += fee.SetFeeTypeVersion(feeType.FeeLibraryType, this);
 				
 						// The fee is built only to compute the quantity and is never added to the
 						// application.
-						result += fee.CalculateQuantity(this);
+						if (result.IsSuccess && !result.IsNoDataFound)
+							result += fee.CalculateQuantity(this);
 
-						if (result.IsSuccess)
+						if (result.IsSuccess && !result.IsNoDataFound)
 						{
 							dQty = fee.Quantity;
 						}
@@ -1152,13 +1153,14 @@ namespace Welririx.CDR.Use
 					{
 						// Set the Association (to a Business License Type or a Use Permit)
 						fee.CDRProductFamily = CDRProductFamily.UsePermit;
-						fee.SetFeeTypeVersion(feeType.FeeLibraryType, this);
+						result += fee.SetFeeTypeVersion(feeType.FeeLibraryType, this);
 
 						// The fee is built only to compute the value and is never added to the
 						// application.
-						result += fee.CalculateValue(this);
+						if (result.IsSuccess && !result.IsNoDataFound)
+							result += fee.CalculateValue(this);
 						
-						if (result.IsSuccess)
+						if (result.IsSuccess && !result.IsNoDataFound)
 						{
 							dValue = fee.Value;
 						}
