@@ -638,7 +638,7 @@ namespace Welririx.CDR.Use
                             // Columns follow the select order in LoadAPInfoByAddressKey. Indexes 7
                             // and 8 are process state and status. Finalized and certificate dates
                             // (5, 6) are skipped.
-                            t = string.Format(tableRowForm, tr.ItemArray[0].ToString(), tr.ItemArray[1].ToString(), tr.ItemArray[2].ToString(), tr.ItemArray[3].ToString(), tr.ItemArray[4].ToString(), tr.ItemArray[7].ToString(), tr.ItemArray[8].ToString());
+                            t = string.Format(tableRowForm, System.Net.WebUtility.HtmlEncode(tr.ItemArray[0].ToString()), System.Net.WebUtility.HtmlEncode(tr.ItemArray[1].ToString()), System.Net.WebUtility.HtmlEncode(tr.ItemArray[2].ToString()), System.Net.WebUtility.HtmlEncode(tr.ItemArray[3].ToString()), System.Net.WebUtility.HtmlEncode(tr.ItemArray[4].ToString()), System.Net.WebUtility.HtmlEncode(tr.ItemArray[7].ToString()), System.Net.WebUtility.HtmlEncode(tr.ItemArray[8].ToString()));
                             strAPInfo += t;
                         }
                         strAPInfo += tableEnd;
