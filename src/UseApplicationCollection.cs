@@ -317,6 +317,11 @@ namespace Welririx.CDR.Use
 								currentResult.Severity != ResultSeverity.Warning)
 							{
 								currentResult += CommitTransaction(sTransName);
+								if(!currentResult.IsSuccess)
+								{
+									oResult += currentResult;
+									bFailed = true;
+								}
 							}
 							else
 							{
