@@ -41,7 +41,7 @@ namespace Welririx.CDR.Use {
                continue;
             }
             //check if batch.GenerateThroughDate is >= today.
-            if (BatchConfig.GenerateThroughDate < now) {
+            if (BatchConfig.GenerateThroughDate < now && BatchConfig.GenerateThroughDate != DateTime.MinValue) {
                continue;
             }
 
@@ -82,7 +82,10 @@ namespace Welririx.CDR.Use {
                         // Later occurrences are generated only when the batch has a real
                         // GenerateThroughDate.
                         if (BatchConfig.GenerateThroughDate > DateTime.MinValue) {
-                           result = AddRestOfInspections(BatchConfig, theInspectionSchedule, InspGen, out dInspections);
+                           int dRestInspections;
+                           result = AddRestOfInspections(BatchConfig, theInspectionSchedule, InspGen, out dRestInspections);
+                           // The rest's count starts at 1 for the inspection added above.
+                           dInspections = dInspections + dRestInspections - 1;
                         }
                      }
                   }
@@ -110,7 +113,7 @@ namespace Welririx.CDR.Use {
 
          if (result.IsSuccess && oInspType != null) {
             //Check if inspection type is valid.
-            if (oInspType.EffectiveDate.Year < 1 || (oInspType.EffectiveDate < ServerApplication.GetDateNow() && (oInspType.ExpireDate.Year < 1 || (oInspType.ExpireDate > ServerApplication.GetDateNow())))) {
+            if (oInspType.EffectiveDate.Year < 1 || (oInspType.EffectiveDate < ServerApplication.GetDateNow() && (oInspType.ExpireDate.Year <= 1 || (oInspType.ExpireDate > ServerApplication.GetDateNow())))) {
                IInspection oUseInspection;
 
                oUseInspection = (IInspection)ServerApplication.NewComponent("Welririx.CDR.Use.Inspection", null, this.UserInfo);
