@@ -61,7 +61,7 @@ namespace Welririx.CDR.Use.Tests
 			Assert.False(LoadSchedule(monthly).IsHold);
 
 			// The per-application run: the released schedule gets its next inspection, a held one is logged and gets none.
-			AddSchedule(app, annual, ScheduleFrequency.Weekly, setup);
+			PeriodicInspectionSchedule weekly = AddSchedule(app, annual, ScheduleFrequency.Weekly, setup);
 			string folder = Path.Combine(Path.GetTempPath(), "welririx-batch-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(Path.Combine(folder, "logs"));
 			try
@@ -76,6 +76,21 @@ namespace Welririx.CDR.Use.Tests
 				Assert.Equal(new[] { "Inspection is on hold.", "Inspections generated successfully" },
 					File.ReadAllText(configuration.ErrorLogPath).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries));
 				Assert.Equal(new[] { today, today.AddMonths(1), today.AddMonths(2) }, InspectionDates(app));
+
+				// Both schedules released: with no through date each gets its next inspection; the count covers every schedule.
+				PeriodicInspectionSchedule released = LoadSchedule(weekly);
+				released.IsHold = false;
+				Assert.True(released.Update().IsSuccess);
+				PeriodicInspectionBatchConfiguration unset = New<PeriodicInspectionBatchConfiguration>("PeriodicInspectionBatchConfiguration");
+				unset.ErrorLogPath = configuration.ErrorLogPath;
+				Assert.True(unset.Add().IsSuccess);
+				foreach (PeriodicInspectionBatchConfiguration run in new[] { unset, configuration })
+				{
+					int before = InspectionDates(app).Length;
+					Assert.True(LoadApplication(app.UseApplicationKey).RunBatch(run).IsSuccess);
+					Assert.Equal(before + 2, InspectionDates(app).Length);
+					Assert.Equal(2, Convert.ToInt32(SqliteHost.Scalar("SELECT NOINSP FROM CDR_Use.USEPERDINSPGEN ORDER BY APUSEPERDGENKEY DESC LIMIT 1", null)));
+				}
 			}
 			finally
 			{
