@@ -235,6 +235,12 @@ namespace Welririx.CDR.Use.Tests
 			Ok(expired.Update());
 			foreach (string code in new[] { "NOSUCH", "OLDFINAL" })
 				Assert.Contains(_app.AddInspection(NewInspection(code)), entry => entry.Code == 4192003);
+
+			// A type with no expire date is in effect.
+			InspectionType open = AddInspectionType("OPENFINAL");
+			Ok(_app.AddInspection("OPENFINAL"));
+			Ok(_app.Update());
+			Assert.Equal(1, Count("USEINSP", "APUSEINSPTYPEKEY = " + open.InspectionTypeKey));
 		}
 
 		[Fact]
