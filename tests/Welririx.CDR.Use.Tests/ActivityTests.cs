@@ -277,7 +277,7 @@ namespace Welririx.CDR.Use.Tests
 		[Fact]
 		public void Job24_FailedResultCreatesReInspectionAndCarriesOpenViolations()
 		{
-			AddInspectionType("FRAMING");
+			InspectionType framing = AddInspectionType("FRAMING");
 			AddCode("CodeViolation", "FIRE1");
 			AddCode("CodeViolationStatus", "Transfer");
 			InspectionResult fail = Make<InspectionResult>("InspectionResult");
@@ -335,6 +335,15 @@ namespace Welririx.CDR.Use.Tests
 			}
 			Ok(bulk.ManageBulkAddCodeViolation());
 			Assert.Equal(stored + 2, Count("USEFAILED", "APUSEFAILKEY > 1"));
+
+			// A schedule condition that refuses is reported, and the reinspection is added unscheduled.
+			ServerApplication.RegisterFormula(73, (user, args) => false);
+			framing.SetDataValue("INSPSCHEDCONDFRMLA", 73);
+			Ok(framing.Update());
+			Inspection next = Make<Inspection>("Inspection");
+			next.ScheduledDateTime = new DateTime(2030, 3, 1);
+			Assert.Contains(LoadInspection(again.InspectionKey).RecordInspectionResult(values, null, next, false, true), entry => entry.Code == 4192992);
+			Assert.Equal(1, Count("USEINSP", "APUSEINSPKEY > " + again.InspectionKey + " AND SCHED = 'N'"));
 		}
 
 		[Fact]
