@@ -748,7 +748,7 @@ namespace Welririx.CDR.Use
 			}
 			if (success.IsSuccess && (type != null))
 			{
-				if ((type.EffectiveDate.Year < 1) || ((type.EffectiveDate < ServerApplication.GetDateNow()) && ((type.ExpireDate.Year < 1) || (type.ExpireDate > ServerApplication.GetDateNow()))))
+				if ((type.EffectiveDate.Year < 1) || ((type.EffectiveDate < ServerApplication.GetDateNow()) && ((type.ExpireDate == DateTime.MinValue) || (type.ExpireDate > ServerApplication.GetDateNow()))))
 				{
 					IReview aReview = (IReview)ServerApplication.NewComponent("Welririx.CDR.Use.Review", null, UserInfo);
 					if (aReview != null)
