@@ -498,6 +498,14 @@ namespace Welririx.CDR.Use.Tests
 			AddReviewType("PLAN");
 			Review review = NewReview("PLAN");
 			Ok(_app.AddReview(review));
+			Ok(_app.AddReview(NewReview("PLAN")));
+			UseApplication app = Make<UseApplication>("UseApplication");
+			app.UseApplicationKey = _app.UseApplicationKey;
+			IReview relevant = null;
+			foreach (IReview one in app.Reviews)
+				if (one.IsRelevantReview) relevant = one;
+			Ok(app.DeleteReview(relevant));
+			Assert.True(LoadReview(review.ReviewKey).IsRelevantReview);
 			Ok(_app.DeleteReview(LoadReview(review.ReviewKey)));
 			Review goneReview = Make<Review>("Review");
 			goneReview.ReviewKey = review.ReviewKey;
