@@ -175,6 +175,17 @@ namespace Welririx.CDR.Use.Tests
 			Result refused = _app.AddCondition(wrong);
 			Assert.Contains(refused, entry => entry.Code == 4182004);
 			Assert.Equal(1, Count("USECOND", "APUSEKEY = " + _app.UseApplicationKey));
+
+			// A condition type with no expiry date is added by its code.
+			ConditionType open = Make<ConditionType>("ConditionType");
+			open.ApplicationType = _app.ApplicationType;
+			open.Code = "FENCE";
+			open.Description = "Fence";
+			open.EffectiveDate = DateTime.Now.AddDays(-1);
+			Ok(open.Add());
+			Ok(_app.AddCondition("FENCE"));
+			Ok(_app.Update());
+			Assert.Equal(1, Count("USECOND", "APUSECONDTYPEKEY = " + open.ConditionTypeKey));
 		}
 
 		[Fact]
