@@ -401,6 +401,11 @@ namespace Welririx.CDR.Use.Tests
 
 			Result refused = _app.AddReview(NewReview("NOSUCH"));
 			Assert.Contains(refused, entry => entry.Code == 4238004);
+
+			// A review type with no expiry date is added by its code.
+			Ok(_app.AddReview("FIRE"));
+			Ok(_app.Update());
+			Assert.Equal(1, Count("USEREVIEW", "APUSEREVIEWTYPEKEY = " + fire.ReviewTypeKey + " AND TYPENO = 2"));
 		}
 
 		[Fact]
