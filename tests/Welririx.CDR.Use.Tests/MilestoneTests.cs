@@ -224,6 +224,12 @@ namespace Welririx.CDR.Use.Tests
 			Assert.Equal(new[] { "Pending", "Pending", "Open Case" }, Row(table, "No open case"));
 			Assert.Null(Row(table, "Primary Site"));
 			Assert.Equal(new[] { "Failed", "Required", "Required" }, Row(table, "Applicants"));
+
+			// A milestone without a primary-site constraint still checks its other required constraints.
+			foreach (Constraint constraint in _a.Constraints)
+				if (constraint.ConstraintControlType == CDRConstraintControlEnum.PrimarySite)
+					Assert.True(constraint.Delete().IsSuccess);
+			Assert.Equal(new[] { "Failed", "Required", "Required" }, Row(StatusTable(Load(app.UseApplicationKey)), "Applicants"));
 		}
 
 		[Fact]
