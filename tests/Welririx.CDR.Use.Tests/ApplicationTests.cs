@@ -421,6 +421,11 @@ namespace Welririx.CDR.Use.Tests
 			Ok(Load(app.UseApplicationKey).GetGeneralAPInfoByAddressKey(out summary));
 			Assert.StartsWith("<UL><LI><B>Application Number:</B> B-" + app.UseApplicationKey + " ", summary);
 			Assert.Contains("<B> Application Type: </B> BLD <B> Application Name: </B> Garage <B>", summary);
+			UseApplication renamed = Load(app.UseApplicationKey);
+			renamed.ApplicationName = "Smith & Sons";
+			Ok(renamed.Update());
+			Ok(Load(app.UseApplicationKey).GetGeneralAPInfoByAddressKey(out summary));
+			Assert.Contains("<B> Application Name: </B> Smith &amp; Sons <B>", summary);
 			UseApplication elsewhere = New<UseApplication>("UseApplication");
 			elsewhere.SetDataValue("ADDRKEY", Store("Welririx.Property.Address", "STNAME", "Elm St"));
 			Ok(elsewhere.GetGeneralAPInfoByAddressKey(out summary));
