@@ -176,6 +176,11 @@ namespace Welririx.CDR.Use.Tests
 			stale.ApplicantKey = added.ApplicantKey;
 			Ok(stale.Delete());
 			Assert.Equal(new[] { first }, Contacts(Load(app.UseApplicationKey)));
+
+			Applicant owner = Load(app.UseApplicationKey).Applicants.Cast<Applicant>().Single();
+			owner.SetDataValue("CNTCTKEY", 999999);
+			Assert.False(app.UpdateApplicant(owner).IsSuccess);
+			Assert.Equal(new[] { first }, Contacts(Load(app.UseApplicationKey)));
 		}
 
 		[Fact]
