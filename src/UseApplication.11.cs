@@ -590,7 +590,7 @@ namespace Welririx.CDR.Use
                             }
                             if (myResult.IsSuccess)
                             {
-                                CommitTransaction("PerformSupervisorOverride");
+                                myResult += CommitTransaction("PerformSupervisorOverride");
                             }
                             else
                             {
@@ -845,7 +845,7 @@ namespace Welririx.CDR.Use
 										{
 											if (bSeparateTransaction) 
 											{
-												CommitTransaction("ProcessNextState");
+												myResult += CommitTransaction("ProcessNextState");
 											}
 										} 
 										else 
