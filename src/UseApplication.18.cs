@@ -47,7 +47,7 @@ namespace Welririx.CDR.Use
                 // Only at-cost fees whose type is set to auto-pay are gathered, and the unpaid
                 // total below uses the same filter, so the payment and the posted fees cover the
                 // same set.
-                rReturn = GetAtCostFees(ref colAllAtCostFees2, oDepFee, true);
+                rReturn += GetAtCostFees(ref colAllAtCostFees2, oDepFee, true);
 
                 // Without the billing license, fees are paid from the deposit balance through a
                 // settled deposit payment. With it, posting goes through billing and no deposit
