@@ -270,7 +270,7 @@ namespace Welririx.CDR.Use
                                         oEscrowTransaction.Comments = oFeePay.Comments;
                                         oEscrowTransaction.EscrowAccount = oFeePay.EscrowAccount;
 
-                                        oResult = oEscrowTransaction.AddTransaction();
+                                        oResult += oEscrowTransaction.AddTransaction();
                                         if (oResult.IsSuccess)
                                         {
                                             iEscrowTransactionNo = oEscrowTransaction.TransactionNumber;
