@@ -96,6 +96,22 @@ namespace Welririx.CDR.Use.Tests
 			{
 				Directory.Delete(folder, true);
 			}
+
+			// An inspection type whose add-on condition says no gets no inspection and no generation detail.
+			ServerApplication.RegisterFormula(72, (user, args) => false);
+			InspectionType refused = New<InspectionType>("InspectionType");
+			refused.ApplicationType = type;
+			refused.Code = "REFUSED";
+			refused.Description = "Refused";
+			refused.SetDataValue("ADDCONDFRMLA", 72);
+			Assert.True(refused.Add().IsSuccess);
+			UseApplication other = AddApplication(type);
+			AddSchedule(other, refused, ScheduleFrequency.Monthly, setup);
+			Assert.True(BatchTaskRunner.Run(Batch, "1", Xml(new PeriodicUseBatchConfig { nNumOfDays = 45, nNumOfRecsToCommit = 10 }), User).IsSuccess);
+			Assert.Empty(InspectionDates(other));
+			details.UseApplication = other.UseApplicationKey;
+			details.Load();
+			Assert.Empty(details);
 		}
 
 		[Fact]
