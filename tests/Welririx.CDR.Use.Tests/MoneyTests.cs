@@ -290,6 +290,20 @@ namespace Welririx.CDR.Use.Tests
 			Assert.True(New<UseApplication>("UseApplication").PayCDRUseFees(payments, rows, AddContact()).IsSuccess);
 			Assert.Equal(0m, StoredFee(listed.ApplicationFeeKey).TotalUnpaidAmount);
 			Assert.Equal(FeeStatus.Paid, StoredFee(listed.ApplicationFeeKey).FeeStatus);
+
+			// Two new payments handed over in a payment collection are both taken.
+			var twoNew = (IFeePaymentCollection)ServerApplication.NewComponent("Welririx.CDR.FeePaymentCollection", null, User);
+			for (int n = 0; n < 2; n++)
+			{
+				var one = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", null, User);
+				one.PaymentAmount = 10m;
+				one.PaymentMethod = ApplicationPaymentMethod.Cash;
+				twoNew.Add(one);
+			}
+			int before = ((Application)Reload(app).Application).Payments.Count;
+			var noFees = (IFeeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeCollection", null, User);
+			Assert.True(app.ApplyRegularPayments(New<Applicant>("Applicant"), twoNew, noFees, null).IsSuccess);
+			Assert.Equal(before + 2, ((Application)Reload(app).Application).Payments.Count);
 		}
 
 		[Fact]
