@@ -415,6 +415,15 @@ namespace Welririx.CDR.Use.Tests
 			Assert.True(app.PaySelectedAtCostFees(applicant, selected).IsSuccess);
 			Assert.Equal(200m, StoredFee(atCostKey).TotalPaidAmount);
 			Assert.Equal(300m, StoredFee(depositKey).TotalDepositAmount);
+
+			// A deposit below its minimum balance pays nothing out.
+			FeeTypeVersion depositVersion = ((Welririx.CDR.FeeType)deposit.FeeLibraryType).CurrentFeeTypeVersion;
+			depositVersion.MinimumBalance = 400m;
+			Assert.True(depositVersion.Update().IsSuccess);
+			int payments = ((Application)Reload(app).Application).Payments.Count;
+			Assert.True(app.PaySelectedAtCostFees(applicant, selected).IsSuccess);
+			Assert.Equal(payments, ((Application)Reload(app).Application).Payments.Count);
+			Assert.Equal(300m, StoredFee(depositKey).TotalDepositAmount);
 		}
 
 		[Fact]
