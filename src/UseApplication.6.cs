@@ -403,7 +403,7 @@ namespace Welririx.CDR.Use
                                 foreach (IInspection oInsp in this.Inspections)
                                 {
 
-                                    if (oInsp.InspectionType.InspectionTypeKey == nInspTypeKey
+                                    if (oInsp.InspectionKey != oInspection.InspectionKey && oInsp.InspectionType.InspectionTypeKey == nInspTypeKey
                                         && oInsp.InspectionTypeNumber > nInspectionTypeNumber)
                                     {
                                         nInspectionTypeNumber = oInsp.InspectionTypeNumber;
