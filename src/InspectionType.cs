@@ -237,8 +237,8 @@ namespace Welririx.CDR.Use
         /// </summary>
         public string CheckCollectionConstraints()
         {
-            // This method returns a message rather than a Result, so load failures never reach the
-            // caller.
+            // This method returns a message rather than a Result, so a load failure reaches the
+            // caller as a message.
             Result result = Result.Success;
             System.Collections.ArrayList alErrorCollections = new System.Collections.ArrayList();
             string sErrorMessage = "";
@@ -375,8 +375,8 @@ namespace Welririx.CDR.Use
                 }
             }
 
-            // An empty string means either nothing is linked or a load failed, because a failed
-            // Result stops later checks and skips this message.
+            // A failed load stops later checks and is reported instead of the list, so an empty
+            // string means that nothing is linked.
             if (result.IsSuccess && alErrorCollections.Count > 0)
             {
                 sErrorMessage = "Unable to delete Inspection Type. Must first delete associated Inspection " + alErrorCollections[0].ToString();
@@ -401,6 +401,10 @@ namespace Welririx.CDR.Use
                 }
 
                 sErrorMessage = sErrorMessage + ".";
+            }
+            else if (!result.IsSuccess)
+            {
+                sErrorMessage = "Unable to delete Inspection Type. Associated records could not be checked.";
             }
 
             return sErrorMessage;
