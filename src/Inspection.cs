@@ -865,7 +865,7 @@ namespace Welririx.CDR.Use
                         // if all went okay, we finish off the transaction
                         if (res.IsSuccess)
                         {
-                            CommitTransaction("AutoRecordResult");
+                            res += CommitTransaction("AutoRecordResult");
                         }
                         else
                         {

@@ -220,8 +220,8 @@ namespace Welririx.CDR.Use
 
                         if (oResult.IsSuccess)
                         {
-                            // Commit and rollback results are not merged into the returned result.
-                            CommitTransaction("AutoRecordResult");
+                            // The commit result is merged into the returned result; the rollback's is not.
+                            oResult += CommitTransaction("AutoRecordResult");
                         }
                         else
                         {
