@@ -510,6 +510,14 @@ namespace Welririx.CDR.Use.Tests
 			gone.InspectionKey = second.InspectionKey;
 			Assert.True(gone.LoadByKey().IsNoDataFound);
 			Assert.True(LoadInspection(first.InspectionKey).IsRelevantInspection);
+			Ok(_app.AddInspection(NewInspection("FRAMING")));
+			UseApplication loaded = Make<UseApplication>("UseApplication");
+			loaded.UseApplicationKey = _app.UseApplicationKey;
+			IInspection relevantInspection = null;
+			foreach (IInspection one in loaded.Inspections)
+				if (one.IsRelevantInspection) relevantInspection = one;
+			Ok(loaded.DeleteInspection(relevantInspection));
+			Assert.True(LoadInspection(first.InspectionKey).IsRelevantInspection);
 
 			AddReviewType("PLAN");
 			Review review = NewReview("PLAN");
