@@ -104,6 +104,18 @@ namespace Welririx.CDR.Use.Tests
 			Assert.Equal(new object[] { group.FilterGroupKey }, Column(framing.FilterGroupLinks, "FILTERGRP"));
 			Assert.Equal(new object[] { group.FilterGroupKey }, Column(plans.FilterGroupLinks, "FILTERGRP"));
 
+			FilterGroup work = New<FilterGroup>("FilterGroup");
+			work.Name = "Work";
+			Assert.True(work.Add().IsSuccess);
+			ApplWorkGroupLink workLink = New<ApplWorkGroupLink>("ApplWorkGroupLink");
+			workLink.ApplWorkGroup = group;
+			workLink.WorkOccGroup = work;
+			work.ApplWorkRelationships.Add(workLink);
+			Assert.True(work.ApplWorkRelationships.Update().IsSuccess);
+			stored = New<FilterGroup>("FilterGroup");
+			stored.FilterGroupKey = group.FilterGroupKey;
+			Assert.Equal(new object[] { work.FilterGroupKey }, Column(stored.WorkOccRelationships, "WORKOCCFILTERGRP"));
+
 			Assert.True(inspectionLink.Delete().IsSuccess);
 			stored = New<FilterGroup>("FilterGroup");
 			stored.FilterGroupKey = group.FilterGroupKey;
