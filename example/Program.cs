@@ -20,7 +20,7 @@ namespace Welririx.CDR.Use.Example
 			UserInfo user = ServerApplication.SignIn("HOST", null);
 			try
 			{
-				// Job 8: code tables added, loaded back into fresh components, changed and listed.
+				// Code tables added, loaded back into fresh components, changed and listed.
 				AddCode(user, "WorkType", "NEW", "New construction");
 				AddCode(user, "WorkType", "ALT", "Alteration");
 				AddCode(user, "Priority", "HIGH", "High");
@@ -36,7 +36,7 @@ namespace Welririx.CDR.Use.Example
 				foreach (IComponentCode row in workTypes)
 					Console.WriteLine("  WorkType " + row.Code + ": " + row.GetDataValue("DESCRIPT"));
 
-				// Job 9: an application type with a milestone, then an application of it with an applicant and a site.
+				// An application type with a milestone, then an application of it with an applicant and a site.
 				ApplicationType type = (ApplicationType)ServerApplication.NewComponent("Welririx.CDR.Use.ApplicationType", null, user);
 				type.ApplicationType = "BLD";
 				if (!type.LoadByID().IsSuccess || !type.IsLoaded)

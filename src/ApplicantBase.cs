@@ -459,8 +459,8 @@ namespace Welririx.CDR.Use
 				_applicantBaseData.SetDirty("USEAPLKEY");
 				bNotifyThisComponent = true;
 
-					IsValid = false;				// Added for Issue No. 33017
-					IsLoaded = false;				// Added for Issue No. 33017
+					IsValid = false;
+					IsLoaded = false;
 						bNotifyParent = true;
 				}
 				if (IsEmptyValue(value))

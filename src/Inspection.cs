@@ -688,7 +688,7 @@ namespace Welririx.CDR.Use
         }
         //----------------------------------------------------------------------
         
-        #region "Edited for Issue#15834 and #13647"
+        #region "Record Inspection Result"
         public Result RecordInspectionResult(IInspection oInspection, IInspectionCodeViolation oCodeViolation, IInspection oReInspection, bool bAutoResolve, bool bReInspection)
         {
             Result res = Result.Success;
@@ -1157,7 +1157,7 @@ namespace Welririx.CDR.Use
             return res;
         }
         //----------------------------------------------------------------------
-        // Issue #15580 overloaded add method to add with inspection details
+        // Overloaded add method to add with inspection details
         public override Result Add()
         {
             // call the internal's default add function

@@ -532,7 +532,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            // Mantis #3700 is satisfied by setting the Date once fields if not set
+                            // The Date once fields are set if not set
                             if ((oNextState != null) && (oNextState.ApplicationStatusDateType == UseStatusDate.ApplicationDateTime) && (this.ApplicationDateTime.CompareTo(dtZero) == 0))
                             {
                                 this.ApplicationDateTime = Welririx.Core.ServerApplication.GetDateNow();

@@ -99,7 +99,7 @@ namespace Welririx.CDR.Use
 		/// 		<term>Revision History:</term>
 		/// 	</listheader>
 		/// 	<item>
-		/// 		<term> #890 09.10.2009. (OurVersion: 7.5142.0.2538) Created new component. </term>
+		/// 		<term> 09.10.2009. (OurVersion: 7.5142.0.2538) Created new component. </term>
 		/// 	</item>
 		/// </list>
 		/// </remarks>
@@ -309,7 +309,7 @@ namespace Welririx.CDR.Use
 		/// 		<term>Revision History:</term>
 		/// 	</listheader>
 		/// 	<item>
-		/// 		<term>OpenForum Issue 890: 09.02.2009.</term>
+		/// 		<term>09.02.2009.</term>
 		/// 	</item>
 		/// </list>
 		/// </remarks>
@@ -391,7 +391,7 @@ namespace Welririx.CDR.Use
         /// 		<term>Revision History:</term>
         /// 	</listheader>
         /// 	<item>
-        /// 		<term>OpenForum Issue 890: 2009.09.17. Created method.</term>
+        /// 		<term>2009.09.17. Created method.</term>
         /// 	</item>
         /// </list>
         /// </remarks>
