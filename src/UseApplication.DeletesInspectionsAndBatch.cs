@@ -567,11 +567,11 @@ namespace Welririx.CDR.Use
                 {
                     foreach (object o in dictProcessInspectionTypesDictionary)
                     {
-                        IInspectionType insectTypeOject = (IInspectionType)ServerApplication.NewComponent("Welririx.CDR.Use.InspectionType", null, UserInfo);
+                        IInspectionType inspectionType = (IInspectionType)ServerApplication.NewComponent("Welririx.CDR.Use.InspectionType", null, UserInfo);
                         DictionaryEntry oit = (DictionaryEntry)o;
-                        if (insectTypeOject != null)
+                        if (inspectionType != null)
                         {
-                            insectTypeOject = (IInspectionType)oit.Value;
+                            inspectionType = (IInspectionType)oit.Value;
 
                             // Skip inspection types whose add-on condition is not met.
                             bool resultAddOn = true;
@@ -581,10 +581,10 @@ namespace Welririx.CDR.Use
                             // resultAddOn stays true and the inspection is still added. A failed
                             // handler result is, however, overwritten by the inspector lookup
                             // below.
-                            if (insectTypeOject.AddOnConditionFormula.HandlerKey > 1)
+                            if (inspectionType.AddOnConditionFormula.HandlerKey > 1)
                             {
                                 object oEventResult;
-                                oResult = ServerApplication.InvokeSpecificEvent(insectTypeOject.AddOnConditionFormula.HandlerKey, UserInfo, out oEventResult, new object[] { (IUseApplication)this });
+                                oResult = ServerApplication.InvokeSpecificEvent(inspectionType.AddOnConditionFormula.HandlerKey, UserInfo, out oEventResult, new object[] { (IUseApplication)this });
                                 if (oResult.IsSuccess && oEventResult != null)
                                 {
                                     if (oEventResult.GetType() == typeof(bool))
@@ -598,7 +598,7 @@ namespace Welririx.CDR.Use
                                 if (theInspection != null)
                                 {
                                     theInspection.UseApplication = this;
-                                    theInspection.InspectionType = insectTypeOject;
+                                    theInspection.InspectionType = inspectionType;
                                     theInspection.IsComputerGenerated = true;
                                     theInspection.IsActivated = false;
                                     theInspection.IsAssigned = false;

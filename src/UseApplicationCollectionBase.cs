@@ -5,9 +5,6 @@ namespace Welririx.CDR.Use
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
-    using ComponentParts = UseApplication;
-    using BaseDataClass = UseApplicationBase;
-
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
@@ -18,7 +15,7 @@ namespace Welririx.CDR.Use
     [System.CodeDom.Compiler.GeneratedCode("Sample Vendor Tools - Permit Suite Rev 8.4.0.0", "8.4.0.0")]
 	public class UseApplicationCollectionBase : ComponentCollection, IUseApplicationCollectionBase
     {
-		private BaseDataClass.UseApplicationBaseData _useApplicationBaseData = new BaseDataClass.UseApplicationBaseData();
+		private UseApplicationBase.UseApplicationBaseData _useApplicationBaseData = new UseApplicationBase.UseApplicationBaseData();
 
         public UseApplicationCollectionBase()
 			{
@@ -700,13 +697,13 @@ namespace Welririx.CDR.Use
 		}
         public static Result GetSchemaTable(out SchemaTable oTable)
         {
-			return BaseDataClass.GetSchemaTable(out oTable);
+			return UseApplicationBase.GetSchemaTable(out oTable);
         }
         
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
             oTable = null;
-			return BaseDataClass.GetSchemaTable(out oTable);
+			return UseApplicationBase.GetSchemaTable(out oTable);
 		}
 		
 		
