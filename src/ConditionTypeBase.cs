@@ -193,7 +193,7 @@ namespace Welririx.CDR.Use
         else if (child != null)
         {
           this._conditionTypeBaseData.ADDCONDFRMLA = ((IEventHandlerBase) child).HandlerKey;
-          this.InternalOnPropertyChanged("ADDCONDFRMLA", (object) this._conditionTypeBaseData.ADDCONDFRMLA);
+          this.InternalOnPropertyChanged("ADDCONDFRMLA", this._conditionTypeBaseData.ADDCONDFRMLA);
         }
         return (IEventHandler) child;
       }
@@ -220,7 +220,7 @@ namespace Welririx.CDR.Use
         this._conditionTypeBaseData.SetNotNull("ADDCONDFRMLA");
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("ADDCONDFRMLA", (object) this._conditionTypeBaseData.ADDCONDFRMLA);
+        this.InternalOnPropertyChanged("ADDCONDFRMLA", this._conditionTypeBaseData.ADDCONDFRMLA);
       }
     }
 
@@ -247,7 +247,7 @@ namespace Welririx.CDR.Use
         else if (child != null)
         {
           this._conditionTypeBaseData.APUSEPROCESSSTATEKEY = ((IApplicationProcessStateBase) child).ProcessStateKey;
-          this.InternalOnPropertyChanged("APUSEPROCESSSTATEKEY", (object) this._conditionTypeBaseData.APUSEPROCESSSTATEKEY);
+          this.InternalOnPropertyChanged("APUSEPROCESSSTATEKEY", this._conditionTypeBaseData.APUSEPROCESSSTATEKEY);
         }
         return (IApplicationProcessState) child;
       }
@@ -274,7 +274,7 @@ namespace Welririx.CDR.Use
         this._conditionTypeBaseData.SetNotNull("APUSEPROCESSSTATEKEY");
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("APUSEPROCESSSTATEKEY", (object) this._conditionTypeBaseData.APUSEPROCESSSTATEKEY);
+        this.InternalOnPropertyChanged("APUSEPROCESSSTATEKEY", this._conditionTypeBaseData.APUSEPROCESSSTATEKEY);
       }
     }
 
@@ -301,7 +301,7 @@ namespace Welririx.CDR.Use
         else if (child != null)
         {
           this._conditionTypeBaseData.APUSEDEFNKEY = ((IApplicationTypeBase) child).ApplicationTypeKey;
-          this.InternalOnPropertyChanged("APUSEDEFNKEY", (object) this._conditionTypeBaseData.APUSEDEFNKEY);
+          this.InternalOnPropertyChanged("APUSEDEFNKEY", this._conditionTypeBaseData.APUSEDEFNKEY);
         }
         return (IApplicationType) child;
       }
@@ -315,7 +315,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetDirty("APUSEDEFNKEY");
           flag = true;
           this.IsValid = false;
-          if (Component.IsEmptyValue((object) value))
+          if (Component.IsEmptyValue(value))
             this.ConditionTypeKey = NullDefault.IntDefault;
         }
         if (value == null || value.ApplicationTypeKey == 0)
@@ -331,7 +331,7 @@ namespace Welririx.CDR.Use
         this._conditionTypeBaseData.SetNotNull("APUSEDEFNKEY");
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("APUSEDEFNKEY", (object) this._conditionTypeBaseData.APUSEDEFNKEY);
+        this.InternalOnPropertyChanged("APUSEDEFNKEY", this._conditionTypeBaseData.APUSEDEFNKEY);
       }
     }
 
@@ -355,10 +355,10 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetDirty("CONDTYPE");
           flag = true;
           this.IsValid = false;
-          if (Component.IsEmptyValue((object) value))
+          if (Component.IsEmptyValue(value))
             this.ConditionTypeKey = NullDefault.IntDefault;
         }
-        if (Component.IsEmptyValue((object) value))
+        if (Component.IsEmptyValue(value))
         {
           this._conditionTypeBaseData.SetNull("CONDTYPE");
           this._conditionTypeBaseData.CONDTYPE = NullDefault.StringDefault;
@@ -370,7 +370,7 @@ namespace Welririx.CDR.Use
         }
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("CONDTYPE", (object) this._conditionTypeBaseData.CONDTYPE);
+        this.InternalOnPropertyChanged("CONDTYPE", this._conditionTypeBaseData.CONDTYPE);
       }
     }
 
@@ -396,7 +396,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetDirty("COMMENTS");
           flag = true;
         }
-        if (Component.IsEmptyValue((object) value))
+        if (Component.IsEmptyValue(value))
         {
           this._conditionTypeBaseData.SetNull("COMMENTS");
           this._conditionTypeBaseData.COMMENTS = NullDefault.StringDefault;
@@ -408,7 +408,7 @@ namespace Welririx.CDR.Use
         }
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("COMMENTS", (object) this._conditionTypeBaseData.COMMENTS);
+        this.InternalOnPropertyChanged("COMMENTS", this._conditionTypeBaseData.COMMENTS);
       }
     }
 
@@ -434,7 +434,7 @@ namespace Welririx.CDR.Use
           this.IsLoaded = false;
           notify = true;
         }
-        if (Component.IsEmptyValue((object) value))
+        if (Component.IsEmptyValue(value))
         {
           this._conditionTypeBaseData.SetNull("APUSECONDTYPEKEY");
           this._conditionTypeBaseData.APUSECONDTYPEKEY = NullDefault.IntDefault;
@@ -448,7 +448,7 @@ namespace Welririx.CDR.Use
           this.NotifyParent();
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("APUSECONDTYPEKEY", (object) this._conditionTypeBaseData.APUSECONDTYPEKEY);
+        this.InternalOnPropertyChanged("APUSECONDTYPEKEY", this._conditionTypeBaseData.APUSECONDTYPEKEY);
       }
     }
 
@@ -472,10 +472,10 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetDirty("DESCRIPT");
           flag = true;
           this.IsValid = false;
-          if (Component.IsEmptyValue((object) value))
+          if (Component.IsEmptyValue(value))
             this.ConditionTypeKey = NullDefault.IntDefault;
         }
-        if (Component.IsEmptyValue((object) value))
+        if (Component.IsEmptyValue(value))
         {
           this._conditionTypeBaseData.SetNull("DESCRIPT");
           this._conditionTypeBaseData.DESCRIPT = NullDefault.StringDefault;
@@ -487,7 +487,7 @@ namespace Welririx.CDR.Use
         }
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("DESCRIPT", (object) this._conditionTypeBaseData.DESCRIPT);
+        this.InternalOnPropertyChanged("DESCRIPT", this._conditionTypeBaseData.DESCRIPT);
       }
     }
 
@@ -513,7 +513,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetDirty("DPDESC");
           flag = true;
         }
-        if (Component.IsEmptyValue((object) value))
+        if (Component.IsEmptyValue(value))
         {
           this._conditionTypeBaseData.SetNull("DPDESC");
           this._conditionTypeBaseData.DPDESC = NullDefault.StringDefault;
@@ -525,7 +525,7 @@ namespace Welririx.CDR.Use
         }
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("DPDESC", (object) this._conditionTypeBaseData.DPDESC);
+        this.InternalOnPropertyChanged("DPDESC", this._conditionTypeBaseData.DPDESC);
       }
     }
 
@@ -551,7 +551,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetDirty("EFFDATE");
           flag = true;
         }
-        if (Component.IsEmptyValue((object) value))
+        if (Component.IsEmptyValue(value))
         {
           this._conditionTypeBaseData.SetNull("EFFDATE");
           this._conditionTypeBaseData.EFFDATE = NullDefault.DateTimeDefault;
@@ -563,7 +563,7 @@ namespace Welririx.CDR.Use
         }
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("EFFDATE", (object) this._conditionTypeBaseData.EFFDATE);
+        this.InternalOnPropertyChanged("EFFDATE", this._conditionTypeBaseData.EFFDATE);
       }
     }
 
@@ -589,7 +589,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetDirty("EXPDATE");
           flag = true;
         }
-        if (Component.IsEmptyValue((object) value))
+        if (Component.IsEmptyValue(value))
         {
           this._conditionTypeBaseData.SetNull("EXPDATE");
           this._conditionTypeBaseData.EXPDATE = NullDefault.DateTimeDefault;
@@ -601,7 +601,7 @@ namespace Welririx.CDR.Use
         }
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("EXPDATE", (object) this._conditionTypeBaseData.EXPDATE);
+        this.InternalOnPropertyChanged("EXPDATE", this._conditionTypeBaseData.EXPDATE);
       }
     }
 
@@ -627,7 +627,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetDirty("INTERNALONLYFLAG");
           flag = true;
         }
-        if (Component.IsEmptyValue((object) value))
+        if (Component.IsEmptyValue(value))
         {
           this._conditionTypeBaseData.SetNull("INTERNALONLYFLAG");
           this._conditionTypeBaseData.INTERNALONLYFLAG = "N";
@@ -639,7 +639,7 @@ namespace Welririx.CDR.Use
         }
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("INTERNALONLYFLAG", (object) this._conditionTypeBaseData.INTERNALONLYFLAG);
+        this.InternalOnPropertyChanged("INTERNALONLYFLAG", this._conditionTypeBaseData.INTERNALONLYFLAG);
       }
     }
 
@@ -665,7 +665,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetDirty("PRECHECK");
           flag = true;
         }
-        if (Component.IsEmptyValue((object) value))
+        if (Component.IsEmptyValue(value))
         {
           this._conditionTypeBaseData.SetNull("PRECHECK");
           this._conditionTypeBaseData.PRECHECK = "N";
@@ -677,7 +677,7 @@ namespace Welririx.CDR.Use
         }
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("PRECHECK", (object) this._conditionTypeBaseData.PRECHECK);
+        this.InternalOnPropertyChanged("PRECHECK", this._conditionTypeBaseData.PRECHECK);
       }
     }
 
@@ -703,7 +703,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetDirty("ALERTFLAG");
           flag = true;
         }
-        if (Component.IsEmptyValue((object) value))
+        if (Component.IsEmptyValue(value))
         {
           this._conditionTypeBaseData.SetNull("ALERTFLAG");
           this._conditionTypeBaseData.ALERTFLAG = "N";
@@ -715,7 +715,7 @@ namespace Welririx.CDR.Use
         }
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("ALERTFLAG", (object) this._conditionTypeBaseData.ALERTFLAG);
+        this.InternalOnPropertyChanged("ALERTFLAG", this._conditionTypeBaseData.ALERTFLAG);
       }
     }
 
@@ -741,7 +741,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetDirty("SUPREQD");
           flag = true;
         }
-        if (Component.IsEmptyValue((object) value))
+        if (Component.IsEmptyValue(value))
         {
           this._conditionTypeBaseData.SetNull("SUPREQD");
           this._conditionTypeBaseData.SUPREQD = "N";
@@ -753,7 +753,7 @@ namespace Welririx.CDR.Use
         }
         if (!flag)
           return;
-        this.InternalOnPropertyChanged("SUPREQD", (object) this._conditionTypeBaseData.SUPREQD);
+        this.InternalOnPropertyChanged("SUPREQD", this._conditionTypeBaseData.SUPREQD);
       }
     }
 
@@ -879,99 +879,99 @@ namespace Welririx.CDR.Use
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public override object GetDataValue(string name)
     {
-      object obj = (object) null;
+      object obj = null;
       switch (name.ToUpper())
       {
         case "ADDBY":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.ADDBY;
+          obj = this._conditionTypeBaseData.ADDBY;
           break;
         case "ADDCONDFRMLA":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.ADDCONDFRMLA;
+          obj = this._conditionTypeBaseData.ADDCONDFRMLA;
           break;
         case "ADDDTTM":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.ADDDTTM;
+          obj = this._conditionTypeBaseData.ADDDTTM;
           break;
         case "ALERTFLAG":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.ALERTFLAG;
+          obj = this._conditionTypeBaseData.ALERTFLAG;
           break;
         case "APUSECONDTYPEKEY":
-          obj = (object) this._conditionTypeBaseData.APUSECONDTYPEKEY;
+          obj = this._conditionTypeBaseData.APUSECONDTYPEKEY;
           break;
         case "APUSEDEFNKEY":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.APUSEDEFNKEY;
+          obj = this._conditionTypeBaseData.APUSEDEFNKEY;
           break;
         case "APUSEPROCESSSTATEKEY":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.APUSEPROCESSSTATEKEY;
+          obj = this._conditionTypeBaseData.APUSEPROCESSSTATEKEY;
           break;
         case "COMMENTS":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.COMMENTS;
+          obj = this._conditionTypeBaseData.COMMENTS;
           break;
         case "COMMENTS_SEARCH":
-          obj = (object) this._conditionTypeBaseData.COMMENTS_SEARCH;
+          obj = this._conditionTypeBaseData.COMMENTS_SEARCH;
           break;
         case "CONDTYPE":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.CONDTYPE;
+          obj = this._conditionTypeBaseData.CONDTYPE;
           break;
         case "DESCRIPT":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.DESCRIPT;
+          obj = this._conditionTypeBaseData.DESCRIPT;
           break;
         case "DPDESC":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.DPDESC;
+          obj = this._conditionTypeBaseData.DPDESC;
           break;
         case "EFFDATE":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.EFFDATE;
+          obj = this._conditionTypeBaseData.EFFDATE;
           break;
         case "EXPDATE":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.EXPDATE;
+          obj = this._conditionTypeBaseData.EXPDATE;
           break;
         case "INTERNALONLYFLAG":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.INTERNALONLYFLAG;
+          obj = this._conditionTypeBaseData.INTERNALONLYFLAG;
           break;
         case "MODBY":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.MODBY;
+          obj = this._conditionTypeBaseData.MODBY;
           break;
         case "MODDTTM":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.MODDTTM;
+          obj = this._conditionTypeBaseData.MODDTTM;
           break;
         case "PRECHECK":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.PRECHECK;
+          obj = this._conditionTypeBaseData.PRECHECK;
           break;
         case "SUPREQD":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = (object) this._conditionTypeBaseData.SUPREQD;
+          obj = this._conditionTypeBaseData.SUPREQD;
           break;
         default:
           obj = base.GetDataValue(name);
@@ -992,7 +992,7 @@ namespace Welririx.CDR.Use
     {
       Result result = Result.Success;
       if (!oFKRelationships.ContainsKey("FK_USECONDTYPE_ADDCONDFRMLA1"))
-        oFKRelationships.Add("FK_USECONDTYPE_ADDCONDFRMLA1", (object) new CRelation()
+        oFKRelationships.Add("FK_USECONDTYPE_ADDCONDFRMLA1", new CRelation()
         {
           Name = "FK_USECONDTYPE_ADDCONDFRMLA",
           FromProdFamAndTable = "CDR.Use.USECONDTYPE",
@@ -1002,7 +1002,7 @@ namespace Welririx.CDR.Use
           CommonID = "UseConditionTypes"
         });
       if (!oFKRelationships.ContainsKey("FK_USECONDTYPE_PROCSTATEKEY1"))
-        oFKRelationships.Add("FK_USECONDTYPE_PROCSTATEKEY1", (object) new CRelation()
+        oFKRelationships.Add("FK_USECONDTYPE_PROCSTATEKEY1", new CRelation()
         {
           Name = "FK_USECONDTYPE_PROCSTATEKEY",
           FromProdFamAndTable = "CDR.Use.USECONDTYPE",
@@ -1012,7 +1012,7 @@ namespace Welririx.CDR.Use
           CommonID = "ConditionTypes"
         });
       if (!oFKRelationships.ContainsKey("FK_USECONDTYPE_APUSEDEFNKEY1"))
-        oFKRelationships.Add("FK_USECONDTYPE_APUSEDEFNKEY1", (object) new CRelation()
+        oFKRelationships.Add("FK_USECONDTYPE_APUSEDEFNKEY1", new CRelation()
         {
           Name = "FK_USECONDTYPE_APUSEDEFNKEY",
           FromProdFamAndTable = "CDR.Use.USECONDTYPE",
@@ -1320,7 +1320,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("ADDBY");
               this._conditionTypeBaseData.ADDBY = (string) value;
-              this.InternalOnPropertyChanged("ADDBY", (object) this._conditionTypeBaseData.ADDBY);
+              this.InternalOnPropertyChanged("ADDBY", this._conditionTypeBaseData.ADDBY);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1341,7 +1341,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("ADDCONDFRMLA");
               this._conditionTypeBaseData.ADDCONDFRMLA = (int) value;
-              this.InternalOnPropertyChanged("ADDCONDFRMLA", (object) this._conditionTypeBaseData.ADDCONDFRMLA);
+              this.InternalOnPropertyChanged("ADDCONDFRMLA", this._conditionTypeBaseData.ADDCONDFRMLA);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1362,7 +1362,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("ADDDTTM");
               this._conditionTypeBaseData.ADDDTTM = (DateTime) value;
-              this.InternalOnPropertyChanged("ADDDTTM", (object) this._conditionTypeBaseData.ADDDTTM);
+              this.InternalOnPropertyChanged("ADDDTTM", this._conditionTypeBaseData.ADDDTTM);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1383,7 +1383,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("ALERTFLAG");
               this._conditionTypeBaseData.ALERTFLAG = (string) value;
-              this.InternalOnPropertyChanged("ALERTFLAG", (object) this._conditionTypeBaseData.ALERTFLAG);
+              this.InternalOnPropertyChanged("ALERTFLAG", this._conditionTypeBaseData.ALERTFLAG);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1405,7 +1405,7 @@ namespace Welririx.CDR.Use
               this.IsLoaded = false;
               this._conditionTypeBaseData.APUSECONDTYPEKEY = (int) value;
               this.NotifyParent();
-              this.InternalOnPropertyChanged("APUSECONDTYPEKEY", (object) this._conditionTypeBaseData.APUSECONDTYPEKEY);
+              this.InternalOnPropertyChanged("APUSECONDTYPEKEY", this._conditionTypeBaseData.APUSECONDTYPEKEY);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1427,9 +1427,9 @@ namespace Welririx.CDR.Use
               this._conditionTypeBaseData.SetDirty("APUSEDEFNKEY");
               this.IsValid = false;
               this._conditionTypeBaseData.APUSEDEFNKEY = (int) value;
-              this.InternalOnPropertyChanged("APUSEDEFNKEY", (object) this._conditionTypeBaseData.APUSEDEFNKEY);
+              this.InternalOnPropertyChanged("APUSEDEFNKEY", this._conditionTypeBaseData.APUSEDEFNKEY);
               if (Component.IsEmptyValue(value))
-                this.SetDataValue("APUSECONDTYPEKEY", (object) NullDefault.IntDefault);
+                this.SetDataValue("APUSECONDTYPEKEY", NullDefault.IntDefault);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1450,7 +1450,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("APUSEPROCESSSTATEKEY");
               this._conditionTypeBaseData.APUSEPROCESSSTATEKEY = (int) value;
-              this.InternalOnPropertyChanged("APUSEPROCESSSTATEKEY", (object) this._conditionTypeBaseData.APUSEPROCESSSTATEKEY);
+              this.InternalOnPropertyChanged("APUSEPROCESSSTATEKEY", this._conditionTypeBaseData.APUSEPROCESSSTATEKEY);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1471,7 +1471,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("COMMENTS");
               this._conditionTypeBaseData.COMMENTS = (string) value;
-              this.InternalOnPropertyChanged("COMMENTS", (object) this._conditionTypeBaseData.COMMENTS);
+              this.InternalOnPropertyChanged("COMMENTS", this._conditionTypeBaseData.COMMENTS);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1490,7 +1490,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("COMMENTS_SEARCH");
               this._conditionTypeBaseData.COMMENTS_SEARCH = (string) value;
-              this.InternalOnPropertyChanged("COMMENTS", (object) this._conditionTypeBaseData.COMMENTS);
+              this.InternalOnPropertyChanged("COMMENTS", this._conditionTypeBaseData.COMMENTS);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1512,9 +1512,9 @@ namespace Welririx.CDR.Use
               this._conditionTypeBaseData.SetDirty("CONDTYPE");
               this.IsValid = false;
               this._conditionTypeBaseData.CONDTYPE = (string) value;
-              this.InternalOnPropertyChanged("CONDTYPE", (object) this._conditionTypeBaseData.CONDTYPE);
+              this.InternalOnPropertyChanged("CONDTYPE", this._conditionTypeBaseData.CONDTYPE);
               if (Component.IsEmptyValue(value))
-                this.SetDataValue("APUSECONDTYPEKEY", (object) NullDefault.IntDefault);
+                this.SetDataValue("APUSECONDTYPEKEY", NullDefault.IntDefault);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1536,9 +1536,9 @@ namespace Welririx.CDR.Use
               this._conditionTypeBaseData.SetDirty("DESCRIPT");
               this.IsValid = false;
               this._conditionTypeBaseData.DESCRIPT = (string) value;
-              this.InternalOnPropertyChanged("DESCRIPT", (object) this._conditionTypeBaseData.DESCRIPT);
+              this.InternalOnPropertyChanged("DESCRIPT", this._conditionTypeBaseData.DESCRIPT);
               if (Component.IsEmptyValue(value))
-                this.SetDataValue("APUSECONDTYPEKEY", (object) NullDefault.IntDefault);
+                this.SetDataValue("APUSECONDTYPEKEY", NullDefault.IntDefault);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1559,7 +1559,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("DPDESC");
               this._conditionTypeBaseData.DPDESC = (string) value;
-              this.InternalOnPropertyChanged("DPDESC", (object) this._conditionTypeBaseData.DPDESC);
+              this.InternalOnPropertyChanged("DPDESC", this._conditionTypeBaseData.DPDESC);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1580,7 +1580,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("EFFDATE");
               this._conditionTypeBaseData.EFFDATE = (DateTime) value;
-              this.InternalOnPropertyChanged("EFFDATE", (object) this._conditionTypeBaseData.EFFDATE);
+              this.InternalOnPropertyChanged("EFFDATE", this._conditionTypeBaseData.EFFDATE);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1601,7 +1601,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("EXPDATE");
               this._conditionTypeBaseData.EXPDATE = (DateTime) value;
-              this.InternalOnPropertyChanged("EXPDATE", (object) this._conditionTypeBaseData.EXPDATE);
+              this.InternalOnPropertyChanged("EXPDATE", this._conditionTypeBaseData.EXPDATE);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1622,7 +1622,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("INTERNALONLYFLAG");
               this._conditionTypeBaseData.INTERNALONLYFLAG = (string) value;
-              this.InternalOnPropertyChanged("INTERNALONLYFLAG", (object) this._conditionTypeBaseData.INTERNALONLYFLAG);
+              this.InternalOnPropertyChanged("INTERNALONLYFLAG", this._conditionTypeBaseData.INTERNALONLYFLAG);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1643,7 +1643,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("MODBY");
               this._conditionTypeBaseData.MODBY = (string) value;
-              this.InternalOnPropertyChanged("MODBY", (object) this._conditionTypeBaseData.MODBY);
+              this.InternalOnPropertyChanged("MODBY", this._conditionTypeBaseData.MODBY);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1664,7 +1664,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("MODDTTM");
               this._conditionTypeBaseData.MODDTTM = (DateTime) value;
-              this.InternalOnPropertyChanged("MODDTTM", (object) this._conditionTypeBaseData.MODDTTM);
+              this.InternalOnPropertyChanged("MODDTTM", this._conditionTypeBaseData.MODDTTM);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1685,7 +1685,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("PRECHECK");
               this._conditionTypeBaseData.PRECHECK = (string) value;
-              this.InternalOnPropertyChanged("PRECHECK", (object) this._conditionTypeBaseData.PRECHECK);
+              this.InternalOnPropertyChanged("PRECHECK", this._conditionTypeBaseData.PRECHECK);
             }
             if (Component.IsEmptyValue(value))
             {
@@ -1706,7 +1706,7 @@ namespace Welririx.CDR.Use
             {
               this._conditionTypeBaseData.SetDirty("SUPREQD");
               this._conditionTypeBaseData.SUPREQD = (string) value;
-              this.InternalOnPropertyChanged("SUPREQD", (object) this._conditionTypeBaseData.SUPREQD);
+              this.InternalOnPropertyChanged("SUPREQD", this._conditionTypeBaseData.SUPREQD);
             }
             if (Component.IsEmptyValue(value))
             {

@@ -77,10 +77,10 @@ namespace Welririx.CDR.Use
 				}
 				tmpResult = GetChild( "Welririx.Resources.Employee", "ActivatedBy", ref Temp, true );		
 				if (tmpResult[0].Code == 30L) //s_KNOWN_CHILD_FOUND
-					((Welririx.Resources.IEmployeeBase)(object)Temp).EmployeeID = this._inspectionBaseData.ACTVDBY;
+					((Welririx.Resources.IEmployeeBase)Temp).EmployeeID = this._inspectionBaseData.ACTVDBY;
 				else if (Temp != null)
 				{
-					this._inspectionBaseData.ACTVDBY = ((Welririx.Resources.IEmployeeBase)(object)Temp).EmployeeID;
+					this._inspectionBaseData.ACTVDBY = ((Welririx.Resources.IEmployeeBase)Temp).EmployeeID;
 					InternalOnPropertyChanged("ACTVDBY", this._inspectionBaseData.ACTVDBY );
 				}
 				return (Welririx.Resources.IEmployee)Temp;
@@ -176,10 +176,10 @@ namespace Welririx.CDR.Use
 				}
 				tmpResult = GetChild( "Welririx.Resources.Employee", "AssignedTo", ref Temp, true );		
 				if (tmpResult[0].Code == 30L) //s_KNOWN_CHILD_FOUND
-					((Welririx.Resources.IEmployeeBase)(object)Temp).EmployeeID = this._inspectionBaseData.ASSIGNTO;
+					((Welririx.Resources.IEmployeeBase)Temp).EmployeeID = this._inspectionBaseData.ASSIGNTO;
 				else if (Temp != null)
 				{
-					this._inspectionBaseData.ASSIGNTO = ((Welririx.Resources.IEmployeeBase)(object)Temp).EmployeeID;
+					this._inspectionBaseData.ASSIGNTO = ((Welririx.Resources.IEmployeeBase)Temp).EmployeeID;
 					InternalOnPropertyChanged("ASSIGNTO", this._inspectionBaseData.ASSIGNTO );
 				}
 				return (Welririx.Resources.IEmployee)Temp;
@@ -355,10 +355,10 @@ namespace Welririx.CDR.Use
 				}
 				tmpResult = GetChild( "Welririx.Resources.Employee", "InspectedBy", ref Temp, true );		
 				if (tmpResult[0].Code == 30L) //s_KNOWN_CHILD_FOUND
-					((Welririx.Resources.IEmployeeBase)(object)Temp).EmployeeID = this._inspectionBaseData.INSPBY;
+					((Welririx.Resources.IEmployeeBase)Temp).EmployeeID = this._inspectionBaseData.INSPBY;
 				else if (Temp != null)
 				{
-					this._inspectionBaseData.INSPBY = ((Welririx.Resources.IEmployeeBase)(object)Temp).EmployeeID;
+					this._inspectionBaseData.INSPBY = ((Welririx.Resources.IEmployeeBase)Temp).EmployeeID;
 					InternalOnPropertyChanged("INSPBY", this._inspectionBaseData.INSPBY );
 				}
 				return (Welririx.Resources.IEmployee)Temp;
@@ -404,7 +404,7 @@ namespace Welririx.CDR.Use
 				IComponent Temp = null;
 				Result tmpResult = GetChild("Welririx.CDR.Use.InspectionAttachmentCollection", "InspectionAttachments", out Temp );
 				if( tmpResult[0].Code == 30L ) //s_KNOWN_CHILD_FOUND
-          ((IInspectionAttachmentCollectionBase)(object)Temp).Inspection = this._inspectionBaseData.APUSEINSPKEY;
+          ((IInspectionAttachmentCollectionBase)Temp).Inspection = this._inspectionBaseData.APUSEINSPKEY;
 				return (IInspectionAttachmentCollection)Temp;
 			}
 		}
@@ -419,7 +419,7 @@ namespace Welririx.CDR.Use
 				IComponent Temp = null;
 				Result tmpResult = GetChild("Welririx.CDR.Use.InspectionCodeViolationCollection", "InspectionCodeViolations", out Temp );
 				if( tmpResult[0].Code == 30L ) //s_KNOWN_CHILD_FOUND
-          ((IInspectionCodeViolationCollectionBase)(object)Temp).Inspection = this._inspectionBaseData.APUSEINSPKEY;
+          ((IInspectionCodeViolationCollectionBase)Temp).Inspection = this._inspectionBaseData.APUSEINSPKEY;
 				return (IInspectionCodeViolationCollection)Temp;
 			}
 		}
@@ -434,7 +434,7 @@ namespace Welririx.CDR.Use
 				IComponent Temp = null;
 				Result tmpResult = GetChild("Welririx.CDR.Use.InspectionDetailCollection", "InspectionDetails", out Temp );
 				if( tmpResult[0].Code == 30L ) //s_KNOWN_CHILD_FOUND
-          ((IInspectionDetailCollectionBase)(object)Temp).Inspection = this._inspectionBaseData.APUSEINSPKEY;
+          ((IInspectionDetailCollectionBase)Temp).Inspection = this._inspectionBaseData.APUSEINSPKEY;
 				return (IInspectionDetailCollection)Temp;
 			}
 		}
@@ -539,10 +539,10 @@ namespace Welririx.CDR.Use
 				}
 				tmpResult = GetChild( "Welririx.CDR.Use.InspectionResult", "InspectionResult", ref Temp, true );		
 				if (tmpResult[0].Code == 30L) //s_KNOWN_CHILD_FOUND
-					((Welririx.Core.Business.IComponentCode)(object)Temp).Code = this._inspectionBaseData.RESULT;
+					((Welririx.Core.Business.IComponentCode)Temp).Code = this._inspectionBaseData.RESULT;
 				else if (Temp != null)
 				{
-					this._inspectionBaseData.RESULT = ((Welririx.Core.Business.IComponentCode)(object)Temp).Code;
+					this._inspectionBaseData.RESULT = ((Welririx.Core.Business.IComponentCode)Temp).Code;
 					InternalOnPropertyChanged("RESULT", this._inspectionBaseData.RESULT );
 				}
 				return (IInspectionResult)Temp;
@@ -638,10 +638,10 @@ namespace Welririx.CDR.Use
 				}
 				tmpResult = GetChild( "Welririx.CDR.Use.InspectionType", "InspectionType", ref Temp, true );		
 				if (tmpResult[0].Code == 30L) //s_KNOWN_CHILD_FOUND
-					((Welririx.CDR.Use.IInspectionTypeBase)(object)Temp).InspectionTypeKey = this._inspectionBaseData.APUSEINSPTYPEKEY;
+					((Welririx.CDR.Use.IInspectionTypeBase)Temp).InspectionTypeKey = this._inspectionBaseData.APUSEINSPTYPEKEY;
 				else if (Temp != null)
 				{
-					this._inspectionBaseData.APUSEINSPTYPEKEY = ((Welririx.CDR.Use.IInspectionTypeBase)(object)Temp).InspectionTypeKey;
+					this._inspectionBaseData.APUSEINSPTYPEKEY = ((Welririx.CDR.Use.IInspectionTypeBase)Temp).InspectionTypeKey;
 					InternalOnPropertyChanged("APUSEINSPTYPEKEY", this._inspectionBaseData.APUSEINSPTYPEKEY );
 				}
 				return (IInspectionType)Temp;
@@ -1047,7 +1047,7 @@ namespace Welririx.CDR.Use
 				IComponent Temp = null;
 				Result tmpResult = GetChild("Welririx.CDR.Use.LogCollection", "Log", out Temp );
 				if( tmpResult[0].Code == 30L ) //s_KNOWN_CHILD_FOUND
-          ((ILogCollectionBase)(object)Temp).Inspection = this._inspectionBaseData.APUSEINSPKEY;
+          ((ILogCollectionBase)Temp).Inspection = this._inspectionBaseData.APUSEINSPKEY;
 				return (ILogCollection)Temp;
 			}
 		}
@@ -1152,10 +1152,10 @@ namespace Welririx.CDR.Use
 				}
 				tmpResult = GetChild( "Welririx.Resources.Employee", "ResultBy", ref Temp, true );		
 				if (tmpResult[0].Code == 30L) //s_KNOWN_CHILD_FOUND
-					((Welririx.Resources.IEmployeeBase)(object)Temp).EmployeeID = this._inspectionBaseData.RESULTBY;
+					((Welririx.Resources.IEmployeeBase)Temp).EmployeeID = this._inspectionBaseData.RESULTBY;
 				else if (Temp != null)
 				{
-					this._inspectionBaseData.RESULTBY = ((Welririx.Resources.IEmployeeBase)(object)Temp).EmployeeID;
+					this._inspectionBaseData.RESULTBY = ((Welririx.Resources.IEmployeeBase)Temp).EmployeeID;
 					InternalOnPropertyChanged("RESULTBY", this._inspectionBaseData.RESULTBY );
 				}
 				return (Welririx.Resources.IEmployee)Temp;
@@ -1251,10 +1251,10 @@ namespace Welririx.CDR.Use
 				}
 				tmpResult = GetChild( "Welririx.CDR.Use.Inspection", "SameTripInspection", ref Temp, true );		
 				if (tmpResult[0].Code == 30L) //s_KNOWN_CHILD_FOUND
-					((Welririx.CDR.Use.IInspectionBase)(object)Temp).InspectionKey = this._inspectionBaseData.INSTRIPKEY;
+					((Welririx.CDR.Use.IInspectionBase)Temp).InspectionKey = this._inspectionBaseData.INSTRIPKEY;
 				else if (Temp != null)
 				{
-					this._inspectionBaseData.INSTRIPKEY = ((Welririx.CDR.Use.IInspectionBase)(object)Temp).InspectionKey;
+					this._inspectionBaseData.INSTRIPKEY = ((Welririx.CDR.Use.IInspectionBase)Temp).InspectionKey;
 					InternalOnPropertyChanged("INSTRIPKEY", this._inspectionBaseData.INSTRIPKEY );
 				}
 				return (IInspection)Temp;
@@ -1310,10 +1310,10 @@ namespace Welririx.CDR.Use
 				}
 				tmpResult = GetChild( "Welririx.Resources.Employee", "ScheduledBy", ref Temp, true );		
 				if (tmpResult[0].Code == 30L) //s_KNOWN_CHILD_FOUND
-					((Welririx.Resources.IEmployeeBase)(object)Temp).EmployeeID = this._inspectionBaseData.SCHEDBY;
+					((Welririx.Resources.IEmployeeBase)Temp).EmployeeID = this._inspectionBaseData.SCHEDBY;
 				else if (Temp != null)
 				{
-					this._inspectionBaseData.SCHEDBY = ((Welririx.Resources.IEmployeeBase)(object)Temp).EmployeeID;
+					this._inspectionBaseData.SCHEDBY = ((Welririx.Resources.IEmployeeBase)Temp).EmployeeID;
 					InternalOnPropertyChanged("SCHEDBY", this._inspectionBaseData.SCHEDBY );
 				}
 				return (Welririx.Resources.IEmployee)Temp;
@@ -1489,10 +1489,10 @@ namespace Welririx.CDR.Use
 				}
 				tmpResult = GetChild( "Welririx.Resources.Employee", "TakenBy", ref Temp, true );		
 				if (tmpResult[0].Code == 30L) //s_KNOWN_CHILD_FOUND
-					((Welririx.Resources.IEmployeeBase)(object)Temp).EmployeeID = this._inspectionBaseData.CALLBY;
+					((Welririx.Resources.IEmployeeBase)Temp).EmployeeID = this._inspectionBaseData.CALLBY;
 				else if (Temp != null)
 				{
-					this._inspectionBaseData.CALLBY = ((Welririx.Resources.IEmployeeBase)(object)Temp).EmployeeID;
+					this._inspectionBaseData.CALLBY = ((Welririx.Resources.IEmployeeBase)Temp).EmployeeID;
 					InternalOnPropertyChanged("CALLBY", this._inspectionBaseData.CALLBY );
 				}
 				return (Welririx.Resources.IEmployee)Temp;
@@ -1548,10 +1548,10 @@ namespace Welririx.CDR.Use
 				}
 				tmpResult = GetChild( "Welririx.CDR.Use.TimePreference", "TimePreference", ref Temp, true );		
 				if (tmpResult[0].Code == 30L) //s_KNOWN_CHILD_FOUND
-					((Welririx.Core.Business.IComponentCode)(object)Temp).Code = this._inspectionBaseData.PREFERENCE;
+					((Welririx.Core.Business.IComponentCode)Temp).Code = this._inspectionBaseData.PREFERENCE;
 				else if (Temp != null)
 				{
-					this._inspectionBaseData.PREFERENCE = ((Welririx.Core.Business.IComponentCode)(object)Temp).Code;
+					this._inspectionBaseData.PREFERENCE = ((Welririx.Core.Business.IComponentCode)Temp).Code;
 					InternalOnPropertyChanged("PREFERENCE", this._inspectionBaseData.PREFERENCE );
 				}
 				return (ITimePreference)Temp;
@@ -1607,10 +1607,10 @@ namespace Welririx.CDR.Use
 				}
 				tmpResult = GetChild( "Welririx.CDR.Use.UseApplication", "UseApplication", ref Temp, true );		
 				if (tmpResult[0].Code == 30L) //s_KNOWN_CHILD_FOUND
-					((Welririx.CDR.Use.IUseApplicationBase)(object)Temp).UseApplicationKey = this._inspectionBaseData.APUSEKEY;
+					((Welririx.CDR.Use.IUseApplicationBase)Temp).UseApplicationKey = this._inspectionBaseData.APUSEKEY;
 				else if (Temp != null)
 				{
-					this._inspectionBaseData.APUSEKEY = ((Welririx.CDR.Use.IUseApplicationBase)(object)Temp).UseApplicationKey;
+					this._inspectionBaseData.APUSEKEY = ((Welririx.CDR.Use.IUseApplicationBase)Temp).UseApplicationKey;
 					InternalOnPropertyChanged("APUSEKEY", this._inspectionBaseData.APUSEKEY );
 				}
 				return (IUseApplication)Temp;

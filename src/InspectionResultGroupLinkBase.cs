@@ -94,7 +94,7 @@ namespace Welririx.CDR.Use
 				{
 					// The child has been previously loaded, save its key
 					this._inspectionResultGroupLinkBaseData.FILTERGRP = ((IFilterGroupBase)((IFilterGroup)oFilterGroup)).FilterGroupKey;
-					this.InternalOnPropertyChanged("FILTERGRP", (object)this._inspectionResultGroupLinkBaseData.FILTERGRP);
+					this.InternalOnPropertyChanged("FILTERGRP", this._inspectionResultGroupLinkBaseData.FILTERGRP);
 				}
 				return (IFilterGroup)oFilterGroup;
  
@@ -137,7 +137,7 @@ namespace Welririx.CDR.Use
 				}
 				if (bPropertyChanged)
 				{
-					this.InternalOnPropertyChanged("FILTERGRP", (object)this._inspectionResultGroupLinkBaseData.FILTERGRP);
+					this.InternalOnPropertyChanged("FILTERGRP", this._inspectionResultGroupLinkBaseData.FILTERGRP);
 				}
 			}
 		}
@@ -173,7 +173,7 @@ namespace Welririx.CDR.Use
 				{
 					// The child has been previously loaded, save its key
 					this._inspectionResultGroupLinkBaseData.INSPRES = ((IComponentCode)((IInspectionResult)oInspectionResult)).Code;
-					this.InternalOnPropertyChanged("INSPRES", (object)this._inspectionResultGroupLinkBaseData.INSPRES);
+					this.InternalOnPropertyChanged("INSPRES", this._inspectionResultGroupLinkBaseData.INSPRES);
 				}
 				return (IInspectionResult)oInspectionResult;
  
@@ -216,7 +216,7 @@ namespace Welririx.CDR.Use
 				}
 				if (bPropertyChanged)
 				{
-					this.InternalOnPropertyChanged("INSPRES", (object)this._inspectionResultGroupLinkBaseData.INSPRES);
+					this.InternalOnPropertyChanged("INSPRES", this._inspectionResultGroupLinkBaseData.INSPRES);
 				}
 			}
 		}
@@ -576,7 +576,7 @@ namespace Welririx.CDR.Use
 						{
 							this._inspectionResultGroupLinkBaseData.SetDirty("ADDBY");
 							this._inspectionResultGroupLinkBaseData.ADDBY = (string)value;
-						    this.InternalOnPropertyChanged("ADDBY", (object) this._inspectionResultGroupLinkBaseData.ADDBY);
+						    this.InternalOnPropertyChanged("ADDBY", this._inspectionResultGroupLinkBaseData.ADDBY);
 
 						}
 						if (IsEmptyValue(value))
@@ -602,7 +602,7 @@ namespace Welririx.CDR.Use
 						{
 							this._inspectionResultGroupLinkBaseData.SetDirty("ADDDTTM");
 							this._inspectionResultGroupLinkBaseData.ADDDTTM = (DateTime)value;
-						    this.InternalOnPropertyChanged("ADDDTTM", (object) this._inspectionResultGroupLinkBaseData.ADDDTTM);
+						    this.InternalOnPropertyChanged("ADDDTTM", this._inspectionResultGroupLinkBaseData.ADDDTTM);
 
 						}
 						if (IsEmptyValue(value))
@@ -631,7 +631,7 @@ namespace Welririx.CDR.Use
 
 							this._inspectionResultGroupLinkBaseData.FILTERGRP = (int)value;
 							this.NotifyParent();
-							this.InternalOnPropertyChanged("FILTERGRP", (object) this._inspectionResultGroupLinkBaseData.FILTERGRP);
+							this.InternalOnPropertyChanged("FILTERGRP", this._inspectionResultGroupLinkBaseData.FILTERGRP);
 
 						}
 						if (IsEmptyValue(value))
@@ -660,7 +660,7 @@ namespace Welririx.CDR.Use
 
 							this._inspectionResultGroupLinkBaseData.INSPRES = (string)value;
 							this.NotifyParent();
-							this.InternalOnPropertyChanged("INSPRES", (object) this._inspectionResultGroupLinkBaseData.INSPRES);
+							this.InternalOnPropertyChanged("INSPRES", this._inspectionResultGroupLinkBaseData.INSPRES);
 
 						}
 						if (IsEmptyValue(value))
@@ -686,7 +686,7 @@ namespace Welririx.CDR.Use
 						{
 							this._inspectionResultGroupLinkBaseData.SetDirty("MODBY");
 							this._inspectionResultGroupLinkBaseData.MODBY = (string)value;
-						    this.InternalOnPropertyChanged("MODBY", (object) this._inspectionResultGroupLinkBaseData.MODBY);
+						    this.InternalOnPropertyChanged("MODBY", this._inspectionResultGroupLinkBaseData.MODBY);
 
 						}
 						if (IsEmptyValue(value))
@@ -712,7 +712,7 @@ namespace Welririx.CDR.Use
 						{
 							this._inspectionResultGroupLinkBaseData.SetDirty("MODDTTM");
 							this._inspectionResultGroupLinkBaseData.MODDTTM = (DateTime)value;
-						    this.InternalOnPropertyChanged("MODDTTM", (object) this._inspectionResultGroupLinkBaseData.MODDTTM);
+						    this.InternalOnPropertyChanged("MODDTTM", this._inspectionResultGroupLinkBaseData.MODDTTM);
 
 						}
 						if (IsEmptyValue(value))

@@ -165,7 +165,7 @@ public abstract class InspectionTypeCodeViolationGroupBase : LinkComponent, IIns
                 }
             }
 
-            if ((object)value == null || ((IComponentCode)value).Code == string.Empty)
+            if (value == null || ((IComponentCode)value).Code == string.Empty)
             {
                 RemoveChild("Welririx.CDR.Use.CodeViolationGroup", "CodeViolationGroup");
                 _inspectionTypeCodeViolationGroupBaseData.CODEVIOLGRP = " ";
@@ -327,7 +327,7 @@ public abstract class InspectionTypeCodeViolationGroupBase : LinkComponent, IIns
                 }
             }
 
-            if ((object)value == null || value.InspectionTypeKey == 0)
+            if (value == null || value.InspectionTypeKey == 0)
             {
                 RemoveChild("Welririx.CDR.Use.InspectionType", "InspectionType");
                 _inspectionTypeCodeViolationGroupBaseData.APUSEINSPTYPEKEY = 1;

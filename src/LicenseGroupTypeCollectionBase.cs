@@ -75,7 +75,7 @@ namespace Welririx.CDR.Use
 				_licenseGroupTypeBaseData.SetDirty("LICTYPE");
 				bChanged = true;
 			}
-			if (IsEmptyValue((object)value))
+			if (IsEmptyValue(value))
 			{
 				_licenseGroupTypeBaseData.SetNull("LICTYPE");
 				_licenseGroupTypeBaseData.LICTYPE = NullDefault.StringDefault;
@@ -109,7 +109,7 @@ namespace Welririx.CDR.Use
 				_licenseGroupTypeBaseData.SetDirty("APUSELICGRPKEY");
 				bChanged = true;
 			}
-			if (IsEmptyValue((object)value))
+			if (IsEmptyValue(value))
 			{
 				_licenseGroupTypeBaseData.SetNull("APUSELICGRPKEY");
 				_licenseGroupTypeBaseData.APUSELICGRPKEY = NullDefault.IntDefault;
@@ -146,7 +146,7 @@ namespace Welririx.CDR.Use
 				IsLoaded = false;
 				regenKey = true;
 			}
-			if (IsEmptyValue((object)value))
+			if (IsEmptyValue(value))
 			{
 				_licenseGroupTypeBaseData.SetNull("APUSELICGRPTYPEKEY");
 				_licenseGroupTypeBaseData.APUSELICGRPTYPEKEY = NullDefault.IntDefault;

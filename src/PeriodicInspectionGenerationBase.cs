@@ -629,50 +629,50 @@ namespace Welririx.CDR.Use
 		case "ADDBY":
 	  		if (CanAutoLoad(name))
 						LoadByKey();
-			oRetVal = (object)_periodicInspectionGenerationBaseData.ADDBY;
+			oRetVal = _periodicInspectionGenerationBaseData.ADDBY;
 		break;
 		case "ADDDTTM":
 	  		if (CanAutoLoad(name))
 						LoadByKey();
-			oRetVal = (object)_periodicInspectionGenerationBaseData.ADDDTTM;
+			oRetVal = _periodicInspectionGenerationBaseData.ADDDTTM;
 		break;
 		case "APUSEBATCHCONFIGKEY":
 	  		if (CanAutoLoad(name))
 						LoadByKey();
-			oRetVal = (object)_periodicInspectionGenerationBaseData.APUSEBATCHCONFIGKEY;
+			oRetVal = _periodicInspectionGenerationBaseData.APUSEBATCHCONFIGKEY;
 		break;
 		case "APUSEPERDGENKEY":
-			oRetVal = (object)PeriodicInspectionGenerationKey;
+			oRetVal = PeriodicInspectionGenerationKey;
 		break;
 		case "COMPDTTM":
 	  		if (CanAutoLoad(name))
 						LoadByKey();
-			oRetVal = (object)_periodicInspectionGenerationBaseData.COMPDTTM;
+			oRetVal = _periodicInspectionGenerationBaseData.COMPDTTM;
 		break;
 		case "MODBY":
 	  		if (CanAutoLoad(name))
 						LoadByKey();
-			oRetVal = (object)_periodicInspectionGenerationBaseData.MODBY;
+			oRetVal = _periodicInspectionGenerationBaseData.MODBY;
 		break;
 		case "MODDTTM":
 	  		if (CanAutoLoad(name))
 						LoadByKey();
-			oRetVal = (object)_periodicInspectionGenerationBaseData.MODDTTM;
+			oRetVal = _periodicInspectionGenerationBaseData.MODDTTM;
 		break;
 		case "NOINSP":
 	  		if (CanAutoLoad(name))
 						LoadByKey();
-			oRetVal = (object)_periodicInspectionGenerationBaseData.NOINSP;
+			oRetVal = _periodicInspectionGenerationBaseData.NOINSP;
 		break;
 		case "STARTDTTM":
 	  		if (CanAutoLoad(name))
 						LoadByKey();
-			oRetVal = (object)_periodicInspectionGenerationBaseData.STARTDTTM;
+			oRetVal = _periodicInspectionGenerationBaseData.STARTDTTM;
 		break;
 		case "TASKKEY":
 	  		if (CanAutoLoad(name))
 						LoadByKey();
-			oRetVal = (object)_periodicInspectionGenerationBaseData.TASKKEY;
+			oRetVal = _periodicInspectionGenerationBaseData.TASKKEY;
 		break;
         default:
           oRetVal = base.GetDataValue( name );

@@ -68,12 +68,12 @@ namespace Welririx.CDR.Use
                     LoadByKey(); 
                 bool OldDirty = false; 
 
-                if (((object) value == null && _processStateConditionStatusCheckBaseData.APRV != NullDefault.StringDefault) ||((object) value != null && _processStateConditionStatusCheckBaseData.APRV != value.Code))
+                if ((value == null && _processStateConditionStatusCheckBaseData.APRV != NullDefault.StringDefault) ||(value != null && _processStateConditionStatusCheckBaseData.APRV != value.Code))
                 {
                  _processStateConditionStatusCheckBaseData.SetDirty("APRV");
                  OldDirty = true;
                 }
-                if ((object)value == null || value.Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.CDR.Use.ConditionApproval", "ApprovalCode");
                     _processStateConditionStatusCheckBaseData.APRV = " ";
@@ -130,12 +130,12 @@ namespace Welririx.CDR.Use
                     LoadByKey(); 
                 bool OldDirty = false; 
 
-                if (((object) value == null && _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY != NullDefault.IntDefault) ||((object) value != null && _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY != value.ConditionTypeKey))
+                if ((value == null && _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY != NullDefault.IntDefault) ||(value != null && _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY != value.ConditionTypeKey))
                 {
                  _processStateConditionStatusCheckBaseData.SetDirty("APUSECONDTYPEKEY");
                  OldDirty = true;
                 }
-                if ((object)value == null || value.ConditionTypeKey == 0)
+                if (value == null || value.ConditionTypeKey == 0)
                 {
                     RemoveChild("Welririx.CDR.Use.ConditionType", "ConditionType");
                     _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY = 1;
@@ -230,12 +230,12 @@ namespace Welririx.CDR.Use
                     LoadByKey(); 
                 bool OldDirty = false; 
 
-                if (((object) value == null && _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY != NullDefault.IntDefault) ||((object) value != null && _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY != value.ProcessStateStatusCheckKey))
+                if ((value == null && _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY != NullDefault.IntDefault) ||(value != null && _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY != value.ProcessStateStatusCheckKey))
                 {
                  _processStateConditionStatusCheckBaseData.SetDirty("APUSEPROCSTATECHKKEY");
                  OldDirty = true;
                 }
-                if ((object)value == null || value.ProcessStateStatusCheckKey == 0)
+                if (value == null || value.ProcessStateStatusCheckKey == 0)
                 {
                     RemoveChild("Welririx.CDR.Use.ProcessStateStatusCheck", "ProcessStateStatusCheck");
                     _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY = 1;

@@ -92,7 +92,7 @@ namespace Welririx.CDR.Use
 	                raiseParentNotification = true;
 				}
 			
-                if( Component.IsEmptyValue((object)value))
+                if( Component.IsEmptyValue(value))
 				{
 					_reviewDetailTypeBaseData.SetNull( "APUSEREVDTLTYPEKEY");
 					_reviewDetailTypeBaseData.APUSEREVDTLTYPEKEY = NullDefault.IntDefault;
@@ -141,7 +141,7 @@ namespace Welririx.CDR.Use
 					raisePropertyChanged = true;   
 				}
 			
-                if( Component.IsEmptyValue((object)value))
+                if( Component.IsEmptyValue(value))
 				{
 					_reviewDetailTypeBaseData.SetNull( "APUSEREVIEWTYPEKEY");
 					_reviewDetailTypeBaseData.APUSEREVIEWTYPEKEY = NullDefault.IntDefault;

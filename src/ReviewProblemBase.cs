@@ -56,7 +56,7 @@ namespace Welririx.CDR.Use {
 				else if (oChildComponent != null)
 				{
 					_reviewProblemBaseData.PROBLEM = ((Welririx.CDR.Use.ICodeViolationBase)(oChildComponent)).Code;
-					InternalOnPropertyChanged("PROBLEM", (object)_reviewProblemBaseData.PROBLEM);
+					InternalOnPropertyChanged("PROBLEM", _reviewProblemBaseData.PROBLEM);
 				}
 
 				return (Welririx.CDR.Use.ICodeViolation)oChildComponent;
@@ -85,7 +85,7 @@ namespace Welririx.CDR.Use {
 				}
 				_reviewProblemBaseData.SetNotNull("PROBLEM");
 				if (propChanged) {
-					InternalOnPropertyChanged("PROBLEM", (object)_reviewProblemBaseData.PROBLEM);
+					InternalOnPropertyChanged("PROBLEM", _reviewProblemBaseData.PROBLEM);
 				}
 			}
 		}
@@ -121,7 +121,7 @@ namespace Welririx.CDR.Use {
 					_reviewProblemBaseData.COMMENTS = value;
 				}
 				if (propChanged) {
-					InternalOnPropertyChanged("COMMENTS", (object)_reviewProblemBaseData.COMMENTS);
+					InternalOnPropertyChanged("COMMENTS", _reviewProblemBaseData.COMMENTS);
 				}
 			}
 		}
@@ -145,7 +145,7 @@ namespace Welririx.CDR.Use {
 				else if (oChildComponent != null)
 				{
 					_reviewProblemBaseData.RECBY = ((Welririx.Resources.IEmployeeBase)(oChildComponent)).EmployeeID;
-					InternalOnPropertyChanged("RECBY", (object)_reviewProblemBaseData.RECBY);
+					InternalOnPropertyChanged("RECBY", _reviewProblemBaseData.RECBY);
 				}
 
 				return (Welririx.Resources.IEmployee)oChildComponent;
@@ -174,7 +174,7 @@ namespace Welririx.CDR.Use {
 				}
 				_reviewProblemBaseData.SetNotNull("RECBY");
 				if (propChanged) {
-					InternalOnPropertyChanged("RECBY", (object)_reviewProblemBaseData.RECBY);
+					InternalOnPropertyChanged("RECBY", _reviewProblemBaseData.RECBY);
 				}
 			}
 		}
@@ -210,7 +210,7 @@ namespace Welririx.CDR.Use {
 					_reviewProblemBaseData.RECDT = value;
 				}
 				if (propChanged) {
-					InternalOnPropertyChanged("RECDT", (object)_reviewProblemBaseData.RECDT);
+					InternalOnPropertyChanged("RECDT", _reviewProblemBaseData.RECDT);
 				}
 			}
 		}
@@ -246,7 +246,7 @@ namespace Welririx.CDR.Use {
 					_reviewProblemBaseData.RECVER = value;
 				}
 				if (propChanged) {
-					InternalOnPropertyChanged("RECVER", (object)_reviewProblemBaseData.RECVER);
+					InternalOnPropertyChanged("RECVER", _reviewProblemBaseData.RECVER);
 				}
 			}
 		}
@@ -271,7 +271,7 @@ namespace Welririx.CDR.Use {
 				else if (oChildComponent != null)
 				{
 					_reviewProblemBaseData.RESOLVECODE = ((Welririx.Core.Business.IComponentCode)(oChildComponent)).Code;
-					InternalOnPropertyChanged("RESOLVECODE", (object)_reviewProblemBaseData.RESOLVECODE);
+					InternalOnPropertyChanged("RESOLVECODE", _reviewProblemBaseData.RESOLVECODE);
 				}
 
 				return (Welririx.CDR.Use.IProblemResolution)oChildComponent;
@@ -300,7 +300,7 @@ namespace Welririx.CDR.Use {
 				}
 				_reviewProblemBaseData.SetNotNull("RESOLVECODE");
 				if (propChanged) {
-					InternalOnPropertyChanged("RESOLVECODE", (object)_reviewProblemBaseData.RESOLVECODE);
+					InternalOnPropertyChanged("RESOLVECODE", _reviewProblemBaseData.RESOLVECODE);
 				}
 			}
 		}
@@ -336,7 +336,7 @@ namespace Welririx.CDR.Use {
 					_reviewProblemBaseData.RESDT = value;
 				}
 				if (propChanged) {
-					InternalOnPropertyChanged("RESDT", (object)_reviewProblemBaseData.RESDT);
+					InternalOnPropertyChanged("RESDT", _reviewProblemBaseData.RESDT);
 				}
 			}
 		}
@@ -372,7 +372,7 @@ namespace Welririx.CDR.Use {
 					_reviewProblemBaseData.RESVER = value;
 				}
 				if (propChanged) {
-					InternalOnPropertyChanged("RESVER", (object)_reviewProblemBaseData.RESVER);
+					InternalOnPropertyChanged("RESVER", _reviewProblemBaseData.RESVER);
 				}
 			}
 		}
@@ -397,7 +397,7 @@ namespace Welririx.CDR.Use {
 				else if (oChildComponent != null)
 				{
 					_reviewProblemBaseData.RESBY = ((Welririx.Resources.IEmployeeBase)(oChildComponent)).EmployeeID;
-					InternalOnPropertyChanged("RESBY", (object)_reviewProblemBaseData.RESBY);
+					InternalOnPropertyChanged("RESBY", _reviewProblemBaseData.RESBY);
 				}
 
 				return (Welririx.Resources.IEmployee)oChildComponent;
@@ -426,7 +426,7 @@ namespace Welririx.CDR.Use {
 				}
 				_reviewProblemBaseData.SetNotNull("RESBY");
 				if (propChanged) {
-					InternalOnPropertyChanged("RESBY", (object)_reviewProblemBaseData.RESBY);
+					InternalOnPropertyChanged("RESBY", _reviewProblemBaseData.RESBY);
 				}
 			}
 		}
@@ -451,7 +451,7 @@ namespace Welririx.CDR.Use {
 				else if (oChildComponent != null)
 				{
 					_reviewProblemBaseData.APUSEREVIEWKEY = ((Welririx.CDR.Use.IReviewBase)(oChildComponent)).ReviewKey;
-					InternalOnPropertyChanged("APUSEREVIEWKEY", (object)_reviewProblemBaseData.APUSEREVIEWKEY);
+					InternalOnPropertyChanged("APUSEREVIEWKEY", _reviewProblemBaseData.APUSEREVIEWKEY);
 				}
 
 				return (Welririx.CDR.Use.IReview)oChildComponent;
@@ -481,7 +481,7 @@ namespace Welririx.CDR.Use {
 				}
 				_reviewProblemBaseData.SetNotNull("APUSEREVIEWKEY");
 				if (propChanged) {
-					InternalOnPropertyChanged("APUSEREVIEWKEY", (object)_reviewProblemBaseData.APUSEREVIEWKEY);
+					InternalOnPropertyChanged("APUSEREVIEWKEY", _reviewProblemBaseData.APUSEREVIEWKEY);
 				}
 			}
 		}
@@ -523,7 +523,7 @@ namespace Welririx.CDR.Use {
 					NotifyParent();
 				}
 				if (propChanged) {
-					InternalOnPropertyChanged("APUSEPROBKEY", (object)_reviewProblemBaseData.APUSEPROBKEY);
+					InternalOnPropertyChanged("APUSEPROBKEY", _reviewProblemBaseData.APUSEPROBKEY);
 				}
 			}
 		}
@@ -1181,7 +1181,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("ADDBY");
 							_reviewProblemBaseData.ADDBY = (System.String)value;
-							InternalOnPropertyChanged("ADDBY", (object)_reviewProblemBaseData.ADDBY);
+							InternalOnPropertyChanged("ADDBY", _reviewProblemBaseData.ADDBY);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1206,7 +1206,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("ADDDTTM");
 							_reviewProblemBaseData.ADDDTTM = (System.DateTime)value;
-							InternalOnPropertyChanged("ADDDTTM", (object)_reviewProblemBaseData.ADDDTTM);
+							InternalOnPropertyChanged("ADDDTTM", _reviewProblemBaseData.ADDDTTM);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1236,7 +1236,7 @@ namespace Welririx.CDR.Use {
 							_reviewProblemBaseData.APUSEPROBKEY = (System.Int32)value;
 
 							NotifyParent();
-							InternalOnPropertyChanged("APUSEPROBKEY", (object)_reviewProblemBaseData.APUSEPROBKEY);
+							InternalOnPropertyChanged("APUSEPROBKEY", _reviewProblemBaseData.APUSEPROBKEY);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1261,7 +1261,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("APUSEREVIEWKEY");
 							_reviewProblemBaseData.APUSEREVIEWKEY = (System.Int32)value;
-							InternalOnPropertyChanged("APUSEREVIEWKEY", (object)_reviewProblemBaseData.APUSEREVIEWKEY);
+							InternalOnPropertyChanged("APUSEREVIEWKEY", _reviewProblemBaseData.APUSEREVIEWKEY);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1286,7 +1286,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("COMMENTS");
 							_reviewProblemBaseData.COMMENTS = (System.String)value;
-							InternalOnPropertyChanged("COMMENTS", (object)_reviewProblemBaseData.COMMENTS);
+							InternalOnPropertyChanged("COMMENTS", _reviewProblemBaseData.COMMENTS);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1310,7 +1310,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("COMMENTS_SEARCH");
 							_reviewProblemBaseData.COMMENTS_SEARCH = (System.String)value;
-							InternalOnPropertyChanged("COMMENTS", (object)_reviewProblemBaseData.COMMENTS);
+							InternalOnPropertyChanged("COMMENTS", _reviewProblemBaseData.COMMENTS);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1335,7 +1335,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("MODBY");
 							_reviewProblemBaseData.MODBY = (System.String)value;
-							InternalOnPropertyChanged("MODBY", (object)_reviewProblemBaseData.MODBY);
+							InternalOnPropertyChanged("MODBY", _reviewProblemBaseData.MODBY);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1360,7 +1360,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("MODDTTM");
 							_reviewProblemBaseData.MODDTTM = (System.DateTime)value;
-							InternalOnPropertyChanged("MODDTTM", (object)_reviewProblemBaseData.MODDTTM);
+							InternalOnPropertyChanged("MODDTTM", _reviewProblemBaseData.MODDTTM);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1385,7 +1385,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("PROBLEM");
 							_reviewProblemBaseData.PROBLEM = (System.String)value;
-							InternalOnPropertyChanged("PROBLEM", (object)_reviewProblemBaseData.PROBLEM);
+							InternalOnPropertyChanged("PROBLEM", _reviewProblemBaseData.PROBLEM);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1410,7 +1410,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("RECBY");
 							_reviewProblemBaseData.RECBY = (System.String)value;
-							InternalOnPropertyChanged("RECBY", (object)_reviewProblemBaseData.RECBY);
+							InternalOnPropertyChanged("RECBY", _reviewProblemBaseData.RECBY);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1435,7 +1435,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("RECDT");
 							_reviewProblemBaseData.RECDT = (System.DateTime)value;
-							InternalOnPropertyChanged("RECDT", (object)_reviewProblemBaseData.RECDT);
+							InternalOnPropertyChanged("RECDT", _reviewProblemBaseData.RECDT);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1460,7 +1460,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("RECVER");
 							_reviewProblemBaseData.RECVER = (System.String)value;
-							InternalOnPropertyChanged("RECVER", (object)_reviewProblemBaseData.RECVER);
+							InternalOnPropertyChanged("RECVER", _reviewProblemBaseData.RECVER);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1485,7 +1485,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("RESBY");
 							_reviewProblemBaseData.RESBY = (System.String)value;
-							InternalOnPropertyChanged("RESBY", (object)_reviewProblemBaseData.RESBY);
+							InternalOnPropertyChanged("RESBY", _reviewProblemBaseData.RESBY);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1510,7 +1510,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("RESDT");
 							_reviewProblemBaseData.RESDT = (System.DateTime)value;
-							InternalOnPropertyChanged("RESDT", (object)_reviewProblemBaseData.RESDT);
+							InternalOnPropertyChanged("RESDT", _reviewProblemBaseData.RESDT);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1535,7 +1535,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("RESOLVECODE");
 							_reviewProblemBaseData.RESOLVECODE = (System.String)value;
-							InternalOnPropertyChanged("RESOLVECODE", (object)_reviewProblemBaseData.RESOLVECODE);
+							InternalOnPropertyChanged("RESOLVECODE", _reviewProblemBaseData.RESOLVECODE);
 						}
 						if (IsEmptyValue(value))
 						{
@@ -1560,7 +1560,7 @@ namespace Welririx.CDR.Use {
 						{
 							_reviewProblemBaseData.SetDirty("RESVER");
 							_reviewProblemBaseData.RESVER = (System.String)value;
-							InternalOnPropertyChanged("RESVER", (object)_reviewProblemBaseData.RESVER);
+							InternalOnPropertyChanged("RESVER", _reviewProblemBaseData.RESVER);
 						}
 						if (IsEmptyValue(value))
 						{

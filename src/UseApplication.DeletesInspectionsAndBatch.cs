@@ -686,7 +686,7 @@ namespace Welririx.CDR.Use
                 else
                 {
                     ret = false;
-                    res = res.Add((long)m_PATHDOESNOTEXIST, ResultSeverity.Critical, m_PATHDOESNOTEXISTMSG);
+                    res = res.Add(m_PATHDOESNOTEXIST, ResultSeverity.Critical, m_PATHDOESNOTEXISTMSG);
                 }
             }
             return ret;
@@ -734,7 +734,7 @@ namespace Welririx.CDR.Use
             }
             else
             {
-                oResult = oResult.Add(new Result((long)m_OPENLOGERROR, ResultSeverity.Critical, m_OPENLOGERRORMSG));
+                oResult = oResult.Add(new Result(m_OPENLOGERROR, ResultSeverity.Critical, m_OPENLOGERRORMSG));
             }
 
             return oResult;
@@ -762,7 +762,7 @@ namespace Welririx.CDR.Use
                     {
                         // Thrown exceptions are caught below and written to the log. The caller
                         // receives the result of the log write, not this error.
-                        oResult = oResult = new Result((long)m_NOINSPECTIONSCHEDULE, ResultSeverity.Severe, m_NOINSPECTIONSCHEDULEMSG);
+                        oResult = new Result(m_NOINSPECTIONSCHEDULE, ResultSeverity.Severe, m_NOINSPECTIONSCHEDULEMSG);
                         throw new ResultException(oResult);
                     }
 

@@ -787,7 +787,7 @@ namespace Welririx.CDR.Use
 
             if (caseWrapper != null) 
             {
-                result = result = caseWrapper.CheckOpenCase(oStatusCheck.ProcessStateStatusCheckKey, Address.AddressKey, Parcel.ParcelKey, Property.PropertyKey, Welririx.CDR.CDRProductFamily.CodeEnforcement, bShowAll, ref dtStatus, oStatusCodes);
+                result = caseWrapper.CheckOpenCase(oStatusCheck.ProcessStateStatusCheckKey, Address.AddressKey, Parcel.ParcelKey, Property.PropertyKey, Welririx.CDR.CDRProductFamily.CodeEnforcement, bShowAll, ref dtStatus, oStatusCodes);
             }
 				
             return result;
