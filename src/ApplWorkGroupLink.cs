@@ -25,7 +25,7 @@ public ApplWorkGroupLink(System.Runtime.Serialization.SerializationInfo info, Sy
 }
 public override  Welririx.Core.Result Add() {
 Welririx.Core.Result result = Welririx.Core.Result.Success;
-result = this.BeginTransaction("A_1030_4717");
+result = this.BeginTransaction(AddSavePoint);
 if (result.IsSuccess)
 {
 try
@@ -33,26 +33,26 @@ try
 result = this.AddInternal();
 if (result.IsSuccess)
 {
-result = this.CommitTransaction("A_1030_4717");
+result = this.CommitTransaction(AddSavePoint);
 }
 else
 {
 // A failed AddInternal result is kept and the rollback outcome is appended, so the caller sees
 // both.
-result = result.Add(this.RollBackTransaction("A_1030_4717"));
+result = result.Add(this.RollBackTransaction(AddSavePoint));
 }
 }
 catch (System.Exception e)
 {
 // Any exception is turned into error 2031 after rollback rather than escaping to the caller.
-result = result.Add(this.RollBackTransaction("A_1030_4717"));
+result = result.Add(this.RollBackTransaction(AddSavePoint));
 result = result.Add(new Result(2031L, ResultSeverity.Error, e));
 }
 }return result;
 }
 public override  Welririx.Core.Result Update() {
 Welririx.Core.Result result = Welririx.Core.Result.Success;
-result = this.BeginTransaction("U_1030_4717");
+result = this.BeginTransaction(UpdateSavePoint);
 if (result.IsSuccess)
 {
 try
@@ -60,16 +60,16 @@ try
 result = this.UpdateInternal();
 if (result.IsSuccess)
 {
-result = this.CommitTransaction("U_1030_4717");
+result = this.CommitTransaction(UpdateSavePoint);
 }
 else
 {
-result = result.Add(this.RollBackTransaction("U_1030_4717"));
+result = result.Add(this.RollBackTransaction(UpdateSavePoint));
 }
 }
 catch (System.Exception e)
 {
-result = result.Add(this.RollBackTransaction("U_1030_4717"));
+result = result.Add(this.RollBackTransaction(UpdateSavePoint));
 // Update failures by exception report error 2032.
 result = result.Add(new Result(2032L, ResultSeverity.Error, e));
 }
@@ -77,7 +77,7 @@ result = result.Add(new Result(2032L, ResultSeverity.Error, e));
 }
 public override  Welririx.Core.Result Delete() {
 Welririx.Core.Result result = Welririx.Core.Result.Success;
-result = this.BeginTransaction("D_1030_4717");
+result = this.BeginTransaction(DeleteSavePoint);
 if (result.IsSuccess)
 {
 try
@@ -85,16 +85,16 @@ try
 result = this.DeleteInternal();
 if (result.IsSuccess)
 {
-result = this.CommitTransaction("D_1030_4717");
+result = this.CommitTransaction(DeleteSavePoint);
 }
 else
 {
-result = result.Add(this.RollBackTransaction("D_1030_4717"));
+result = result.Add(this.RollBackTransaction(DeleteSavePoint));
 }
 }
 catch (System.Exception e)
 {
-result = result.Add(this.RollBackTransaction("D_1030_4717"));
+result = result.Add(this.RollBackTransaction(DeleteSavePoint));
 // Delete failures by exception report error 2033.
 result = result.Add(new Result(2033L, ResultSeverity.Error, e));
 }
