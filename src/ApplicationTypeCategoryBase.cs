@@ -41,15 +41,15 @@ namespace Welririx.CDR.Use
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool notifyParent = false;
+                bool changed = false;
                 if (this._applicationTypeCategoryBaseData.APUSEAPPLTYPECATKEY != value)
                 {
                     this._applicationTypeCategoryBaseData.SetDirty("APUSEAPPLTYPECATKEY");
-                    flag2 = true;
+                    changed = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    flag = true;
+                    notifyParent = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -61,11 +61,11 @@ namespace Welririx.CDR.Use
                     this._applicationTypeCategoryBaseData.SetNotNull("APUSEAPPLTYPECATKEY");
                     this._applicationTypeCategoryBaseData.APUSEAPPLTYPECATKEY = value;
                 }
-                if (flag)
+                if (notifyParent)
                 {
                     base.NotifyParent();
                 }
-                if (flag2)
+                if (changed)
                 {
                     base.InternalOnPropertyChanged("APUSEAPPLTYPECATKEY", this._applicationTypeCategoryBaseData.APUSEAPPLTYPECATKEY);
                 }
@@ -88,11 +88,11 @@ namespace Welririx.CDR.Use
                 {
                     base.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if (this._applicationTypeCategoryBaseData.CATNAME != value)
                 {
                     this._applicationTypeCategoryBaseData.SetDirty("CATNAME");
-                    flag = true;
+                    changed = true;
                     base.IsValid = false;
                     if (Component.IsEmptyValue(value))
                     {
@@ -109,7 +109,7 @@ namespace Welririx.CDR.Use
                     this._applicationTypeCategoryBaseData.SetNotNull("CATNAME");
                     this._applicationTypeCategoryBaseData.CATNAME = value;
                 }
-                if (flag)
+                if (changed)
                 {
                     base.InternalOnPropertyChanged("CATNAME", this._applicationTypeCategoryBaseData.CATNAME);
                 }
@@ -149,11 +149,11 @@ namespace Welririx.CDR.Use
                 {
                     base.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if (((value == null) && (this._applicationTypeCategoryBaseData.PARENT != NullDefault.IntDefault)) || ((value != null) && (this._applicationTypeCategoryBaseData.PARENT != ((IApplicationTypeCategoryBase)value).ApplicationTypeCategoryKey)))
                 {
                     this._applicationTypeCategoryBaseData.SetDirty("PARENT");
-                    flag = true;
+                    changed = true;
                     base.IsValid = false;
                     if (Component.IsEmptyValue(value))
                     {
@@ -171,7 +171,7 @@ namespace Welririx.CDR.Use
                     this._applicationTypeCategoryBaseData.PARENT = ((IApplicationTypeCategoryBase)value).ApplicationTypeCategoryKey;
                 }
                 this._applicationTypeCategoryBaseData.SetNotNull("PARENT");
-                if (flag)
+                if (changed)
                 {
                     base.InternalOnPropertyChanged("PARENT", this._applicationTypeCategoryBaseData.PARENT);
                 }
@@ -214,15 +214,15 @@ namespace Welririx.CDR.Use
         protected override Result CheckChildrenInDatabase()
         {
             Result result = Result.Success;
-            Result result2 = Result.Success;
+            Result childResult = Result.Success;
             result = base.CheckChildrenInDatabase();
             if (this.ParentCategory != null)
             {
-                result2 = this.ParentCategory.CheckInDatabase();
-                if (!result2.IsSuccess)
+                childResult = this.ParentCategory.CheckInDatabase();
+                if (!childResult.IsSuccess)
                 {
                     result = result.Add(new Result(0x3f4f1aL, ResultSeverity.FatalError, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "ParentCategory" })));
-                    result = result.Add(result2);
+                    result = result.Add(childResult);
                 }
                 else if ((this.IsDirty("PARENT") && !this.ParentCategory.IsEffective) && this.ParentCategory.IsLoaded)
                 {
@@ -238,7 +238,7 @@ namespace Welririx.CDR.Use
  
         public override object GetDataValue(string name)
         {
-            object obj2;
+            object value;
             switch (name.ToUpper())
             {
                 case "ADDBY":                    
@@ -246,7 +246,7 @@ namespace Welririx.CDR.Use
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._applicationTypeCategoryBaseData.ADDBY;
+                    value = this._applicationTypeCategoryBaseData.ADDBY;
                     break;
  
                 case "ADDDTTM":                    
@@ -254,11 +254,11 @@ namespace Welririx.CDR.Use
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._applicationTypeCategoryBaseData.ADDDTTM;
+                    value = this._applicationTypeCategoryBaseData.ADDDTTM;
                     break;
  
                 case "APUSEAPPLTYPECATKEY":
-                    obj2 = this._applicationTypeCategoryBaseData.APUSEAPPLTYPECATKEY;
+                    value = this._applicationTypeCategoryBaseData.APUSEAPPLTYPECATKEY;
                     break;
  
                 case "CATNAME":                    
@@ -266,7 +266,7 @@ namespace Welririx.CDR.Use
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._applicationTypeCategoryBaseData.CATNAME;
+                    value = this._applicationTypeCategoryBaseData.CATNAME;
                     break;
  
                 case "MODBY":                    
@@ -274,7 +274,7 @@ namespace Welririx.CDR.Use
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._applicationTypeCategoryBaseData.MODBY;
+                    value = this._applicationTypeCategoryBaseData.MODBY;
                     break;
  
                 case "MODDTTM":                    
@@ -282,7 +282,7 @@ namespace Welririx.CDR.Use
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._applicationTypeCategoryBaseData.MODDTTM;
+                    value = this._applicationTypeCategoryBaseData.MODDTTM;
                     break;
  
                 case "PARENT":                    
@@ -290,16 +290,16 @@ namespace Welririx.CDR.Use
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._applicationTypeCategoryBaseData.PARENT;
+                    value = this._applicationTypeCategoryBaseData.PARENT;
                     break;
  
                 default:
                     {
-                        obj2 = base.GetDataValue(name);
+                        value = base.GetDataValue(name);
                         break;
                     }
             }
-            return obj2;
+            return value;
         }
  
         /// <summary>
@@ -481,8 +481,8 @@ namespace Welririx.CDR.Use
                         result = new Result(0x6d6bL, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                         return result;
                     }
-                    string str2 = (string)value;
-                    if (str2 != this._applicationTypeCategoryBaseData.ADDBY)
+                    string newString = (string)value;
+                    if (newString != this._applicationTypeCategoryBaseData.ADDBY)
                     {
                         this._applicationTypeCategoryBaseData.SetDirty("ADDBY");
                         this._applicationTypeCategoryBaseData.ADDBY = (string)value;
@@ -527,8 +527,8 @@ namespace Welririx.CDR.Use
                         result = new Result(0x6d6bL, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         return result;
                     }
-                    int num = (int)value;
-                    if (num != this._applicationTypeCategoryBaseData.APUSEAPPLTYPECATKEY)
+                    int newInt = (int)value;
+                    if (newInt != this._applicationTypeCategoryBaseData.APUSEAPPLTYPECATKEY)
                     {
                         this._applicationTypeCategoryBaseData.SetDirty("APUSEAPPLTYPECATKEY");
                         base.IsValid = false;
@@ -555,8 +555,8 @@ namespace Welririx.CDR.Use
                         result = new Result(0x6d6bL, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                         return result;
                     }
-                    str2 = (string)value;
-                    if (str2 != this._applicationTypeCategoryBaseData.CATNAME)
+                    newString = (string)value;
+                    if (newString != this._applicationTypeCategoryBaseData.CATNAME)
                     {
                         this._applicationTypeCategoryBaseData.SetDirty("CATNAME");
                         base.IsValid = false;
@@ -585,8 +585,8 @@ namespace Welririx.CDR.Use
                         result = new Result(0x6d6bL, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                         return result;
                     }
-                    str2 = (string)value;
-                    if (str2 != this._applicationTypeCategoryBaseData.MODBY)
+                    newString = (string)value;
+                    if (newString != this._applicationTypeCategoryBaseData.MODBY)
                     {
                         this._applicationTypeCategoryBaseData.SetDirty("MODBY");
                         this._applicationTypeCategoryBaseData.MODBY = (string)value;
@@ -635,8 +635,8 @@ namespace Welririx.CDR.Use
                         result = new Result(0x6d6bL, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         return result;
                     }
-                    num = (int)value;
-                    if (num != this._applicationTypeCategoryBaseData.PARENT)
+                    newInt = (int)value;
+                    if (newInt != this._applicationTypeCategoryBaseData.PARENT)
                     {
                         this._applicationTypeCategoryBaseData.SetDirty("PARENT");
                         base.IsValid = false;
@@ -692,38 +692,38 @@ namespace Welririx.CDR.Use
  
             public override int GetColumnIndex(string name)
             {
-                int num = -1;
+                int index = -1;
                 switch (name.ToUpper())
                 {
                     case "ADDBY":
-                        num = 0;
+                        index = 0;
                         break;
  
                     case "ADDDTTM":
-                        num = 1;
+                        index = 1;
                         break;
  
                     case "APUSEAPPLTYPECATKEY":
-                        num = 2;
+                        index = 2;
                         break;
  
                     case "CATNAME":
-                        num = 3;
+                        index = 3;
                         break;
  
                     case "MODBY":
-                        num = 4;
+                        index = 4;
                         break;
  
                     case "MODDTTM":
-                        num = 5;
+                        index = 5;
                         break;
  
                     case "PARENT":
-                        num = 6;
+                        index = 6;
                         break;
                 }
-                return num;
+                return index;
             }
 
             protected override void Copy(ApplicationTypeCategoryBase.ApplicationTypeCategoryBaseData from, ApplicationTypeCategoryBase.ApplicationTypeCategoryBaseData to)

@@ -201,11 +201,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("ADDCONDFRMLA"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (value == null && this._conditionTypeBaseData.ADDCONDFRMLA != NullDefault.IntDefault || value != null && this._conditionTypeBaseData.ADDCONDFRMLA != value.HandlerKey)
         {
           this._conditionTypeBaseData.SetDirty("ADDCONDFRMLA");
-          flag = true;
+          changed = true;
         }
         if (value == null || value.HandlerKey == 0)
         {
@@ -218,7 +218,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.ADDCONDFRMLA = value.HandlerKey;
         }
         this._conditionTypeBaseData.SetNotNull("ADDCONDFRMLA");
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("ADDCONDFRMLA", this._conditionTypeBaseData.ADDCONDFRMLA);
       }
@@ -255,11 +255,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("APUSEPROCESSSTATEKEY"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (value == null && this._conditionTypeBaseData.APUSEPROCESSSTATEKEY != NullDefault.IntDefault || value != null && this._conditionTypeBaseData.APUSEPROCESSSTATEKEY != value.ProcessStateKey)
         {
           this._conditionTypeBaseData.SetDirty("APUSEPROCESSSTATEKEY");
-          flag = true;
+          changed = true;
         }
         if (value == null || value.ProcessStateKey == 0)
         {
@@ -272,7 +272,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.APUSEPROCESSSTATEKEY = value.ProcessStateKey;
         }
         this._conditionTypeBaseData.SetNotNull("APUSEPROCESSSTATEKEY");
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("APUSEPROCESSSTATEKEY", this._conditionTypeBaseData.APUSEPROCESSSTATEKEY);
       }
@@ -309,11 +309,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("APUSEDEFNKEY"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (value == null && this._conditionTypeBaseData.APUSEDEFNKEY != NullDefault.IntDefault || value != null && this._conditionTypeBaseData.APUSEDEFNKEY != value.ApplicationTypeKey)
         {
           this._conditionTypeBaseData.SetDirty("APUSEDEFNKEY");
-          flag = true;
+          changed = true;
           this.IsValid = false;
           if (Component.IsEmptyValue(value))
             this.ConditionTypeKey = NullDefault.IntDefault;
@@ -329,7 +329,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.APUSEDEFNKEY = value.ApplicationTypeKey;
         }
         this._conditionTypeBaseData.SetNotNull("APUSEDEFNKEY");
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("APUSEDEFNKEY", this._conditionTypeBaseData.APUSEDEFNKEY);
       }
@@ -349,11 +349,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("CONDTYPE"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (this._conditionTypeBaseData.CONDTYPE != value)
         {
           this._conditionTypeBaseData.SetDirty("CONDTYPE");
-          flag = true;
+          changed = true;
           this.IsValid = false;
           if (Component.IsEmptyValue(value))
             this.ConditionTypeKey = NullDefault.IntDefault;
@@ -368,7 +368,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetNotNull("CONDTYPE");
           this._conditionTypeBaseData.CONDTYPE = value;
         }
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("CONDTYPE", this._conditionTypeBaseData.CONDTYPE);
       }
@@ -390,11 +390,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("COMMENTS"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (this._conditionTypeBaseData.COMMENTS != value)
         {
           this._conditionTypeBaseData.SetDirty("COMMENTS");
-          flag = true;
+          changed = true;
         }
         if (Component.IsEmptyValue(value))
         {
@@ -406,7 +406,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetNotNull("COMMENTS");
           this._conditionTypeBaseData.COMMENTS = value;
         }
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("COMMENTS", this._conditionTypeBaseData.COMMENTS);
       }
@@ -425,11 +425,11 @@ namespace Welririx.CDR.Use
       set
       {
         bool notify = false;
-        bool flag = false;
+        bool changed = false;
         if (this._conditionTypeBaseData.APUSECONDTYPEKEY != value)
         {
           this._conditionTypeBaseData.SetDirty("APUSECONDTYPEKEY");
-          flag = true;
+          changed = true;
           this.IsValid = false;
           this.IsLoaded = false;
           notify = true;
@@ -446,7 +446,7 @@ namespace Welririx.CDR.Use
         }
         if (notify)
           this.NotifyParent();
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("APUSECONDTYPEKEY", this._conditionTypeBaseData.APUSECONDTYPEKEY);
       }
@@ -466,11 +466,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("DESCRIPT"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (this._conditionTypeBaseData.DESCRIPT != value)
         {
           this._conditionTypeBaseData.SetDirty("DESCRIPT");
-          flag = true;
+          changed = true;
           this.IsValid = false;
           if (Component.IsEmptyValue(value))
             this.ConditionTypeKey = NullDefault.IntDefault;
@@ -485,7 +485,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetNotNull("DESCRIPT");
           this._conditionTypeBaseData.DESCRIPT = value;
         }
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("DESCRIPT", this._conditionTypeBaseData.DESCRIPT);
       }
@@ -507,11 +507,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("DPDESC"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (this._conditionTypeBaseData.DPDESC != value)
         {
           this._conditionTypeBaseData.SetDirty("DPDESC");
-          flag = true;
+          changed = true;
         }
         if (Component.IsEmptyValue(value))
         {
@@ -523,7 +523,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetNotNull("DPDESC");
           this._conditionTypeBaseData.DPDESC = value;
         }
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("DPDESC", this._conditionTypeBaseData.DPDESC);
       }
@@ -545,11 +545,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("EFFDATE"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (this._conditionTypeBaseData.EFFDATE != value)
         {
           this._conditionTypeBaseData.SetDirty("EFFDATE");
-          flag = true;
+          changed = true;
         }
         if (Component.IsEmptyValue(value))
         {
@@ -561,7 +561,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetNotNull("EFFDATE");
           this._conditionTypeBaseData.EFFDATE = value;
         }
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("EFFDATE", this._conditionTypeBaseData.EFFDATE);
       }
@@ -583,11 +583,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("EXPDATE"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (this._conditionTypeBaseData.EXPDATE != value)
         {
           this._conditionTypeBaseData.SetDirty("EXPDATE");
-          flag = true;
+          changed = true;
         }
         if (Component.IsEmptyValue(value))
         {
@@ -599,7 +599,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetNotNull("EXPDATE");
           this._conditionTypeBaseData.EXPDATE = value;
         }
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("EXPDATE", this._conditionTypeBaseData.EXPDATE);
       }
@@ -621,11 +621,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("INTERNALONLYFLAG"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (this._conditionTypeBaseData.INTERNALONLYFLAG != (value ? "Y" : "N"))
         {
           this._conditionTypeBaseData.SetDirty("INTERNALONLYFLAG");
-          flag = true;
+          changed = true;
         }
         if (Component.IsEmptyValue(value))
         {
@@ -637,7 +637,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetNotNull("INTERNALONLYFLAG");
           this._conditionTypeBaseData.INTERNALONLYFLAG = value ? "Y" : "N";
         }
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("INTERNALONLYFLAG", this._conditionTypeBaseData.INTERNALONLYFLAG);
       }
@@ -659,11 +659,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("PRECHECK"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (this._conditionTypeBaseData.PRECHECK != (value ? "Y" : "N"))
         {
           this._conditionTypeBaseData.SetDirty("PRECHECK");
-          flag = true;
+          changed = true;
         }
         if (Component.IsEmptyValue(value))
         {
@@ -675,7 +675,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetNotNull("PRECHECK");
           this._conditionTypeBaseData.PRECHECK = value ? "Y" : "N";
         }
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("PRECHECK", this._conditionTypeBaseData.PRECHECK);
       }
@@ -697,11 +697,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("ALERTFLAG"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (this._conditionTypeBaseData.ALERTFLAG != (value ? "Y" : "N"))
         {
           this._conditionTypeBaseData.SetDirty("ALERTFLAG");
-          flag = true;
+          changed = true;
         }
         if (Component.IsEmptyValue(value))
         {
@@ -713,7 +713,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetNotNull("ALERTFLAG");
           this._conditionTypeBaseData.ALERTFLAG = value ? "Y" : "N";
         }
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("ALERTFLAG", this._conditionTypeBaseData.ALERTFLAG);
       }
@@ -735,11 +735,11 @@ namespace Welririx.CDR.Use
       {
         if (this.CanAutoLoad("SUPREQD"))
           this.LoadByKey();
-        bool flag = false;
+        bool changed = false;
         if (this._conditionTypeBaseData.SUPREQD != (value ? "Y" : "N"))
         {
           this._conditionTypeBaseData.SetDirty("SUPREQD");
-          flag = true;
+          changed = true;
         }
         if (Component.IsEmptyValue(value))
         {
@@ -751,7 +751,7 @@ namespace Welririx.CDR.Use
           this._conditionTypeBaseData.SetNotNull("SUPREQD");
           this._conditionTypeBaseData.SUPREQD = value ? "Y" : "N";
         }
-        if (!flag)
+        if (!changed)
           return;
         this.InternalOnPropertyChanged("SUPREQD", this._conditionTypeBaseData.SUPREQD);
       }
@@ -833,11 +833,11 @@ namespace Welririx.CDR.Use
       result = base.CheckChildrenInDatabase();
       if (this.AddOnConditionFormula != null)
       {
-        Result result1 = this.AddOnConditionFormula.CheckInDatabase();
-        if (!result1.IsSuccess)
+        Result childResult = this.AddOnConditionFormula.CheckInDatabase();
+        if (!childResult.IsSuccess)
         {
           result = result.Add(new Result(4184000L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[1]{ "AddOnConditionFormula" })));
-          result = result.Add(result1);
+          result = result.Add(childResult);
         }
         else if (this.IsDirty("ADDCONDFRMLA") && !this.AddOnConditionFormula.IsEffective && this.AddOnConditionFormula.IsLoaded)
           result = result.Add(new Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[1]{ "AddOnConditionFormula" })));
@@ -846,11 +846,11 @@ namespace Welririx.CDR.Use
       }
       if (this.AddOnProcessState != null)
       {
-        Result result2 = this.AddOnProcessState.CheckInDatabase();
-        if (!result2.IsSuccess)
+        Result childResult = this.AddOnProcessState.CheckInDatabase();
+        if (!childResult.IsSuccess)
         {
           result = result.Add(new Result(4184002L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[1]{ "AddOnProcessState" })));
-          result = result.Add(result2);
+          result = result.Add(childResult);
         }
         else if (this.IsDirty("APUSEPROCESSSTATEKEY") && !this.AddOnProcessState.IsEffective && this.AddOnProcessState.IsLoaded)
           result = result.Add(new Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[1]{ "AddOnProcessState" })));
@@ -859,11 +859,11 @@ namespace Welririx.CDR.Use
       }
       if (this.ApplicationType != null)
       {
-        Result result3 = this.ApplicationType.CheckInDatabase();
-        if (!result3.IsSuccess)
+        Result childResult = this.ApplicationType.CheckInDatabase();
+        if (!childResult.IsSuccess)
         {
           result = result.Add(new Result(4184001L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidRecord", new string[1]{ "ApplicationType" })));
-          result = result.Add(result3);
+          result = result.Add(childResult);
         }
         else if (this.IsDirty("APUSEDEFNKEY") && !this.ApplicationType.IsEffective && this.ApplicationType.IsLoaded)
           result = result.Add(new Result(2029L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[1]{ "ApplicationType" })));
@@ -879,105 +879,105 @@ namespace Welririx.CDR.Use
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public override object GetDataValue(string name)
     {
-      object obj = null;
+      object value = null;
       switch (name.ToUpper())
       {
         case "ADDBY":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.ADDBY;
+          value = this._conditionTypeBaseData.ADDBY;
           break;
         case "ADDCONDFRMLA":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.ADDCONDFRMLA;
+          value = this._conditionTypeBaseData.ADDCONDFRMLA;
           break;
         case "ADDDTTM":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.ADDDTTM;
+          value = this._conditionTypeBaseData.ADDDTTM;
           break;
         case "ALERTFLAG":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.ALERTFLAG;
+          value = this._conditionTypeBaseData.ALERTFLAG;
           break;
         case "APUSECONDTYPEKEY":
-          obj = this._conditionTypeBaseData.APUSECONDTYPEKEY;
+          value = this._conditionTypeBaseData.APUSECONDTYPEKEY;
           break;
         case "APUSEDEFNKEY":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.APUSEDEFNKEY;
+          value = this._conditionTypeBaseData.APUSEDEFNKEY;
           break;
         case "APUSEPROCESSSTATEKEY":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.APUSEPROCESSSTATEKEY;
+          value = this._conditionTypeBaseData.APUSEPROCESSSTATEKEY;
           break;
         case "COMMENTS":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.COMMENTS;
+          value = this._conditionTypeBaseData.COMMENTS;
           break;
         case "COMMENTS_SEARCH":
-          obj = this._conditionTypeBaseData.COMMENTS_SEARCH;
+          value = this._conditionTypeBaseData.COMMENTS_SEARCH;
           break;
         case "CONDTYPE":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.CONDTYPE;
+          value = this._conditionTypeBaseData.CONDTYPE;
           break;
         case "DESCRIPT":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.DESCRIPT;
+          value = this._conditionTypeBaseData.DESCRIPT;
           break;
         case "DPDESC":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.DPDESC;
+          value = this._conditionTypeBaseData.DPDESC;
           break;
         case "EFFDATE":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.EFFDATE;
+          value = this._conditionTypeBaseData.EFFDATE;
           break;
         case "EXPDATE":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.EXPDATE;
+          value = this._conditionTypeBaseData.EXPDATE;
           break;
         case "INTERNALONLYFLAG":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.INTERNALONLYFLAG;
+          value = this._conditionTypeBaseData.INTERNALONLYFLAG;
           break;
         case "MODBY":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.MODBY;
+          value = this._conditionTypeBaseData.MODBY;
           break;
         case "MODDTTM":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.MODDTTM;
+          value = this._conditionTypeBaseData.MODDTTM;
           break;
         case "PRECHECK":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.PRECHECK;
+          value = this._conditionTypeBaseData.PRECHECK;
           break;
         case "SUPREQD":
           if (this.CanAutoLoad(name))
             this.LoadByKey();
-          obj = this._conditionTypeBaseData.SUPREQD;
+          value = this._conditionTypeBaseData.SUPREQD;
           break;
         default:
-          obj = base.GetDataValue(name);
+          value = base.GetDataValue(name);
           break;
       }
-      return obj;
+      return value;
     }
 
     /// <summary>

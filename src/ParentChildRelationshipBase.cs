@@ -44,24 +44,24 @@ namespace Welririx.CDR.Use
         protected override Result CheckAllRequired()
         {
             Result result = Result.Success;
-            Result result2 = Result.Success;
+            Result childResult = Result.Success;
             result = base.CheckAllRequired();
             if (this.ChildApplication != null)
             {
-                result2 = this.ChildApplication.CheckRequiredIDs();
+                childResult = this.ChildApplication.CheckRequiredIDs();
             }
-            if ((this.ChildApplication.IsNullRec || this.IsNull("CHILDKEY")) || !result2.IsSuccess)
+            if ((this.ChildApplication.IsNullRec || this.IsNull("CHILDKEY")) || !childResult.IsSuccess)
             {
-                result = result.Add(result2);
+                result = result.Add(childResult);
                 result = result.Add(new Result(4209000L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorRequired", new string[] { "ChildApplication", "ParentChildRelationship" })));
             }
             if (this.ParentApplication != null)
             {
-                result2 = this.ParentApplication.CheckRequiredIDs();
+                childResult = this.ParentApplication.CheckRequiredIDs();
             }
-            if ((this.ParentApplication.IsNullRec || this.IsNull("PARENTKEY")) || !result2.IsSuccess)
+            if ((this.ParentApplication.IsNullRec || this.IsNull("PARENTKEY")) || !childResult.IsSuccess)
             {
-                result = result.Add(result2);
+                result = result.Add(childResult);
                 result = result.Add(new Result(4209002L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorRequired", new string[] { "ParentApplication", "ParentChildRelationship" })));
             }
             return result;
@@ -128,7 +128,7 @@ namespace Welririx.CDR.Use
 
         public override object GetDataValue(string name)
         {
-            object adby = null;
+            object value = null;
             switch (name.ToUpper())
             {
                 case "ADDBY":
@@ -136,68 +136,68 @@ namespace Welririx.CDR.Use
                     {
                         this.LoadByKey();
                     }
-                    adby = this._parentChildRelationshipBaseData.ADDBY;
+                    value = this._parentChildRelationshipBaseData.ADDBY;
                     break;
                 case "ADDDTTM":
                     if (this.CanAutoLoad(name))
                     {
                         this.LoadByKey();
                     }
-                    adby = this._parentChildRelationshipBaseData.ADDDTTM;
+                    value = this._parentChildRelationshipBaseData.ADDDTTM;
                     break;
                 case "APUSEPARENTCHILDKEY":
-                    adby = this._parentChildRelationshipBaseData.APUSEPARENTCHILDKEY;
+                    value = this._parentChildRelationshipBaseData.APUSEPARENTCHILDKEY;
                     break;
                 case "CAPACITY":
                     if (this.CanAutoLoad(name))
                     {
                         this.LoadByKey();
                     }
-                    adby = this._parentChildRelationshipBaseData.CAPACITY;
+                    value = this._parentChildRelationshipBaseData.CAPACITY;
                     break;
                 case "CHILDKEY":
                     if (this.CanAutoLoad(name))
                     {
                         this.LoadByKey();
                     }
-                    adby = this._parentChildRelationshipBaseData.CHILDKEY;
+                    value = this._parentChildRelationshipBaseData.CHILDKEY;
                     break;
                 case "COMMENTS":
                     if (this.CanAutoLoad(name))
                     {
                         this.LoadByKey();
                     }
-                    adby = this._parentChildRelationshipBaseData.COMMENTS;
+                    value = this._parentChildRelationshipBaseData.COMMENTS;
                     break;
                 case "COMMENTS_SEARCH":
-                    adby = this._parentChildRelationshipBaseData.COMMENTS_SEARCH;
+                    value = this._parentChildRelationshipBaseData.COMMENTS_SEARCH;
                     break;
                 case "MODBY":
                     if (this.CanAutoLoad(name))
                     {
                         this.LoadByKey();
                     }
-                    adby = this._parentChildRelationshipBaseData.MODBY;
+                    value = this._parentChildRelationshipBaseData.MODBY;
                     break;
                 case "MODDTTM":
                     if (this.CanAutoLoad(name))
                     {
                         this.LoadByKey();
                     }
-                    adby = this._parentChildRelationshipBaseData.MODDTTM;
+                    value = this._parentChildRelationshipBaseData.MODDTTM;
                     break;
                 case "PARENTKEY":
                     if (this.CanAutoLoad(name))
                     {
                         this.LoadByKey();
                     }
-                    adby = this._parentChildRelationshipBaseData.PARENTKEY;
+                    value = this._parentChildRelationshipBaseData.PARENTKEY;
                     break;
                 default:
-                    adby = base.GetDataValue(name);
+                    value = base.GetDataValue(name);
                     break;
             }
-            return adby;
+            return value;
         }
 
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
@@ -747,7 +747,7 @@ namespace Welririx.CDR.Use
             }
             set
             {
-                bool flag = false;
+                bool changed = false;
                 if (base.CanAutoLoad("CAPACITY"))
                 {
                     this.LoadByKey();
@@ -755,7 +755,7 @@ namespace Welririx.CDR.Use
                 if ((((value == null) && (this._parentChildRelationshipBaseData.CAPACITY != NullDefault.StringDefault)) || ((value != null) && (this._parentChildRelationshipBaseData.CAPACITY != ((IComponentCode) value).Code))))
                 {
                     this._parentChildRelationshipBaseData.SetDirty("CAPACITY");
-                    flag = true;
+                    changed = true;
                 }
                 if ((value == null) || (((IComponentCode) value).Code == ""))
                 {
@@ -768,7 +768,7 @@ namespace Welririx.CDR.Use
                     this._parentChildRelationshipBaseData.CAPACITY = ((IComponentCode) value).Code;
                 }
                 this._parentChildRelationshipBaseData.SetNotNull("CAPACITY");
-                if (flag)
+                if (changed)
                 {
                     base.InternalOnPropertyChanged("CAPACITY", this._parentChildRelationshipBaseData.CAPACITY);
                 }
@@ -804,7 +804,7 @@ namespace Welririx.CDR.Use
             }
             set
             {
-                bool flag = false;
+                bool changed = false;
                 if (base.CanAutoLoad("CHILDKEY"))
                 {
                     this.LoadByKey();
@@ -812,7 +812,7 @@ namespace Welririx.CDR.Use
                 if ((((value == null) && (this._parentChildRelationshipBaseData.CHILDKEY != NullDefault.IntDefault)) || ((value != null) && (this._parentChildRelationshipBaseData.CHILDKEY != ((IUseApplicationBase) value).UseApplicationKey))))
                 {
                     this._parentChildRelationshipBaseData.SetDirty("CHILDKEY");
-                    flag = true;
+                    changed = true;
                     base.IsValid = false;
                     if (Component.IsEmptyValue(value))
                     {
@@ -830,7 +830,7 @@ namespace Welririx.CDR.Use
                     this._parentChildRelationshipBaseData.CHILDKEY = ((IUseApplicationBase) value).UseApplicationKey;
                 }
                 this._parentChildRelationshipBaseData.SetNotNull("CHILDKEY");
-                if (flag)
+                if (changed)
                 {
                     base.InternalOnPropertyChanged("CHILDKEY", this._parentChildRelationshipBaseData.CHILDKEY);
                 }
@@ -853,11 +853,11 @@ namespace Welririx.CDR.Use
                 {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._parentChildRelationshipBaseData.COMMENTS != value))
                 {
                     this._parentChildRelationshipBaseData.SetDirty("COMMENTS");
-                    flag = true;
+                    changed = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -869,7 +869,7 @@ namespace Welririx.CDR.Use
                     this._parentChildRelationshipBaseData.SetNotNull("COMMENTS");
                     this._parentChildRelationshipBaseData.COMMENTS = value;
                 }
-                if (flag)
+                if (changed)
                 {
                     base.InternalOnPropertyChanged("COMMENTS", this._parentChildRelationshipBaseData.COMMENTS);
                 }
@@ -905,7 +905,7 @@ namespace Welririx.CDR.Use
             }
             set
             {
-                bool flag = false;
+                bool changed = false;
                 if (base.CanAutoLoad("PARENTKEY"))
                 {
                     this.LoadByKey();
@@ -913,7 +913,7 @@ namespace Welririx.CDR.Use
                 if ((((value == null) && (this._parentChildRelationshipBaseData.PARENTKEY != NullDefault.IntDefault)) || ((value != null) && (this._parentChildRelationshipBaseData.PARENTKEY != ((IUseApplicationBase) value).UseApplicationKey))))
                 {
                     this._parentChildRelationshipBaseData.SetDirty("PARENTKEY");
-                    flag = true;
+                    changed = true;
                     base.IsValid = false;
                     if (Component.IsEmptyValue(value))
                     {
@@ -931,7 +931,7 @@ namespace Welririx.CDR.Use
                     this._parentChildRelationshipBaseData.PARENTKEY = ((IUseApplicationBase) value).UseApplicationKey;
                 }
                 this._parentChildRelationshipBaseData.SetNotNull("PARENTKEY");
-                if (flag)
+                if (changed)
                 {
                     base.InternalOnPropertyChanged("PARENTKEY", this._parentChildRelationshipBaseData.PARENTKEY);
                 }
@@ -946,15 +946,15 @@ namespace Welririx.CDR.Use
             }
             set
             {
-                bool nonExistent = false;
-                bool flag2 = false;
+                bool notifyParent = false;
+                bool changed = false;
                 if ((this._parentChildRelationshipBaseData.APUSEPARENTCHILDKEY != value))
                 {
                     this._parentChildRelationshipBaseData.SetDirty("APUSEPARENTCHILDKEY");
-                    flag2 = true;
+                    changed = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    nonExistent = true;
+                    notifyParent = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -966,11 +966,11 @@ namespace Welririx.CDR.Use
                     this._parentChildRelationshipBaseData.SetNotNull("APUSEPARENTCHILDKEY");
                     this._parentChildRelationshipBaseData.APUSEPARENTCHILDKEY = value;
                 }
-                if (nonExistent)
+                if (notifyParent)
                 {
                     base.NotifyParent();
                 }
-                if (flag2)
+                if (changed)
                 {
                     base.InternalOnPropertyChanged("APUSEPARENTCHILDKEY", this._parentChildRelationshipBaseData.APUSEPARENTCHILDKEY);
                 }
@@ -1028,41 +1028,41 @@ namespace Welririx.CDR.Use
 
             public override int GetColumnIndex(string name)
             {
-                int num = -1;
+                int index = -1;
                 switch (name.ToUpper())
                 {
                     case "ADDBY":
-                        num = 0;
+                        index = 0;
                         break;
                     case "ADDDTTM":
-                        num = 1;
+                        index = 1;
                         break;
                     case "APUSEPARENTCHILDKEY":
-                        num = 2;
+                        index = 2;
                         break;
                     case "CAPACITY":
-                        num = 3;
+                        index = 3;
                         break;
                     case "CHILDKEY":
-                        num = 4;
+                        index = 4;
                         break;
                     case "COMMENTS":
-                        num = 5;
+                        index = 5;
                         break;
                     case "COMMENTS_SEARCH":
-                        num = 6;
+                        index = 6;
                         break;
                     case "MODBY":
-                        num = 7;
+                        index = 7;
                         break;
                     case "MODDTTM":
-                        num = 8;
+                        index = 8;
                         break;
                     case "PARENTKEY":
-                        num = 9;
+                        index = 9;
                         break;
                 }
-                return num;
+                return index;
             }
         }
     }

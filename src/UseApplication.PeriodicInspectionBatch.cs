@@ -531,14 +531,14 @@ namespace Welririx.CDR.Use
                             // failing invoke leaves result failed and ends the loop.
                             if (InspRecord.InspectionType.AddOnConditionFormula.HandlerKey > 1)
                             {
-                                bool result2 = false;
+                                bool resultAddOn = false;
                                 object retVal;
                                 result = ServerApplication.InvokeSpecificEvent(InspRecord.InspectionType.AddOnConditionFormula.HandlerKey, InspSched.UserInfo, out retVal, new object[] { InspRecord.UseApplication });
                                 if (result.IsSuccess && retVal != null && retVal.GetType() == typeof(bool))
                                 {
-                                    result2 = (bool)retVal;
+                                    resultAddOn = (bool)retVal;
                                 }
-                                if (result2 == true)
+                                if (resultAddOn == true)
                                 {
                                     result = InspRecord.Add();
                                 }

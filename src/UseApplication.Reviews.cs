@@ -26,7 +26,7 @@ namespace Welririx.CDR.Use
 		/// </summary>
 		public int CheckInspectionStatus( bool bShowAll, string StatusCheckKey, string sInspectionResult, string sInspectionType,ref DataTable dtStatus)
 		{
-			int num=0;
+			int matchCount=0;
 			Result result = Result.Success;
 			string status= "Inspection";
 			string detail="";
@@ -88,7 +88,7 @@ namespace Welririx.CDR.Use
 						// of other types never add to the return value.
 						if(bInspectionType==true && bInspection != false && bInspectionRelevant!=false)
 						{
-							num= num+1;
+							matchCount= matchCount+1;
 
 							// StatusCheckKey and the inspection key are put into the filter string
 							// as they stand, so a single quote in either one breaks the Select
@@ -129,7 +129,7 @@ namespace Welririx.CDR.Use
 				}
 			}
 
-			return num;
+			return matchCount;
 		}
 
 
@@ -141,7 +141,7 @@ namespace Welririx.CDR.Use
 		/// </summary>
 		public int CheckInspectionStatus( string sInspectionResult, string sInspectionType,bool bCheckRelevantOnly)
 		{
-			int num=0;
+			int matchCount=0;
 			Result result = Result.Success;
 
 			if(Inspections!=null)
@@ -157,13 +157,13 @@ namespace Welririx.CDR.Use
 						{
 							if(sInspectionType.Length==0 || sInspectionType.CompareTo(" ")==0)
 							{
-								num= num+1;
+								matchCount= matchCount+1;
 							}
 							else
 							{
 								if(sInspectionType.Length>0 && sInspectionType.CompareTo(" ")!=0 && sInspectionType.ToUpper()==item.InspectionType.Code.ToUpper())
 								{
-									num= num+1;
+									matchCount= matchCount+1;
 								}
 							}
 						}
@@ -171,7 +171,7 @@ namespace Welririx.CDR.Use
 				}
 			}
 
-			return num;
+			return matchCount;
 		}
 
 
@@ -244,9 +244,9 @@ namespace Welririx.CDR.Use
 		public Result DeleteParentChildRelationships ()
 		{
 			Result result = Result.Success;
-			foreach (IParentChildRelationship item2 in this.ChildrenRelationships)
+			foreach (IParentChildRelationship childLink in this.ChildrenRelationships)
 			{
-				if (item2.Delete().HasFailed)
+				if (childLink.Delete().HasFailed)
 				{
 					result += result.Add(4209997L, ResultSeverity.Error, "An error occurred during Child USEPARENTCHILD delete");
 					break;
@@ -254,9 +254,9 @@ namespace Welririx.CDR.Use
 			}
 			if (result.IsSuccess)
 			{
-				foreach (IParentChildRelationship item3 in this.ParentRelationships)
+				foreach (IParentChildRelationship parentLink in this.ParentRelationships)
 				{
-					if (item3.Delete().HasFailed)
+					if (parentLink.Delete().HasFailed)
 					{
 						result += result.Add(4209997L, ResultSeverity.Error, "An error occurred during Parent USEPARENTCHILD delete");
 						break;
@@ -270,9 +270,9 @@ namespace Welririx.CDR.Use
 		public Result DeleteRequiredLicenses ()
 		{
 			Result result = Result.Success;
-			foreach (IRequiredLicense item2 in this.RequiredLicenses)
+			foreach (IRequiredLicense requiredLicense in this.RequiredLicenses)
 			{
-				if (item2.Delete().HasFailed)
+				if (requiredLicense.Delete().HasFailed)
 				{
 					result = result.Add(4204999L, ResultSeverity.Error, "An error occurred during USELICREQ delete");
 					break;
@@ -689,18 +689,18 @@ namespace Welririx.CDR.Use
 									aReview.IsRelevantReview = true;
 									aReview.IsReviewStarted = false;
 									aReview.Department = type.Department;
-									IEmployee about = null;
-									result = this.GetAssignedReviewer(aReview, out about);
-									if (result.IsSuccess && (about != null))
+									IEmployee reviewer = null;
+									result = this.GetAssignedReviewer(aReview, out reviewer);
+									if (result.IsSuccess && (reviewer != null))
 									{
-										aReview.AssignedTo = about;
+										aReview.AssignedTo = reviewer;
 										aReview.IsAssigned = true;
 									}
-									int num = 0;
+									int reviewTypeNumber = 0;
 									// The number is taken before the older reviews are demoted, so
 									// it continues the sequence for the type.
-									result = this.GetNextReviewTypeNumber(aReview.ReviewType.ReviewTypeKey, out num);
-									aReview.ReviewTypeNumber = num;
+									result = this.GetNextReviewTypeNumber(aReview.ReviewType.ReviewTypeKey, out reviewTypeNumber);
+									aReview.ReviewTypeNumber = reviewTypeNumber;
 									if (result.IsSuccess)
 									{
 										foreach (IReview review4 in base.Reviews)
@@ -762,16 +762,16 @@ namespace Welririx.CDR.Use
 						aReview.IsRelevantReview = true;
 						aReview.IsReviewStarted = false;
 						aReview.Department = type.Department;
-						IEmployee about = null;
-						success = this.GetAssignedReviewer(aReview, out about);
-						if (success.IsSuccess && (about != null))
+						IEmployee reviewer = null;
+						success = this.GetAssignedReviewer(aReview, out reviewer);
+						if (success.IsSuccess && (reviewer != null))
 						{
-							aReview.AssignedTo = about;
+							aReview.AssignedTo = reviewer;
 							aReview.IsAssigned = true;
 						}
-						int num = 0;
-						success = this.GetNextReviewTypeNumber(aReview.ReviewType.ReviewTypeKey, out num);
-						aReview.ReviewTypeNumber = num;
+						int reviewTypeNumber = 0;
+						success = this.GetNextReviewTypeNumber(aReview.ReviewType.ReviewTypeKey, out reviewTypeNumber);
+						aReview.ReviewTypeNumber = reviewTypeNumber;
 						if (success.IsSuccess)
 						{
 							foreach (IReview review2 in base.Reviews)

@@ -80,13 +80,13 @@ namespace Welririx.CDR.Use
         }
         #region User Code
         #endregion
-        bool flag = false;
+        bool changed = false;
         // The dirty mark and change event depend on comparing against the value held before this
         // set; an equal value raises no event.
         if ( _valuationDetailBaseData.APUSEVLTNKEY != value )
         {
           _valuationDetailBaseData.SetDirty( "APUSEVLTNKEY" );
-          flag = true;
+          changed = true;
         }
         // An empty value is stored as the int null default with the null flag set, so a later read
         // returns that default rather than the input.
@@ -100,7 +100,7 @@ namespace Welririx.CDR.Use
           _valuationDetailBaseData.SetNotNull( "APUSEVLTNKEY" );
           _valuationDetailBaseData.APUSEVLTNKEY = value;
         }
-        if ( flag )
+        if ( changed )
         {
           InternalOnPropertyChanged( "APUSEVLTNKEY", _valuationDetailBaseData.APUSEVLTNKEY );
         }
@@ -119,17 +119,17 @@ namespace Welririx.CDR.Use
       {
         #region User Code
         #endregion
-        bool flag = false;
-        bool flag2 = false;
+        bool notifyParent = false;
+        bool changed = false;
         // A changed detail key invalidates the loaded state, so the data is treated as not loaded
         // and not validated until it is loaded again.
         if ( _valuationDetailBaseData.APUSEVLTNDTLKEY != value )
         {
           _valuationDetailBaseData.SetDirty( "APUSEVLTNDTLKEY" );
-          flag2 = true;
+          changed = true;
           base.IsValid = false;
           base.IsLoaded = false;
-          flag = true;
+          notifyParent = true;
         }
         if ( Component.IsEmptyValue( value ) == true )
         {
@@ -141,12 +141,12 @@ namespace Welririx.CDR.Use
           _valuationDetailBaseData.SetNotNull( "APUSEVLTNDTLKEY" );
           _valuationDetailBaseData.APUSEVLTNDTLKEY = value;
         }
-        if ( flag )
+        if ( notifyParent )
         {
           // The parent is notified only when the key actually changed.
           NotifyParent();
         }
-        if ( flag2 )
+        if ( changed )
         {
           InternalOnPropertyChanged( "APUSEVLTNDTLKEY", _valuationDetailBaseData.APUSEVLTNDTLKEY );
         }
@@ -167,14 +167,14 @@ namespace Welririx.CDR.Use
 
     public override object GetDataValue( string name )
     {
-      object obj2 = null;
+      object value = null;
       #region User Code
       #endregion
       // Names are matched upper-cased, so lookups ignore case; unknown names go to the base class.
       switch ( name.ToUpper() )
       {
         case "APUSEVLTNDTLKEY":
-          obj2 = _valuationDetailBaseData.APUSEVLTNDTLKEY;
+          value = _valuationDetailBaseData.APUSEVLTNDTLKEY;
           #region User Code
           #endregion
           break;
@@ -183,15 +183,15 @@ namespace Welririx.CDR.Use
           {
             LoadByKey();
           }
-          obj2 = _valuationDetailBaseData.APUSEVLTNKEY;
+          value = _valuationDetailBaseData.APUSEVLTNKEY;
           #region User Code
           #endregion
           break;
         default:
-          obj2 = base.GetDataValue( name );
+          value = base.GetDataValue( name );
           break;
       }
-      return obj2;
+      return value;
     }
 
     public static Result GetSchemaTable( out SchemaTable oTable )
