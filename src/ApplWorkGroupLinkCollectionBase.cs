@@ -102,7 +102,7 @@ protected override string   ChildMoniker {
 						return _applWorkGroupLinkBaseData.APPLWORKGROUPLINKKEY;
 				}
 				set {
-						bool bLoaded = false;
+						bool bNotifyParent = false;
 					bool bDirty = false;
 					if (_applWorkGroupLinkBaseData.APPLWORKGROUPLINKKEY != value)
 					{
@@ -111,7 +111,7 @@ protected override string   ChildMoniker {
 					// Invalidate the Entity
 					IsValid = false;
 					IsLoaded = false;
-					bLoaded = true;
+					bNotifyParent = true;
 
 				}
 				if (Component.IsEmptyValue(value)) {
@@ -122,7 +122,7 @@ protected override string   ChildMoniker {
 					_applWorkGroupLinkBaseData.APPLWORKGROUPLINKKEY = value;
 				}
 				// The parent collection is told only when the key actually changed.
-				if (bLoaded) {
+				if (bNotifyParent) {
 					NotifyParent();
 				}
 				if (bDirty) {

@@ -199,11 +199,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if ((value == null && _associatedPropertyBaseData.ADDRKEY != NullDefault.IntDefault) || (value != null && _associatedPropertyBaseData.ADDRKEY != value.AddressKey))
                 {
                     _associatedPropertyBaseData.SetDirty("ADDRKEY");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (value == null || value.AddressKey == 0)
                 {
@@ -219,7 +219,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.ADDRKEY = value.AddressKey;
                 }
                 _associatedPropertyBaseData.SetNotNull("ADDRKEY");
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("ADDRKEY", _associatedPropertyBaseData.ADDRKEY);
                 }
@@ -276,11 +276,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if ((value == null && _associatedPropertyBaseData.COMPKEY != NullDefault.IntDefault) || (value != null && _associatedPropertyBaseData.COMPKEY != ((Welririx.AssetManagement.IAssetBase)value).AssetKey))
                 {
                     _associatedPropertyBaseData.SetDirty("COMPKEY");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (value == null || (((Welririx.AssetManagement.IAssetBase)value)).AssetKey == 0)
                 {
@@ -296,7 +296,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.COMPKEY = ((Welririx.AssetManagement.IAssetBase)value).AssetKey;
                 }
                 _associatedPropertyBaseData.SetNotNull("COMPKEY");
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("COMPKEY", _associatedPropertyBaseData.COMPKEY);
                 }
@@ -318,11 +318,11 @@ namespace Welririx.CDR.Use
             set
             {
                 bool bNotifyParent = false;
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if (_associatedPropertyBaseData.APUSEASSOCPROPKEY != value)
                 {
                     _associatedPropertyBaseData.SetDirty("APUSEASSOCPROPKEY");
-                    bIsPropListener = true;
+                    bChanged = true;
                     IsValid = false;
 					IsLoaded = false;
 											bNotifyParent = true;
@@ -341,7 +341,7 @@ namespace Welririx.CDR.Use
                 {
                     NotifyParent();
                 }
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("APUSEASSOCPROPKEY", _associatedPropertyBaseData.APUSEASSOCPROPKEY);
                 }
@@ -398,11 +398,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if ((value == null && _associatedPropertyBaseData.BLDGFLOOR != NullDefault.IntDefault) || (value != null && _associatedPropertyBaseData.BLDGFLOOR != ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey))
                 {
                     _associatedPropertyBaseData.SetDirty("BLDGFLOOR");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (value == null || (((Welririx.AssetManagement.Building.IBuildingFloorBase)value)).FloorDetailKey == 0)
                 {
@@ -418,7 +418,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.BLDGFLOOR = ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey;
                 }
                 _associatedPropertyBaseData.SetNotNull("BLDGFLOOR");
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("BLDGFLOOR", _associatedPropertyBaseData.BLDGFLOOR);
                 }
@@ -475,11 +475,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if ((value == null && _associatedPropertyBaseData.BLDGROOM != NullDefault.IntDefault) || (value != null && _associatedPropertyBaseData.BLDGROOM != ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey))
                 {
                     _associatedPropertyBaseData.SetDirty("BLDGROOM");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (value == null || (((Welririx.AssetManagement.Building.IBuildingRoomBase)value)).RoomDetailKey == 0)
                 {
@@ -495,7 +495,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.BLDGROOM = ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey;
                 }
                 _associatedPropertyBaseData.SetNotNull("BLDGROOM");
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("BLDGROOM", _associatedPropertyBaseData.BLDGROOM);
                 }
@@ -532,11 +532,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if (_associatedPropertyBaseData.COMMENTS != value)
                 {
                     _associatedPropertyBaseData.SetDirty("COMMENTS");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -548,7 +548,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("COMMENTS");
                     _associatedPropertyBaseData.COMMENTS = value;
                 }
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("COMMENTS", _associatedPropertyBaseData.COMMENTS);
                 }
@@ -579,11 +579,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if (_associatedPropertyBaseData.ENDDTTM != value)
                 {
                     _associatedPropertyBaseData.SetDirty("ENDDTTM");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -595,7 +595,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("ENDDTTM");
                     _associatedPropertyBaseData.ENDDTTM = value;
                 }
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("ENDDTTM", _associatedPropertyBaseData.ENDDTTM);
                 }
@@ -632,11 +632,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if (_associatedPropertyBaseData.LINKEDLOCFLAG != (Convert.ToBoolean(value) ? "Y" : "N"))
                 {
                     _associatedPropertyBaseData.SetDirty("LINKEDLOCFLAG");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -648,7 +648,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("LINKEDLOCFLAG");
                     _associatedPropertyBaseData.LINKEDLOCFLAG = Convert.ToBoolean(value) ? "Y" : "N";
                 }
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("LINKEDLOCFLAG", _associatedPropertyBaseData.LINKEDLOCFLAG);
                 }
@@ -685,11 +685,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if (_associatedPropertyBaseData.LINEARFROMFT != value)
                 {
                     _associatedPropertyBaseData.SetDirty("LINEARFROMFT");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -701,7 +701,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("LINEARFROMFT");
                     _associatedPropertyBaseData.LINEARFROMFT = value;
                 }
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("LINEARFROMFT", _associatedPropertyBaseData.LINEARFROMFT);
                 }
@@ -738,11 +738,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if (_associatedPropertyBaseData.LINEARFROMM != value)
                 {
                     _associatedPropertyBaseData.SetDirty("LINEARFROMM");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -754,7 +754,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("LINEARFROMM");
                     _associatedPropertyBaseData.LINEARFROMM = value;
                 }
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("LINEARFROMM", _associatedPropertyBaseData.LINEARFROMM);
                 }
@@ -791,11 +791,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if (_associatedPropertyBaseData.LINEARTOFT != value)
                 {
                     _associatedPropertyBaseData.SetDirty("LINEARTOFT");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -807,7 +807,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("LINEARTOFT");
                     _associatedPropertyBaseData.LINEARTOFT = value;
                 }
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("LINEARTOFT", _associatedPropertyBaseData.LINEARTOFT);
                 }
@@ -844,11 +844,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if (_associatedPropertyBaseData.LINEARTOM != value)
                 {
                     _associatedPropertyBaseData.SetDirty("LINEARTOM");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -860,7 +860,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("LINEARTOM");
                     _associatedPropertyBaseData.LINEARTOM = value;
                 }
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("LINEARTOM", _associatedPropertyBaseData.LINEARTOM);
                 }
@@ -917,11 +917,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if ((value == null && _associatedPropertyBaseData.PRCLKEY != NullDefault.IntDefault) || (value != null && _associatedPropertyBaseData.PRCLKEY != ((Welririx.Property.IParcelBase)value).ParcelKey))
                 {
                     _associatedPropertyBaseData.SetDirty("PRCLKEY");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (value == null || (((Welririx.Property.IParcelBase)value)).ParcelKey == 0)
                 {
@@ -937,7 +937,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.PRCLKEY = ((Welririx.Property.IParcelBase)value).ParcelKey;
                 }
                 _associatedPropertyBaseData.SetNotNull("PRCLKEY");
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("PRCLKEY", _associatedPropertyBaseData.PRCLKEY);
                 }
@@ -994,11 +994,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if ((value == null && _associatedPropertyBaseData.PROPKEY != NullDefault.IntDefault) || (value != null && _associatedPropertyBaseData.PROPKEY != ((Welririx.Property.IPropertyInformationBase)value).PropertyKey))
                 {
                     _associatedPropertyBaseData.SetDirty("PROPKEY");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (value == null || (((Welririx.Property.IPropertyInformationBase)value)).PropertyKey == 0)
                 {
@@ -1014,7 +1014,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.PROPKEY = ((Welririx.Property.IPropertyInformationBase)value).PropertyKey;
                 }
                 _associatedPropertyBaseData.SetNotNull("PROPKEY");
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("PROPKEY", _associatedPropertyBaseData.PROPKEY);
                 }
@@ -1071,11 +1071,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if ((value == null && _associatedPropertyBaseData.GROUPKEY != NullDefault.IntDefault) || (value != null && _associatedPropertyBaseData.GROUPKEY != ((Welririx.Property.IPropertyGroupBase)value).GroupKey))
                 {
                     _associatedPropertyBaseData.SetDirty("GROUPKEY");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (value == null || (((Welririx.Property.IPropertyGroupBase)value)).GroupKey == 0)
                 {
@@ -1091,7 +1091,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.GROUPKEY = ((Welririx.Property.IPropertyGroupBase)value).GroupKey;
                 }
                 _associatedPropertyBaseData.SetNotNull("GROUPKEY");
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("GROUPKEY", _associatedPropertyBaseData.GROUPKEY);
                 }
@@ -1148,11 +1148,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if ((value == null && _associatedPropertyBaseData.PROPOCCUPKEY != NullDefault.IntDefault) || (value != null && _associatedPropertyBaseData.PROPOCCUPKEY != ((Welririx.Property.IPropertyOccupancyBase)value).PropertyOccupancyKey))
                 {
                     _associatedPropertyBaseData.SetDirty("PROPOCCUPKEY");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (value == null || (((Welririx.Property.IPropertyOccupancyBase)value)).PropertyOccupancyKey == 0)
                 {
@@ -1168,7 +1168,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.PROPOCCUPKEY = ((Welririx.Property.IPropertyOccupancyBase)value).PropertyOccupancyKey;
                 }
                 _associatedPropertyBaseData.SetNotNull("PROPOCCUPKEY");
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("PROPOCCUPKEY", _associatedPropertyBaseData.PROPOCCUPKEY);
                 }
@@ -1225,11 +1225,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if ((value == null && _associatedPropertyBaseData.SITERELATIONSHIP != NullDefault.StringDefault) || (value != null && _associatedPropertyBaseData.SITERELATIONSHIP != ((Welririx.Core.Business.IComponentCode)value).Code))
                 {
                     _associatedPropertyBaseData.SetDirty("SITERELATIONSHIP");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (value == null || (((Welririx.Core.Business.IComponentCode)value)).Code == "")
                 {
@@ -1245,7 +1245,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SITERELATIONSHIP = ((Welririx.Core.Business.IComponentCode)value).Code;
                 }
                 _associatedPropertyBaseData.SetNotNull("SITERELATIONSHIP");
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("SITERELATIONSHIP", _associatedPropertyBaseData.SITERELATIONSHIP);
                 }
@@ -1302,11 +1302,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if ((value == null && _associatedPropertyBaseData.SITESTATUS != NullDefault.StringDefault) || (value != null && _associatedPropertyBaseData.SITESTATUS != ((Welririx.Core.Business.IComponentCode)value).Code))
                 {
                     _associatedPropertyBaseData.SetDirty("SITESTATUS");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (value == null || (((Welririx.Core.Business.IComponentCode)value)).Code == "")
                 {
@@ -1322,7 +1322,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SITESTATUS = ((Welririx.Core.Business.IComponentCode)value).Code;
                 }
                 _associatedPropertyBaseData.SetNotNull("SITESTATUS");
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("SITESTATUS", _associatedPropertyBaseData.SITESTATUS);
                 }
@@ -1353,11 +1353,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if (_associatedPropertyBaseData.STARTDTTM != value)
                 {
                     _associatedPropertyBaseData.SetDirty("STARTDTTM");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -1369,7 +1369,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("STARTDTTM");
                     _associatedPropertyBaseData.STARTDTTM = value;
                 }
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("STARTDTTM", _associatedPropertyBaseData.STARTDTTM);
                 }
@@ -1401,7 +1401,7 @@ namespace Welririx.CDR.Use
             }
             set
             {
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 //Load on demand
                 if (CanAutoLoad("TYPE"))
                 {
@@ -1412,7 +1412,7 @@ namespace Welririx.CDR.Use
                 if (_associatedPropertyBaseData.TYPE != ntype_int)
                 {
                     _associatedPropertyBaseData.SetDirty("TYPE");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (value == (Welririx.CDR.ApplicationSiteOption)0)
                 {
@@ -1424,7 +1424,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("TYPE");
                     _associatedPropertyBaseData.TYPE = ntype_int;
                 }
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("TYPE", _associatedPropertyBaseData.TYPE);
                 }
@@ -1481,11 +1481,11 @@ namespace Welririx.CDR.Use
                 {
                     LoadByKey();
                 }
-                bool bIsPropListener = false;
+                bool bChanged = false;
                 if ((value == null && _associatedPropertyBaseData.APUSEKEY != NullDefault.IntDefault) || (value != null && _associatedPropertyBaseData.APUSEKEY != ((Welririx.CDR.Use.IUseApplicationBase)value).UseApplicationKey))
                 {
                     _associatedPropertyBaseData.SetDirty("APUSEKEY");
-                    bIsPropListener = true;
+                    bChanged = true;
                 }
                 if (value == null || (((Welririx.CDR.Use.IUseApplicationBase)value)).UseApplicationKey == 0)
                 {
@@ -1501,7 +1501,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.APUSEKEY = ((Welririx.CDR.Use.IUseApplicationBase)value).UseApplicationKey;
                 }
                 _associatedPropertyBaseData.SetNotNull("APUSEKEY");
-                if (bIsPropListener)
+                if (bChanged)
                 {
                     InternalOnPropertyChanged("APUSEKEY", _associatedPropertyBaseData.APUSEKEY);
                 }

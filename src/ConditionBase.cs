@@ -1100,69 +1100,69 @@ namespace Welririx.CDR.Use
             Welririx.Core.Result oResult = Welririx.Core.Result.Success; 
             if (!oFKRelationships.ContainsKey("FK_USECOND_APPLDBY1")) 
             { 
-                Welririx.Core.Data.CRelation attrib = new Welririx.Core.Data.CRelation(); 
-                attrib.Name = "FK_USECOND_APPLDBY"; 
-                attrib.FromProdFamAndTable = "CDR.Use.USECOND"; 
-                attrib.FromKey = "APPLDBY"; 
-                attrib.ToProdFamAndTable = "Resources.EMPLOYEE"; 
-                attrib.ToKey = "EMPID"; 
-                attrib.CommonID = "Conditions"; 
-                oFKRelationships.Add("FK_USECOND_APPLDBY1", attrib); 
+                Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation(); 
+                relation.Name = "FK_USECOND_APPLDBY"; 
+                relation.FromProdFamAndTable = "CDR.Use.USECOND"; 
+                relation.FromKey = "APPLDBY"; 
+                relation.ToProdFamAndTable = "Resources.EMPLOYEE"; 
+                relation.ToKey = "EMPID"; 
+                relation.CommonID = "Conditions"; 
+                oFKRelationships.Add("FK_USECOND_APPLDBY1", relation); 
             } 
             if (!oFKRelationships.ContainsKey("FK_USECOND_APRV1")) 
             { 
-                Welririx.Core.Data.CRelation attrib = new Welririx.Core.Data.CRelation(); 
-                attrib.Name = "FK_USECOND_APRV"; 
-                attrib.FromProdFamAndTable = "CDR.Use.USECOND"; 
-                attrib.FromKey = "APRV"; 
-                attrib.ToProdFamAndTable = "CDR.Use.USECONDAPPROVAL"; 
-                attrib.ToKey = "CODE"; 
-                attrib.CommonID = "Conditions"; 
-                oFKRelationships.Add("FK_USECOND_APRV1", attrib); 
+                Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation(); 
+                relation.Name = "FK_USECOND_APRV"; 
+                relation.FromProdFamAndTable = "CDR.Use.USECOND"; 
+                relation.FromKey = "APRV"; 
+                relation.ToProdFamAndTable = "CDR.Use.USECONDAPPROVAL"; 
+                relation.ToKey = "CODE"; 
+                relation.CommonID = "Conditions"; 
+                oFKRelationships.Add("FK_USECOND_APRV1", relation); 
             } 
             if (!oFKRelationships.ContainsKey("FK_USECOND_APRVBY1")) 
             { 
-                Welririx.Core.Data.CRelation attrib = new Welririx.Core.Data.CRelation(); 
-                attrib.Name = "FK_USECOND_APRVBY"; 
-                attrib.FromProdFamAndTable = "CDR.Use.USECOND"; 
-                attrib.FromKey = "APRVBY"; 
-                attrib.ToProdFamAndTable = "Resources.EMPLOYEE"; 
-                attrib.ToKey = "EMPID"; 
-                attrib.CommonID = "Conditions"; 
-                oFKRelationships.Add("FK_USECOND_APRVBY1", attrib); 
+                Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation(); 
+                relation.Name = "FK_USECOND_APRVBY"; 
+                relation.FromProdFamAndTable = "CDR.Use.USECOND"; 
+                relation.FromKey = "APRVBY"; 
+                relation.ToProdFamAndTable = "Resources.EMPLOYEE"; 
+                relation.ToKey = "EMPID"; 
+                relation.CommonID = "Conditions"; 
+                oFKRelationships.Add("FK_USECOND_APRVBY1", relation); 
             } 
             if (!oFKRelationships.ContainsKey("FK_USECOND_ASSIGNED1")) 
             { 
-                Welririx.Core.Data.CRelation attrib = new Welririx.Core.Data.CRelation(); 
-                attrib.Name = "FK_USECOND_ASSIGNED"; 
-                attrib.FromProdFamAndTable = "CDR.Use.USECOND"; 
-                attrib.FromKey = "ASSIGNED"; 
-                attrib.ToProdFamAndTable = "Resources.EMPLOYEE"; 
-                attrib.ToKey = "EMPID"; 
-                attrib.CommonID = "Conditions"; 
-                oFKRelationships.Add("FK_USECOND_ASSIGNED1", attrib); 
+                Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation(); 
+                relation.Name = "FK_USECOND_ASSIGNED"; 
+                relation.FromProdFamAndTable = "CDR.Use.USECOND"; 
+                relation.FromKey = "ASSIGNED"; 
+                relation.ToProdFamAndTable = "Resources.EMPLOYEE"; 
+                relation.ToKey = "EMPID"; 
+                relation.CommonID = "Conditions"; 
+                oFKRelationships.Add("FK_USECOND_ASSIGNED1", relation); 
             } 
             if (!oFKRelationships.ContainsKey("FK_USECOND_APUSECONDTYPEKEY1")) 
             { 
-                Welririx.Core.Data.CRelation attrib = new Welririx.Core.Data.CRelation(); 
-                attrib.Name = "FK_USECOND_APUSECONDTYPEKEY"; 
-                attrib.FromProdFamAndTable = "CDR.Use.USECOND"; 
-                attrib.FromKey = "APUSECONDTYPEKEY"; 
-                attrib.ToProdFamAndTable = "CDR.Use.USECONDTYPE"; 
-                attrib.ToKey = "APUSECONDTYPEKEY"; 
-                attrib.CommonID = "Conditions"; 
-                oFKRelationships.Add("FK_USECOND_APUSECONDTYPEKEY1", attrib); 
+                Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation(); 
+                relation.Name = "FK_USECOND_APUSECONDTYPEKEY"; 
+                relation.FromProdFamAndTable = "CDR.Use.USECOND"; 
+                relation.FromKey = "APUSECONDTYPEKEY"; 
+                relation.ToProdFamAndTable = "CDR.Use.USECONDTYPE"; 
+                relation.ToKey = "APUSECONDTYPEKEY"; 
+                relation.CommonID = "Conditions"; 
+                oFKRelationships.Add("FK_USECOND_APUSECONDTYPEKEY1", relation); 
             } 
             if (!oFKRelationships.ContainsKey("FK_USECOND_APUSEKEY1")) 
             { 
-                Welririx.Core.Data.CRelation attrib = new Welririx.Core.Data.CRelation(); 
-                attrib.Name = "FK_USECOND_APUSEKEY"; 
-                attrib.FromProdFamAndTable = "CDR.Use.USECOND"; 
-                attrib.FromKey = "APUSEKEY"; 
-                attrib.ToProdFamAndTable = "CDR.Use.USEAPPL"; 
-                attrib.ToKey = "APUSEKEY"; 
-                attrib.CommonID = "Conditions"; 
-                oFKRelationships.Add("FK_USECOND_APUSEKEY1", attrib); 
+                Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation(); 
+                relation.Name = "FK_USECOND_APUSEKEY"; 
+                relation.FromProdFamAndTable = "CDR.Use.USECOND"; 
+                relation.FromKey = "APUSEKEY"; 
+                relation.ToProdFamAndTable = "CDR.Use.USEAPPL"; 
+                relation.ToKey = "APUSEKEY"; 
+                relation.CommonID = "Conditions"; 
+                oFKRelationships.Add("FK_USECOND_APUSEKEY1", relation); 
             } 
             return oResult; 
         } 

@@ -173,7 +173,7 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
-				bool   bOldValue  = false;
+				bool   bNotifyParent  = false;
 				bool   bPropChanged = false;
 				if (_conditionTypeBaseData.APUSECONDTYPEKEY != value)
 				{
@@ -181,7 +181,7 @@ namespace Welririx.CDR.Use
 					bPropChanged = true;
 					IsValid  = false;
 					IsLoaded = false;
-					bOldValue = true;
+					bNotifyParent = true;
 				}
 				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
@@ -193,7 +193,7 @@ namespace Welririx.CDR.Use
 					_conditionTypeBaseData.SetNotNull("APUSECONDTYPEKEY");
 					_conditionTypeBaseData.APUSECONDTYPEKEY = value;
 				}
-				if (bOldValue)
+				if (bNotifyParent)
 					 NotifyParent();
 				if (bPropChanged)
 					InternalOnPropertyChanged("APUSECONDTYPEKEY", _conditionTypeBaseData.APUSECONDTYPEKEY);

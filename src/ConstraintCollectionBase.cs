@@ -92,11 +92,11 @@ namespace Welririx.CDR.Use
         if (CanAutoLoad("APTYPEKEY"))
           LoadByKey();
 
-        bool bfirecal = false;
+        bool bChanged = false;
         if (!Object.Equals(value, _constraintBaseData.APTYPEKEY))
         {
           _constraintBaseData.SetDirty("APTYPEKEY");
-          bfirecal = true;
+          bChanged = true;
         }
         if (Component.IsEmptyValue(value))
         {
@@ -108,7 +108,7 @@ namespace Welririx.CDR.Use
           _constraintBaseData.SetNotNull("APTYPEKEY");
           _constraintBaseData.APTYPEKEY = value;
         }
-        if (bfirecal)
+        if (bChanged)
           InternalOnPropertyChanged("APTYPEKEY", _constraintBaseData.APTYPEKEY);
       }
     }
@@ -122,7 +122,7 @@ namespace Welririx.CDR.Use
       }
       set
       {
-        bool bfirecal = false;
+        bool bNotifyParent = false;
         bool bSetDirty = false;
         if (!Object.Equals(value, _constraintBaseData.USECONSTRAINTSKEY))
         {
@@ -132,7 +132,7 @@ namespace Welririx.CDR.Use
           this.IsValid = false;
           this.IsLoaded = false;
 
-          bfirecal = true;
+          bNotifyParent = true;
         }
         if (Component.IsEmptyValue(value))
         {
@@ -145,7 +145,7 @@ namespace Welririx.CDR.Use
         _constraintBaseData.USECONSTRAINTSKEY = value;
         }
 
-        if (bfirecal)
+        if (bNotifyParent)
           NotifyParent();
 
         if (bSetDirty)
@@ -176,11 +176,11 @@ namespace Welririx.CDR.Use
         if (CanAutoLoad("MILESTONE"))
           LoadByKey();
 
-        bool bfirecal = false;
+        bool bChanged = false;
         if (!Object.Equals(value, _constraintBaseData.MILESTONE))
         {
           _constraintBaseData.SetDirty("MILESTONE");
-          bfirecal = true;
+          bChanged = true;
         }
         if (Component.IsEmptyValue(value))
         {
@@ -192,7 +192,7 @@ namespace Welririx.CDR.Use
           _constraintBaseData.SetNotNull("MILESTONE");
           _constraintBaseData.MILESTONE = value;
         }
-        if (bfirecal)
+        if (bChanged)
           InternalOnPropertyChanged("MILESTONE", _constraintBaseData.MILESTONE);
       }
     }

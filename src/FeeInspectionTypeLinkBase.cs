@@ -125,7 +125,7 @@ namespace Welririx.CDR.Use
 
             set
             {
-                bool bUnLoad = false;
+                bool bNotifyParent = false;
                 bool bInternalChanged = false;
                 if ((value == null && _feeInspectionTypeLinkBaseData.APUSEFEETYPEKEY != NullDefault.IntDefault) ||
                     (value != null && _feeInspectionTypeLinkBaseData.APUSEFEETYPEKEY != value.FeeTypeKey))
@@ -134,7 +134,7 @@ namespace Welririx.CDR.Use
                     bInternalChanged = true;
                     IsValid = false;
                     IsLoaded = false;
-                    bUnLoad = true;
+                    bNotifyParent = true;
                 }
 
                 if(value == null || value.FeeTypeKey == 0)
@@ -148,7 +148,7 @@ namespace Welririx.CDR.Use
                     _feeInspectionTypeLinkBaseData.APUSEFEETYPEKEY = value.FeeTypeKey;
                 }
 			    _feeInspectionTypeLinkBaseData.SetNotNull("APUSEFEETYPEKEY");
-                if (bUnLoad)
+                if (bNotifyParent)
                     NotifyParent();
 
                 if (bInternalChanged)
@@ -189,7 +189,7 @@ namespace Welririx.CDR.Use
 
             set
             {
-                bool bUnLoad = false;
+                bool bNotifyParent = false;
                 bool bInternalChanged = false;
                 if ((value == null && _feeInspectionTypeLinkBaseData.APUSEINSPTYPEKEY != NullDefault.IntDefault) ||
                     (value != null && _feeInspectionTypeLinkBaseData.APUSEINSPTYPEKEY != value.InspectionTypeKey))
@@ -198,7 +198,7 @@ namespace Welririx.CDR.Use
                     bInternalChanged = true;
                     IsValid = false;
                     IsLoaded = false;
-                    bUnLoad = true;
+                    bNotifyParent = true;
                 }
 
                 if(value == null || value.InspectionTypeKey == 0)
@@ -212,7 +212,7 @@ namespace Welririx.CDR.Use
                     _feeInspectionTypeLinkBaseData.APUSEINSPTYPEKEY = value.InspectionTypeKey;
                 }
 			    _feeInspectionTypeLinkBaseData.SetNotNull("APUSEINSPTYPEKEY");
-                if (bUnLoad)
+                if (bNotifyParent)
                     NotifyParent();
 
                 if (bInternalChanged)

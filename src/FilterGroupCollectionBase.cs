@@ -79,7 +79,7 @@ namespace Welririx.CDR.Use
 			
 			set
 			{
-				bool suppressNotify = false;
+				bool notifyParent = false;
 				bool propertyChangedEventPending = false;
 				if (_filterGroupBaseData.USEFILTERGRPKEY != value)
 				{
@@ -87,7 +87,7 @@ namespace Welririx.CDR.Use
 					propertyChangedEventPending = true;
 					IsValid = false;
 					IsLoaded = false;
-					suppressNotify = true; 
+					notifyParent = true; 
 				}
 				
 				if ( Component.IsEmptyValue(value))
@@ -100,7 +100,7 @@ namespace Welririx.CDR.Use
 					_filterGroupBaseData.SetNotNull("USEFILTERGRPKEY");
 					_filterGroupBaseData.USEFILTERGRPKEY = value;
 				}
-				if (suppressNotify)
+				if (notifyParent)
 					NotifyParent();
 				if (propertyChangedEventPending)
 				{

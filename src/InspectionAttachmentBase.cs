@@ -103,11 +103,11 @@ namespace Welririx.CDR.Use {
 			}
 			set {
 				bool notifyChildParentShouldBeCalled = false;
-				bool local = false;
+				bool changed = false;
 				if (((value == null) && (this._inspectionAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault)) ||
 					((value != null) && (this._inspectionAttachmentBaseData.ATTCHMTKEY != ((global::Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey))) {
 					this._inspectionAttachmentBaseData.SetDirty("ATTCHMTKEY");
-					local = true;
+					changed = true;
 
 					this.IsValid = false;
 					IsLoaded = false;
@@ -124,7 +124,7 @@ namespace Welririx.CDR.Use {
 				if (notifyChildParentShouldBeCalled) {
 					NotifyParent();
 				}
-				if (local) {
+				if (changed) {
 					base.InternalOnPropertyChanged("ATTCHMTKEY", this._inspectionAttachmentBaseData.ATTCHMTKEY);
 				}
 			}
@@ -153,11 +153,11 @@ namespace Welririx.CDR.Use {
 			}
 			set {
 				bool notifyChildParentShouldBeCalled = false;
-				bool local = false;
+				bool changed = false;
 				if (((value == null) && (this._inspectionAttachmentBaseData.APUSEINSPKEY != NullDefault.IntDefault)) ||
 					((value != null) && (this._inspectionAttachmentBaseData.APUSEINSPKEY != ((global::Welririx.CDR.Use.IInspectionBase)value).InspectionKey))) {
 					this._inspectionAttachmentBaseData.SetDirty("APUSEINSPKEY");
-					local = true;
+					changed = true;
 
 					this.IsValid = false;
 					IsLoaded = false;
@@ -174,7 +174,7 @@ namespace Welririx.CDR.Use {
 				if (notifyChildParentShouldBeCalled) {
 					NotifyParent();
 				}
-				if (local) {
+				if (changed) {
 					base.InternalOnPropertyChanged("APUSEINSPKEY", this._inspectionAttachmentBaseData.APUSEINSPKEY);
 				}
 			}
@@ -194,10 +194,10 @@ namespace Welririx.CDR.Use {
 				if (CanAutoLoad("DEFATTCHMT")) {
 					this.LoadByKey();
 				}
-				bool local = false;
+				bool changed = false;
 				if (this._inspectionAttachmentBaseData.DEFATTCHMT != (value ? "Y" : "N")) {
 					this._inspectionAttachmentBaseData.SetDirty("DEFATTCHMT");
-					local = true;
+					changed = true;
 				}
 				if (Component.IsEmptyValue(value)) {
 					this._inspectionAttachmentBaseData.SetNull("DEFATTCHMT");
@@ -206,7 +206,7 @@ namespace Welririx.CDR.Use {
 					this._inspectionAttachmentBaseData.SetNotNull("DEFATTCHMT");
 					this._inspectionAttachmentBaseData.DEFATTCHMT = (value ? "Y" : "N");
 				}
-				if (local) {
+				if (changed) {
 					base.InternalOnPropertyChanged("DEFATTCHMT", this._inspectionAttachmentBaseData.DEFATTCHMT);
 				}
 			}

@@ -327,7 +327,7 @@ namespace Welririx.CDR.Use
 			
 			set
 			{
-				bool wasLoaded = false;
+				bool notifyParent = false;
 				bool isChanged = false;	
 				// Changing the key marks the entity invalid and unloaded, so the next auto-load
 				// fetches the row for the new key. NotifyParent tells any owning collection that
@@ -340,7 +340,7 @@ namespace Welririx.CDR.Use
 					// keeps the loaded data.
 					IsValid = false;
 					IsLoaded = false;
-					wasLoaded = true;
+					notifyParent = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -354,7 +354,7 @@ namespace Welririx.CDR.Use
 					_inspectionDetailLogBaseData.USEINSPDETAILLOGKEY = value;
 				}
 				
-				if (wasLoaded)
+				if (notifyParent)
 					NotifyParent();
 								
 				if(isChanged)

@@ -135,7 +135,7 @@ namespace Welririx.CDR.Use
 		}
 		set
 		{
-	  		bool regenKey = false;
+	  		bool notifyParent = false;
 	  		bool blnPropertyChanged = false;
 
 			if (_licenseGroupTypeBaseData.APUSELICGRPTYPEKEY != value)
@@ -144,7 +144,7 @@ namespace Welririx.CDR.Use
 				blnPropertyChanged = true;
 				IsValid = false;
 				IsLoaded = false;
-				regenKey = true;
+				notifyParent = true;
 			}
 			if (IsEmptyValue(value))
 			{
@@ -156,7 +156,7 @@ namespace Welririx.CDR.Use
 				_licenseGroupTypeBaseData.SetNotNull("APUSELICGRPTYPEKEY");
 				_licenseGroupTypeBaseData.APUSELICGRPTYPEKEY = value;
 			}
-			if (regenKey)
+			if (notifyParent)
 			{
 				NotifyParent();
 			}

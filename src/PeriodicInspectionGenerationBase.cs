@@ -392,7 +392,7 @@ namespace Welririx.CDR.Use
       			}
       			set
       			{
-	    		bool changedParentAutonumber = false;
+	    		bool notifyParent = false;
 	    		bool isChanged = false;
 				if (_periodicInspectionGenerationBaseData.APUSEPERDGENKEY != value)
 				{
@@ -400,7 +400,7 @@ namespace Welririx.CDR.Use
 		  			isChanged = true;
 			  		IsValid = false;
 			  		IsLoaded = false;
-			  		changedParentAutonumber = true;
+			  		notifyParent = true;
 				}
 
 				if (IsEmptyValue(value))
@@ -413,7 +413,7 @@ namespace Welririx.CDR.Use
 					_periodicInspectionGenerationBaseData.SetNotNull( "APUSEPERDGENKEY" );
 					_periodicInspectionGenerationBaseData.APUSEPERDGENKEY = value;
 				}
-	    		if (changedParentAutonumber)
+	    		if (notifyParent)
 	    		{
 		    		NotifyParent();
 	    		}

@@ -154,25 +154,25 @@ namespace Welririx.CDR.Use
 					_processStateInspectionStatusCheckBaseData.SetNotNull("RESULT");
 				}
 				//call factory to get record
-				Result g = null;
-				IComponent v = null;
-				g = GetChild("Welririx.CDR.Use.InspectionResult", "InspectionResult", ref v, true);
+				Result oResult = null;
+				IComponent oChild = null;
+				oResult = GetChild("Welririx.CDR.Use.InspectionResult", "InspectionResult", ref oChild, true);
 				//note the factory should now return a null record in the case where nothing is found
-				if (g[0].Code == 30)
+				if (oResult[0].Code == 30)
 				{
-					((IInspectionResult)v).Code = this._processStateInspectionStatusCheckBaseData.RESULT;
+					((IInspectionResult)oChild).Code = this._processStateInspectionStatusCheckBaseData.RESULT;
 				}
 				else
 				{
-					if (v != null)
+					if (oChild != null)
 					{
 						//update any properties with the correct information
-						this._processStateInspectionStatusCheckBaseData.RESULT = ((IInspectionResult)v).Code;
+						this._processStateInspectionStatusCheckBaseData.RESULT = ((IInspectionResult)oChild).Code;
 						InternalOnPropertyChanged("RESULT", this._processStateInspectionStatusCheckBaseData.RESULT);
 					}
 				}
 
-				return (IInspectionResult)v;
+				return (IInspectionResult)oChild;
 			}
 			set
 			{
@@ -231,25 +231,25 @@ namespace Welririx.CDR.Use
 					_processStateInspectionStatusCheckBaseData.SetNotNull("APUSEINSPTYPEKEY");
 				}
 				//call factory to get record
-				Result g = null;
-				IComponent v = null;
-				g = GetChild("Welririx.CDR.Use.InspectionType", "InspectionType", ref v, true);
+				Result oResult = null;
+				IComponent oChild = null;
+				oResult = GetChild("Welririx.CDR.Use.InspectionType", "InspectionType", ref oChild, true);
 				//note the factory should now return a null record in the case where nothing is found
-				if (g[0].Code == 30)
+				if (oResult[0].Code == 30)
 				{
-					((IInspectionType)v).InspectionTypeKey = this._processStateInspectionStatusCheckBaseData.APUSEINSPTYPEKEY;
+					((IInspectionType)oChild).InspectionTypeKey = this._processStateInspectionStatusCheckBaseData.APUSEINSPTYPEKEY;
 				}
 				else
 				{
-					if (v != null)
+					if (oChild != null)
 					{
 						//update any properties with the correct information
-						this._processStateInspectionStatusCheckBaseData.APUSEINSPTYPEKEY = ((IInspectionType)v).InspectionTypeKey;
+						this._processStateInspectionStatusCheckBaseData.APUSEINSPTYPEKEY = ((IInspectionType)oChild).InspectionTypeKey;
 						InternalOnPropertyChanged("APUSEINSPTYPEKEY", this._processStateInspectionStatusCheckBaseData.APUSEINSPTYPEKEY);
 					}
 				}
 
-				return (IInspectionType)v;
+				return (IInspectionType)oChild;
 			}
 			set
 			{
@@ -354,25 +354,25 @@ namespace Welririx.CDR.Use
 					_processStateInspectionStatusCheckBaseData.SetNotNull("APUSEPROCSTATECHKKEY");
 				}
 				//call factory to get record
-				Welririx.Core.Result g = null;
-				IComponent v = null;
-				g = GetChild("Welririx.CDR.Use.ProcessStateStatusCheck", "ProcessStateStatusCheck", ref v, true);
+				Welririx.Core.Result oResult = null;
+				IComponent oChild = null;
+				oResult = GetChild("Welririx.CDR.Use.ProcessStateStatusCheck", "ProcessStateStatusCheck", ref oChild, true);
 				//note the factory should now return a null record in the case where nothing is found
-				if (g[0].Code == 30)
+				if (oResult[0].Code == 30)
 				{
-					((IProcessStateStatusCheck)v).ProcessStateStatusCheckKey = this._processStateInspectionStatusCheckBaseData.APUSEPROCSTATECHKKEY;
+					((IProcessStateStatusCheck)oChild).ProcessStateStatusCheckKey = this._processStateInspectionStatusCheckBaseData.APUSEPROCSTATECHKKEY;
 				}
 				else
 				{
-					if (v != null)
+					if (oChild != null)
 					{
 						//update any properties with the correct information
-						this._processStateInspectionStatusCheckBaseData.APUSEPROCSTATECHKKEY = ((IProcessStateStatusCheck)v).ProcessStateStatusCheckKey;
+						this._processStateInspectionStatusCheckBaseData.APUSEPROCSTATECHKKEY = ((IProcessStateStatusCheck)oChild).ProcessStateStatusCheckKey;
 						InternalOnPropertyChanged("APUSEPROCSTATECHKKEY", this._processStateInspectionStatusCheckBaseData.APUSEPROCSTATECHKKEY);
 					}
 				}
 
-				return (IProcessStateStatusCheck)v;
+				return (IProcessStateStatusCheck)oChild;
 			}
 			set
 			{

@@ -42,41 +42,41 @@ namespace Welririx.CDR.Use
         /// <returns>Result object</returns>
         public override Result Add()
         {
-            Result dr = Result.Success;
+            Result result = Result.Success;
 
             // The same name is passed to begin, commit and roll back, so the three calls must stay
             // in step if it changes.
-            dr = BeginTransaction("A_1059_4221");
+            result = BeginTransaction("A_1059_4221");
 
-			if (dr.IsSuccess)
+			if (result.IsSuccess)
 			{
 				try
 				{
-					dr = AddInternal();
+					result = AddInternal();
 					
-					if( dr.IsSuccess )
+					if( result.IsSuccess )
 					{
 						// Commit replaces the result instead of adding to it, so a successful add
 						// reports only the commit outcome.
-						dr = CommitTransaction("A_1059_4221");
+						result = CommitTransaction("A_1059_4221");
 					}
 					else
 					{
 						// A failed add is rolled back and the rollback result is appended rather
 						// than replacing the failure, keeping the original error visible.
-						dr += RollBackTransaction("A_1059_4221");
+						result += RollBackTransaction("A_1059_4221");
 					}
 				}
 				catch (Exception ex)
 				{
 					// On an exception the rollback result is added to any earlier result, so the
 					// caller sees both the rollback outcome and error 2031.
-					dr += RollBackTransaction("A_1059_4221");
-					dr += new Result(2031, ResultSeverity.Error, ex);
+					result += RollBackTransaction("A_1059_4221");
+					result += new Result(2031, ResultSeverity.Error, ex);
 				}
 			}
 
-            return( dr );
+            return( result );
         }
 
         /// <summary>
@@ -85,35 +85,35 @@ namespace Welririx.CDR.Use
         /// <returns>Result object</returns>
         public override Result Update()
         {
-            Result dr = Result.Success;
+            Result result = Result.Success;
 
-            dr = BeginTransaction("U_1059_4221");
+            result = BeginTransaction("U_1059_4221");
 
-			if (dr.IsSuccess)
+			if (result.IsSuccess)
 			{
 				try
 				{
-					dr = UpdateInternal();
+					result = UpdateInternal();
 					
-					if( dr.IsSuccess )
+					if( result.IsSuccess )
 					{
-						dr = CommitTransaction("U_1059_4221");
+						result = CommitTransaction("U_1059_4221");
 					}
 					else
 					{
-						dr += RollBackTransaction("U_1059_4221");
+						result += RollBackTransaction("U_1059_4221");
 					}
 				}
 				catch (Exception ex)
 				{
-					dr += RollBackTransaction("U_1059_4221");
+					result += RollBackTransaction("U_1059_4221");
 					// Error 2032 marks an update that threw; 2031 and 2033 play the same role for
 					// add and delete.
-					dr += new Result(2032, ResultSeverity.Error, ex);
+					result += new Result(2032, ResultSeverity.Error, ex);
 				}
 			}			
 
-            return( dr );
+            return( result );
         }
 
         /// <summary>
@@ -122,35 +122,35 @@ namespace Welririx.CDR.Use
         /// <returns>Result object</returns>
         public override Result Delete()
         {
-            Result dr = Result.Success;
+            Result result = Result.Success;
 
-            dr = BeginTransaction("D_1059_4221");
+            result = BeginTransaction("D_1059_4221");
 
-			if (dr.IsSuccess)
+			if (result.IsSuccess)
 			{
 				try
 				{
 					// Delete runs inside its own transaction, so nothing is removed unless the
 					// commit succeeds.
-					dr = DeleteInternal();
+					result = DeleteInternal();
 					
-					if( dr.IsSuccess )
+					if( result.IsSuccess )
 					{
-						dr = CommitTransaction("D_1059_4221");
+						result = CommitTransaction("D_1059_4221");
 					}
 					else
 					{
-						dr += RollBackTransaction("D_1059_4221");
+						result += RollBackTransaction("D_1059_4221");
 					}
 				}
 				catch (Exception ex)
 				{
-					dr += RollBackTransaction("D_1059_4221");
-					dr += new Result(2033, ResultSeverity.Error, ex);
+					result += RollBackTransaction("D_1059_4221");
+					result += new Result(2033, ResultSeverity.Error, ex);
 				}
 			}			
 
-            return( dr );
+            return( result );
         }
 		#endregion     
     }

@@ -469,7 +469,7 @@ namespace Welririx.CDR.Use
 		}
 		set
 		{
-			bool mapperNotified = false;
+			bool notifyParent = false;
 			bool fireEventFlag = false;
 			if (_reviewDetailTypeBaseData.APUSEREVDTLTYPEKEY != value)
 			{
@@ -478,7 +478,7 @@ namespace Welririx.CDR.Use
 	
 				IsValid = false;
 				IsLoaded = false;
-				mapperNotified = true;
+				notifyParent = true;
 			}
 
 			if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -492,7 +492,7 @@ namespace Welririx.CDR.Use
 				_reviewDetailTypeBaseData.APUSEREVDTLTYPEKEY = value;
 			}
 
-			if (mapperNotified)
+			if (notifyParent)
 			{
 				NotifyParent();
 			}

@@ -253,7 +253,7 @@ namespace Welririx.CDR.Use
         /// <returns>Result object</returns>
         public override Result SetDataValue(string name, object value)
         {
-            Result dr = Result.Success;
+            Result result = Result.Success;
             switch (name.ToUpper())
             {
                                 case "APUSEREVDTLTYPEKEY" :
@@ -279,7 +279,7 @@ namespace Welririx.CDR.Use
 						}
                     }
                     else
-                        dr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                                 case "APUSEREVIEWTYPEKEY" :
                     if(CanAutoLoad(name))
@@ -305,13 +305,13 @@ namespace Welririx.CDR.Use
 						}
                     }
                     else
-                        dr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                                 default:
-                    dr = base.SetDataValue(name, value);
+                    result = base.SetDataValue(name, value);
                     break;
             }
-            return dr;
+            return result;
         }
 
         #endregion

@@ -34,7 +34,7 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
-				bool isParentDiscardChanges = false;
+				bool notifyParent = false;
 				bool isPropertyChangeRequired = false;
 				
 
@@ -44,7 +44,7 @@ namespace Welririx.CDR.Use
 					isPropertyChangeRequired = true;
 					IsValid = false;
 					IsLoaded = false;
-					isParentDiscardChanges = true;
+					notifyParent = true;
 				}
 				if(Component.IsEmptyValue(value))
 				{
@@ -56,7 +56,7 @@ namespace Welririx.CDR.Use
 					_statusCodeLinkBaseData.SetNotNull("STATUSCODE");
 					_statusCodeLinkBaseData.STATUSCODE = value;
 				}
-				if (isParentDiscardChanges)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}
@@ -78,7 +78,7 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
-				bool isParentDiscardChanges = false;
+				bool notifyParent = false;
 				bool isPropertyChangeRequired = false;
 				
 
@@ -88,7 +88,7 @@ namespace Welririx.CDR.Use
 					isPropertyChangeRequired = true;
 					IsValid = false;
 					IsLoaded = false;
-					isParentDiscardChanges = true;
+					notifyParent = true;
 				}
 				if(Component.IsEmptyValue(value))
 				{
@@ -100,7 +100,7 @@ namespace Welririx.CDR.Use
 					_statusCodeLinkBaseData.SetNotNull("APUSEDEFNKEY");
 					_statusCodeLinkBaseData.APUSEDEFNKEY = value;
 				}
-				if (isParentDiscardChanges)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}

@@ -81,12 +81,12 @@ namespace Welririx.CDR.Use
 		set
 		{
 			if (CanAutoLoad("APBILLACCTCHNGLOGKEY")) { LoadByKey(); }
-			bool isCollection = false;
+			bool changed = false;
 			if ((value == null && _supervisorApprovalBaseData.APBILLACCTCHNGLOGKEY != NullDefault.IntDefault)
 				|| (value != null && _supervisorApprovalBaseData.APBILLACCTCHNGLOGKEY != ((IApplicationAccountChangeLog)value).ApplicationAccountChangeLogKey))
 			{
 				_supervisorApprovalBaseData.SetDirty("APBILLACCTCHNGLOGKEY");
-				isCollection = true;
+				changed = true;
 			}
 			if (value == null || ((IApplicationAccountChangeLog)value).ApplicationAccountChangeLogKey == 0)
 			{
@@ -100,7 +100,7 @@ namespace Welririx.CDR.Use
 			}
 			_supervisorApprovalBaseData.SetNotNull("APBILLACCTCHNGLOGKEY");
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("APBILLACCTCHNGLOGKEY", _supervisorApprovalBaseData.APBILLACCTCHNGLOGKEY);
 			}
@@ -131,12 +131,12 @@ namespace Welririx.CDR.Use
 		set
 		{
 			if (CanAutoLoad("APUSEDEFNKEY")) { LoadByKey(); }
-			bool isCollection = false;
+			bool changed = false;
 			if ((value == null && _supervisorApprovalBaseData.APUSEDEFNKEY != NullDefault.IntDefault)
 				|| (value != null && _supervisorApprovalBaseData.APUSEDEFNKEY != ((IApplicationType)value).ApplicationTypeKey))
 			{
 				_supervisorApprovalBaseData.SetDirty("APUSEDEFNKEY");
-				isCollection = true;
+				changed = true;
 			}
 			if (value == null || ((IApplicationType)value).ApplicationTypeKey == 0)
 			{
@@ -150,7 +150,7 @@ namespace Welririx.CDR.Use
 			}
 			_supervisorApprovalBaseData.SetNotNull("APUSEDEFNKEY");
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("APUSEDEFNKEY", _supervisorApprovalBaseData.APUSEDEFNKEY);
 			}
@@ -166,12 +166,12 @@ namespace Welririx.CDR.Use
 		}
 		set
 		{
-			bool isCollection = false;
+			bool changed = false;
 			if (CanAutoLoad("SUPOVRTYPE")) { LoadByKey();}
 			if (_supervisorApprovalBaseData.SUPOVRTYPE != (short)value)
 			{
 				_supervisorApprovalBaseData.SetDirty("SUPOVRTYPE");
-				isCollection = true;
+				changed = true;
 			}
 			if (value == SupervisorOverType.SUPOVRTYPE_NA)
 			{
@@ -184,7 +184,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.SUPOVRTYPE = (short)value;
 			}
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("SUPOVRTYPE", _supervisorApprovalBaseData.SUPOVRTYPE);
 			}
@@ -215,12 +215,12 @@ namespace Welririx.CDR.Use
 		set
 		{
 			if (CanAutoLoad("BILLPAYKEY")) { LoadByKey(); }
-			bool isCollection = false;
+			bool changed = false;
 			if ((value == null && _supervisorApprovalBaseData.BILLPAYKEY != NullDefault.IntDefault)
 				|| (value != null && _supervisorApprovalBaseData.BILLPAYKEY != ((IPayment)value).PaymentKey))
 			{
 				_supervisorApprovalBaseData.SetDirty("BILLPAYKEY");
-				isCollection = true;
+				changed = true;
 			}
 			if (value == null || ((IPayment)value).PaymentKey == 0)
 			{
@@ -234,7 +234,7 @@ namespace Welririx.CDR.Use
 			}
 			_supervisorApprovalBaseData.SetNotNull("BILLPAYKEY");
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("BILLPAYKEY", _supervisorApprovalBaseData.BILLPAYKEY);
 			}
@@ -250,12 +250,12 @@ namespace Welririx.CDR.Use
 		}
 		set
 		{
-			bool isCollection = false;
+			bool changed = false;
 			if (CanAutoLoad("COMMENTS")) { LoadByKey();}
 			if (_supervisorApprovalBaseData.COMMENTS != value)
 			{
 				_supervisorApprovalBaseData.SetDirty("COMMENTS");
-				isCollection = true;
+				changed = true;
 			}
 			if (Component.IsEmptyValue(value))
 			{
@@ -268,7 +268,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.COMMENTS = value;
 			}
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("COMMENTS", _supervisorApprovalBaseData.COMMENTS);
 			}
@@ -299,12 +299,12 @@ namespace Welririx.CDR.Use
 		set
 		{
 			if (CanAutoLoad("APUSECONDKEY")) { LoadByKey(); }
-			bool isCollection = false;
+			bool changed = false;
 			if ((value == null && _supervisorApprovalBaseData.APUSECONDKEY != NullDefault.IntDefault)
 				|| (value != null && _supervisorApprovalBaseData.APUSECONDKEY != ((ICondition)value).ConditionKey))
 			{
 				_supervisorApprovalBaseData.SetDirty("APUSECONDKEY");
-				isCollection = true;
+				changed = true;
 			}
 			if (value == null || ((ICondition)value).ConditionKey == 0)
 			{
@@ -318,7 +318,7 @@ namespace Welririx.CDR.Use
 			}
 			_supervisorApprovalBaseData.SetNotNull("APUSECONDKEY");
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("APUSECONDKEY", _supervisorApprovalBaseData.APUSECONDKEY);
 			}
@@ -349,12 +349,12 @@ namespace Welririx.CDR.Use
 		set
 		{
 			if (CanAutoLoad("APFEEKEY")) { LoadByKey(); }
-			bool isCollection = false;
+			bool changed = false;
 			if ((value == null && _supervisorApprovalBaseData.APFEEKEY != NullDefault.IntDefault)
 				|| (value != null && _supervisorApprovalBaseData.APFEEKEY != ((IFee)value).ApplicationFeeKey))
 			{
 				_supervisorApprovalBaseData.SetDirty("APFEEKEY");
-				isCollection = true;
+				changed = true;
 			}
 			if (value == null || ((IFee)value).ApplicationFeeKey == 0)
 			{
@@ -368,7 +368,7 @@ namespace Welririx.CDR.Use
 			}
 			_supervisorApprovalBaseData.SetNotNull("APFEEKEY");
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("APFEEKEY", _supervisorApprovalBaseData.APFEEKEY);
 			}
@@ -399,12 +399,12 @@ namespace Welririx.CDR.Use
 		set
 		{
 			if (CanAutoLoad("APPAYKEY")) { LoadByKey(); }
-			bool isCollection = false;
+			bool changed = false;
 			if ((value == null && _supervisorApprovalBaseData.APPAYKEY != NullDefault.IntDefault)
 				|| (value != null && _supervisorApprovalBaseData.APPAYKEY != ((IFeePayment)value).PaymentKey))
 			{
 				_supervisorApprovalBaseData.SetDirty("APPAYKEY");
-				isCollection = true;
+				changed = true;
 			}
 			if (value == null || ((IFeePayment)value).PaymentKey == 0)
 			{
@@ -418,7 +418,7 @@ namespace Welririx.CDR.Use
 			}
 			_supervisorApprovalBaseData.SetNotNull("APPAYKEY");
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("APPAYKEY", _supervisorApprovalBaseData.APPAYKEY);
 			}
@@ -449,12 +449,12 @@ namespace Welririx.CDR.Use
 		set
 		{
 			if (CanAutoLoad("MSFROMKEY")) { LoadByKey(); }
-			bool isCollection = false;
+			bool changed = false;
 			if ((value == null && _supervisorApprovalBaseData.MSFROMKEY != NullDefault.IntDefault)
 				|| (value != null && _supervisorApprovalBaseData.MSFROMKEY != ((IApplicationProcessState)value).ProcessStateKey))
 			{
 				_supervisorApprovalBaseData.SetDirty("MSFROMKEY");
-				isCollection = true;
+				changed = true;
 			}
 			if (value == null || ((IApplicationProcessState)value).ProcessStateKey == 0)
 			{
@@ -468,7 +468,7 @@ namespace Welririx.CDR.Use
 			}
 			_supervisorApprovalBaseData.SetNotNull("MSFROMKEY");
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("MSFROMKEY", _supervisorApprovalBaseData.MSFROMKEY);
 			}
@@ -499,12 +499,12 @@ namespace Welririx.CDR.Use
 		set
 		{
 			if (CanAutoLoad("MSTOKEY")) { LoadByKey(); }
-			bool isCollection = false;
+			bool changed = false;
 			if ((value == null && _supervisorApprovalBaseData.MSTOKEY != NullDefault.IntDefault)
 				|| (value != null && _supervisorApprovalBaseData.MSTOKEY != ((IApplicationProcessState)value).ProcessStateKey))
 			{
 				_supervisorApprovalBaseData.SetDirty("MSTOKEY");
-				isCollection = true;
+				changed = true;
 			}
 			if (value == null || ((IApplicationProcessState)value).ProcessStateKey == 0)
 			{
@@ -518,7 +518,7 @@ namespace Welririx.CDR.Use
 			}
 			_supervisorApprovalBaseData.SetNotNull("MSTOKEY");
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("MSTOKEY", _supervisorApprovalBaseData.MSTOKEY);
 			}
@@ -549,12 +549,12 @@ namespace Welririx.CDR.Use
 		set
 		{
 			if (CanAutoLoad("APRFNDTRNNO")) { LoadByKey(); }
-			bool isCollection = false;
+			bool changed = false;
 			if ((value == null && _supervisorApprovalBaseData.APRFNDTRNNO != NullDefault.IntDefault)
 				|| (value != null && _supervisorApprovalBaseData.APRFNDTRNNO != ((IRefundTransaction)value).RefundTransactionNumber))
 			{
 				_supervisorApprovalBaseData.SetDirty("APRFNDTRNNO");
-				isCollection = true;
+				changed = true;
 			}
 			if (value == null || ((IRefundTransaction)value).RefundTransactionNumber == 0)
 			{
@@ -568,7 +568,7 @@ namespace Welririx.CDR.Use
 			}
 			_supervisorApprovalBaseData.SetNotNull("APRFNDTRNNO");
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("APRFNDTRNNO", _supervisorApprovalBaseData.APRFNDTRNNO);
 			}
@@ -599,12 +599,12 @@ namespace Welririx.CDR.Use
 		set
 		{
 			if (CanAutoLoad("SUPERVISOR")) { LoadByKey(); }
-			bool isCollection = false;
+			bool changed = false;
 			if ((value == null && _supervisorApprovalBaseData.SUPERVISOR != NullDefault.IntDefault)
 				|| (value != null && _supervisorApprovalBaseData.SUPERVISOR != ((IAccessUser)value).UserKey))
 			{
 				_supervisorApprovalBaseData.SetDirty("SUPERVISOR");
-				isCollection = true;
+				changed = true;
 			}
 			if (value == null || ((IAccessUser)value).UserKey == 0)
 			{
@@ -618,7 +618,7 @@ namespace Welririx.CDR.Use
 			}
 			_supervisorApprovalBaseData.SetNotNull("SUPERVISOR");
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("SUPERVISOR", _supervisorApprovalBaseData.SUPERVISOR);
 			}
@@ -634,11 +634,11 @@ namespace Welririx.CDR.Use
 		set
 		{
 			bool isParentNotify = false;
-			bool isCollection = false;
+			bool changed = false;
 			if (_supervisorApprovalBaseData.APUSESUPOVRKEY != value)
 			{
 				_supervisorApprovalBaseData.SetDirty("APUSESUPOVRKEY");
-				isCollection = true;
+				changed = true;
 				//Be sure to invalidate any business rules based on primary key changes
 				IsValid = false;
 				IsLoaded = false;
@@ -659,7 +659,7 @@ namespace Welririx.CDR.Use
 			{
 				NotifyParent();
 			}
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("APUSESUPOVRKEY", _supervisorApprovalBaseData.APUSESUPOVRKEY);
 			}
@@ -690,12 +690,12 @@ namespace Welririx.CDR.Use
 		set
 		{
 			if (CanAutoLoad("APUSEKEY")) { LoadByKey(); }
-			bool isCollection = false;
+			bool changed = false;
 			if ((value == null && _supervisorApprovalBaseData.APUSEKEY != NullDefault.IntDefault)
 				|| (value != null && _supervisorApprovalBaseData.APUSEKEY != ((IUseApplication)value).UseApplicationKey))
 			{
 				_supervisorApprovalBaseData.SetDirty("APUSEKEY");
-				isCollection = true;
+				changed = true;
 			}
 			if (value == null || ((IUseApplication)value).UseApplicationKey == 0)
 			{
@@ -709,7 +709,7 @@ namespace Welririx.CDR.Use
 			}
 			_supervisorApprovalBaseData.SetNotNull("APUSEKEY");
 			
-			if (isCollection)
+			if (changed)
 			{
 				InternalOnPropertyChanged("APUSEKEY", _supervisorApprovalBaseData.APUSEKEY);
 			}
@@ -1006,124 +1006,124 @@ namespace Welririx.CDR.Use
 		Result result = Result.Success;
 		if (!oFKRelationships.ContainsKey("FK_USESUPOVR_APBLACCTCHNGKEY1")) 
 		{
-			CRelation dr = new CRelation();  
-			dr.Name = "FK_USESUPOVR_APBLACCTCHNGKEY";
-			dr.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
-			dr.FromKey = "APBILLACCTCHNGLOGKEY"; 
-			dr.ToProdFamAndTable = "CDR.APBILLACCTCHNGLOG"; 
-			dr.ToKey = "APBILLACCTCHNGLOGKEY"; 
-			dr.CommonID = "SupervisorApprovals";
-			oFKRelationships.Add("FK_USESUPOVR_APBLACCTCHNGKEY1", dr); 
+			CRelation relation = new CRelation();  
+			relation.Name = "FK_USESUPOVR_APBLACCTCHNGKEY";
+			relation.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
+			relation.FromKey = "APBILLACCTCHNGLOGKEY"; 
+			relation.ToProdFamAndTable = "CDR.APBILLACCTCHNGLOG"; 
+			relation.ToKey = "APBILLACCTCHNGLOGKEY"; 
+			relation.CommonID = "SupervisorApprovals";
+			oFKRelationships.Add("FK_USESUPOVR_APBLACCTCHNGKEY1", relation); 
 		} 
 		if (!oFKRelationships.ContainsKey("FK_USESUPOVR_APUSEDEFNKEY1")) 
 		{
-			CRelation dr = new CRelation();  
-			dr.Name = "FK_USESUPOVR_APUSEDEFNKEY";
-			dr.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
-			dr.FromKey = "APUSEDEFNKEY"; 
-			dr.ToProdFamAndTable = "CDR.Use.USEAPPLTYPE"; 
-			dr.ToKey = "APUSEDEFNKEY"; 
-			dr.CommonID = "SupervisorApprovals";
-			oFKRelationships.Add("FK_USESUPOVR_APUSEDEFNKEY1", dr); 
+			CRelation relation = new CRelation();  
+			relation.Name = "FK_USESUPOVR_APUSEDEFNKEY";
+			relation.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
+			relation.FromKey = "APUSEDEFNKEY"; 
+			relation.ToProdFamAndTable = "CDR.Use.USEAPPLTYPE"; 
+			relation.ToKey = "APUSEDEFNKEY"; 
+			relation.CommonID = "SupervisorApprovals";
+			oFKRelationships.Add("FK_USESUPOVR_APUSEDEFNKEY1", relation); 
 		} 
 		if (!oFKRelationships.ContainsKey("CDRUSESUPERVISORAPPROVALS1")) 
 		{
-			CRelation dr = new CRelation();  
-			dr.Name = "CDRUSESUPERVISORAPPROVALS";
-			dr.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
-			dr.FromKey = "BILLPAYKEY"; 
-			dr.ToProdFamAndTable = "Billing.PAYMENT"; 
-			dr.ToKey = "PAYKEY"; 
-			dr.CommonID = "CDRUseSupervisorApprovals";
-			oFKRelationships.Add("CDRUSESUPERVISORAPPROVALS1", dr); 
+			CRelation relation = new CRelation();  
+			relation.Name = "CDRUSESUPERVISORAPPROVALS";
+			relation.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
+			relation.FromKey = "BILLPAYKEY"; 
+			relation.ToProdFamAndTable = "Billing.PAYMENT"; 
+			relation.ToKey = "PAYKEY"; 
+			relation.CommonID = "CDRUseSupervisorApprovals";
+			oFKRelationships.Add("CDRUSESUPERVISORAPPROVALS1", relation); 
 		} 
 		if (!oFKRelationships.ContainsKey("FK_USESUPOVR_APUSECONDKEY1")) 
 		{
-			CRelation dr = new CRelation();  
-			dr.Name = "FK_USESUPOVR_APUSECONDKEY";
-			dr.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
-			dr.FromKey = "APUSECONDKEY"; 
-			dr.ToProdFamAndTable = "CDR.Use.USECOND"; 
-			dr.ToKey = "APUSECONDKEY"; 
-			dr.CommonID = "SupervisorApprovals";
-			oFKRelationships.Add("FK_USESUPOVR_APUSECONDKEY1", dr); 
+			CRelation relation = new CRelation();  
+			relation.Name = "FK_USESUPOVR_APUSECONDKEY";
+			relation.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
+			relation.FromKey = "APUSECONDKEY"; 
+			relation.ToProdFamAndTable = "CDR.Use.USECOND"; 
+			relation.ToKey = "APUSECONDKEY"; 
+			relation.CommonID = "SupervisorApprovals";
+			oFKRelationships.Add("FK_USESUPOVR_APUSECONDKEY1", relation); 
 		} 
 		if (!oFKRelationships.ContainsKey("FK_BLDGSUPOVR_APFEEKEY1")) 
 		{
-			CRelation dr = new CRelation();  
-			dr.Name = "FK_BLDGSUPOVR_APFEEKEY";
-			dr.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
-			dr.FromKey = "APFEEKEY"; 
-			dr.ToProdFamAndTable = "CDR.APFEE"; 
-			dr.ToKey = "APFEEKEY"; 
-			dr.CommonID = "SupervisorApprovals";
-			oFKRelationships.Add("FK_BLDGSUPOVR_APFEEKEY1", dr); 
+			CRelation relation = new CRelation();  
+			relation.Name = "FK_BLDGSUPOVR_APFEEKEY";
+			relation.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
+			relation.FromKey = "APFEEKEY"; 
+			relation.ToProdFamAndTable = "CDR.APFEE"; 
+			relation.ToKey = "APFEEKEY"; 
+			relation.CommonID = "SupervisorApprovals";
+			oFKRelationships.Add("FK_BLDGSUPOVR_APFEEKEY1", relation); 
 		} 
 		if (!oFKRelationships.ContainsKey("FK_USESUPOVR_APPAYKEY1")) 
 		{
-			CRelation dr = new CRelation();  
-			dr.Name = "FK_USESUPOVR_APPAYKEY";
-			dr.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
-			dr.FromKey = "APPAYKEY"; 
-			dr.ToProdFamAndTable = "CDR.APPAYMENT"; 
-			dr.ToKey = "APPAYKEY"; 
-			dr.CommonID = "SupervisorApprovals";
-			oFKRelationships.Add("FK_USESUPOVR_APPAYKEY1", dr); 
+			CRelation relation = new CRelation();  
+			relation.Name = "FK_USESUPOVR_APPAYKEY";
+			relation.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
+			relation.FromKey = "APPAYKEY"; 
+			relation.ToProdFamAndTable = "CDR.APPAYMENT"; 
+			relation.ToKey = "APPAYKEY"; 
+			relation.CommonID = "SupervisorApprovals";
+			oFKRelationships.Add("FK_USESUPOVR_APPAYKEY1", relation); 
 		} 
 		if (!oFKRelationships.ContainsKey("FK_USESUPOVR_MSFROM1")) 
 		{
-			CRelation dr = new CRelation();  
-			dr.Name = "FK_USESUPOVR_MSFROM";
-			dr.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
-			dr.FromKey = "MSFROMKEY"; 
-			dr.ToProdFamAndTable = "CDR.Use.USEPROCESSSTATE"; 
-			dr.ToKey = "APUSEPROCESSSTATEKEY"; 
-			dr.CommonID = "MilestoneFrom";
-			oFKRelationships.Add("FK_USESUPOVR_MSFROM1", dr); 
+			CRelation relation = new CRelation();  
+			relation.Name = "FK_USESUPOVR_MSFROM";
+			relation.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
+			relation.FromKey = "MSFROMKEY"; 
+			relation.ToProdFamAndTable = "CDR.Use.USEPROCESSSTATE"; 
+			relation.ToKey = "APUSEPROCESSSTATEKEY"; 
+			relation.CommonID = "MilestoneFrom";
+			oFKRelationships.Add("FK_USESUPOVR_MSFROM1", relation); 
 		} 
 		if (!oFKRelationships.ContainsKey("FK_USESUPOVR_MSTO1")) 
 		{
-			CRelation dr = new CRelation();  
-			dr.Name = "FK_USESUPOVR_MSTO";
-			dr.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
-			dr.FromKey = "MSTOKEY"; 
-			dr.ToProdFamAndTable = "CDR.Use.USEPROCESSSTATE"; 
-			dr.ToKey = "APUSEPROCESSSTATEKEY"; 
-			dr.CommonID = "MilestoneTo";
-			oFKRelationships.Add("FK_USESUPOVR_MSTO1", dr); 
+			CRelation relation = new CRelation();  
+			relation.Name = "FK_USESUPOVR_MSTO";
+			relation.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
+			relation.FromKey = "MSTOKEY"; 
+			relation.ToProdFamAndTable = "CDR.Use.USEPROCESSSTATE"; 
+			relation.ToKey = "APUSEPROCESSSTATEKEY"; 
+			relation.CommonID = "MilestoneTo";
+			oFKRelationships.Add("FK_USESUPOVR_MSTO1", relation); 
 		} 
 		if (!oFKRelationships.ContainsKey("FK_USERSUPOVR_APRFNDTRNNO1")) 
 		{
-			CRelation dr = new CRelation();  
-			dr.Name = "FK_USERSUPOVR_APRFNDTRNNO";
-			dr.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
-			dr.FromKey = "APRFNDTRNNO"; 
-			dr.ToProdFamAndTable = "CDR.APREFUNDTRN"; 
-			dr.ToKey = "APRFNDTRNNO"; 
-			dr.CommonID = "SupervisorApprovals";
-			oFKRelationships.Add("FK_USERSUPOVR_APRFNDTRNNO1", dr); 
+			CRelation relation = new CRelation();  
+			relation.Name = "FK_USERSUPOVR_APRFNDTRNNO";
+			relation.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
+			relation.FromKey = "APRFNDTRNNO"; 
+			relation.ToProdFamAndTable = "CDR.APREFUNDTRN"; 
+			relation.ToKey = "APRFNDTRNNO"; 
+			relation.CommonID = "SupervisorApprovals";
+			oFKRelationships.Add("FK_USERSUPOVR_APRFNDTRNNO1", relation); 
 		} 
 		if (!oFKRelationships.ContainsKey("FK_USERSUPOVR_USERNAME1")) 
 		{
-			CRelation dr = new CRelation();  
-			dr.Name = "FK_USERSUPOVR_USERNAME";
-			dr.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
-			dr.FromKey = "SUPERVISOR"; 
-			dr.ToProdFamAndTable = "Core.AccessControl.ZACCUSR"; 
-			dr.ToKey = "USRKEY"; 
-			dr.CommonID = "SupervisorApprovalUserName";
-			oFKRelationships.Add("FK_USERSUPOVR_USERNAME1", dr); 
+			CRelation relation = new CRelation();  
+			relation.Name = "FK_USERSUPOVR_USERNAME";
+			relation.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
+			relation.FromKey = "SUPERVISOR"; 
+			relation.ToProdFamAndTable = "Core.AccessControl.ZACCUSR"; 
+			relation.ToKey = "USRKEY"; 
+			relation.CommonID = "SupervisorApprovalUserName";
+			oFKRelationships.Add("FK_USERSUPOVR_USERNAME1", relation); 
 		} 
 		if (!oFKRelationships.ContainsKey("FK_USESUPOVR_APUSEKEY1")) 
 		{
-			CRelation dr = new CRelation();  
-			dr.Name = "FK_USESUPOVR_APUSEKEY";
-			dr.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
-			dr.FromKey = "APUSEKEY"; 
-			dr.ToProdFamAndTable = "CDR.Use.USEAPPL"; 
-			dr.ToKey = "APUSEKEY"; 
-			dr.CommonID = "SupervisorApprovals";
-			oFKRelationships.Add("FK_USESUPOVR_APUSEKEY1", dr); 
+			CRelation relation = new CRelation();  
+			relation.Name = "FK_USESUPOVR_APUSEKEY";
+			relation.FromProdFamAndTable = "CDR.Use.USESUPOVR"; 
+			relation.FromKey = "APUSEKEY"; 
+			relation.ToProdFamAndTable = "CDR.Use.USEAPPL"; 
+			relation.ToKey = "APUSEKEY"; 
+			relation.CommonID = "SupervisorApprovals";
+			oFKRelationships.Add("FK_USESUPOVR_APUSEKEY1", relation); 
 		} 
 		return result;
 	}

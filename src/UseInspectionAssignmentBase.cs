@@ -187,9 +187,9 @@ namespace Welririx.CDR.Use
 				if (CanAutoLoad("ASSGNGROUP"))
 					LoadByKey();
 
-				Result _branch_result = null;
+				Result oResult = null;
 
-				IComponent _branch_object = null;
+				IComponent oChild = null;
 
 				if (_useInspectionAssignmentBaseData.ASSGNGROUP == NullDefault.IntDefault)
 				{
@@ -197,19 +197,19 @@ namespace Welririx.CDR.Use
 					_useInspectionAssignmentBaseData.SetNotNull("ASSGNGROUP");
 				}
 
-				_branch_result = base.GetChild("Welririx.CDR.Use.UseInspectionAssignmentGroup", "AssignmentGroup", ref _branch_object, true);
-				if (_branch_result[0].Code == 30)
+				oResult = base.GetChild("Welririx.CDR.Use.UseInspectionAssignmentGroup", "AssignmentGroup", ref oChild, true);
+				if (oResult[0].Code == 30)
 				{
-					((IUseInspectionAssignmentGroupBase)(IUseInspectionAssignmentGroup)_branch_object).AssignmentGroupKey = _useInspectionAssignmentBaseData.ASSGNGROUP;
+					((IUseInspectionAssignmentGroupBase)(IUseInspectionAssignmentGroup)oChild).AssignmentGroupKey = _useInspectionAssignmentBaseData.ASSGNGROUP;
 				}
-				else if (_branch_object != null)
+				else if (oChild != null)
 				{ 
-					_useInspectionAssignmentBaseData.ASSGNGROUP= ((IUseInspectionAssignmentGroupBase)(IUseInspectionAssignmentGroup)_branch_object).AssignmentGroupKey;
+					_useInspectionAssignmentBaseData.ASSGNGROUP= ((IUseInspectionAssignmentGroupBase)(IUseInspectionAssignmentGroup)oChild).AssignmentGroupKey;
 					InternalOnPropertyChanged("ASSGNGROUP", _useInspectionAssignmentBaseData.ASSGNGROUP);
 				}
 
 
-				return (IUseInspectionAssignmentGroup)_branch_object;
+				return (IUseInspectionAssignmentGroup)oChild;
 			}
 			set
 			{
@@ -318,9 +318,9 @@ namespace Welririx.CDR.Use
 				if (CanAutoLoad("INSPTYPEKEY"))
 					LoadByKey();
 
-				Result _branch_result = null;
+				Result oResult = null;
 
-				IComponent _branch_object = null;
+				IComponent oChild = null;
 
 				if (_useInspectionAssignmentBaseData.INSPTYPEKEY == NullDefault.IntDefault)
 				{
@@ -328,19 +328,19 @@ namespace Welririx.CDR.Use
 					_useInspectionAssignmentBaseData.SetNotNull("INSPTYPEKEY");
 				}
 
-				_branch_result = base.GetChild("Welririx.CDR.Use.InspectionType", "InspectionType", ref _branch_object, true);
-				if (_branch_result[0].Code == 30)
+				oResult = base.GetChild("Welririx.CDR.Use.InspectionType", "InspectionType", ref oChild, true);
+				if (oResult[0].Code == 30)
 				{
-					((IInspectionTypeBase)(IInspectionType)_branch_object).InspectionTypeKey = _useInspectionAssignmentBaseData.INSPTYPEKEY;
+					((IInspectionTypeBase)(IInspectionType)oChild).InspectionTypeKey = _useInspectionAssignmentBaseData.INSPTYPEKEY;
 				}
-				else if (_branch_object != null)
+				else if (oChild != null)
 				{ 
-					_useInspectionAssignmentBaseData.INSPTYPEKEY= ((IInspectionTypeBase)(IInspectionType)_branch_object).InspectionTypeKey;
+					_useInspectionAssignmentBaseData.INSPTYPEKEY= ((IInspectionTypeBase)(IInspectionType)oChild).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _useInspectionAssignmentBaseData.INSPTYPEKEY);
 				}
 
 
-				return (IInspectionType)_branch_object;
+				return (IInspectionType)oChild;
 			}
 			set
 			{
@@ -397,9 +397,9 @@ namespace Welririx.CDR.Use
 				if (CanAutoLoad("INSPECTOR"))
 					LoadByKey();
 
-				Result _branch_result = null;
+				Result oResult = null;
 
-				IComponent _branch_object = null;
+				IComponent oChild = null;
 
 				if (_useInspectionAssignmentBaseData.INSPECTOR == NullDefault.StringDefault)
 				{
@@ -407,19 +407,19 @@ namespace Welririx.CDR.Use
 					_useInspectionAssignmentBaseData.SetNotNull("INSPECTOR");
 				}
 
-				_branch_result = base.GetChild("Welririx.Resources.Employee", "Inspector", ref _branch_object, true);
-				if (_branch_result[0].Code == 30)
+				oResult = base.GetChild("Welririx.Resources.Employee", "Inspector", ref oChild, true);
+				if (oResult[0].Code == 30)
 				{
-					((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)_branch_object).EmployeeID = _useInspectionAssignmentBaseData.INSPECTOR;
+					((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)oChild).EmployeeID = _useInspectionAssignmentBaseData.INSPECTOR;
 				}
-				else if (_branch_object != null)
+				else if (oChild != null)
 				{ 
-					_useInspectionAssignmentBaseData.INSPECTOR= ((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)_branch_object).EmployeeID;
+					_useInspectionAssignmentBaseData.INSPECTOR= ((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)oChild).EmployeeID;
 					InternalOnPropertyChanged("INSPECTOR", _useInspectionAssignmentBaseData.INSPECTOR);
 				}
 
 
-				return (Welririx.Resources.IEmployee)_branch_object;
+				return (Welririx.Resources.IEmployee)oChild;
 			}
 			set
 			{
@@ -469,9 +469,9 @@ namespace Welririx.CDR.Use
 				if (CanAutoLoad("USETYPEKEY"))
 					LoadByKey();
 
-				Result _branch_result = null;
+				Result oResult = null;
 
-				IComponent _branch_object = null;
+				IComponent oChild = null;
 
 				if (_useInspectionAssignmentBaseData.USETYPEKEY == NullDefault.IntDefault)
 				{
@@ -479,19 +479,19 @@ namespace Welririx.CDR.Use
 					_useInspectionAssignmentBaseData.SetNotNull("USETYPEKEY");
 				}
 
-				_branch_result = base.GetChild("Welririx.CDR.Use.ApplicationType", "UseType", ref _branch_object, true);
-				if (_branch_result[0].Code == 30)
+				oResult = base.GetChild("Welririx.CDR.Use.ApplicationType", "UseType", ref oChild, true);
+				if (oResult[0].Code == 30)
 				{
-					((IApplicationTypeBase)(IApplicationType)_branch_object).ApplicationTypeKey = _useInspectionAssignmentBaseData.USETYPEKEY;
+					((IApplicationTypeBase)(IApplicationType)oChild).ApplicationTypeKey = _useInspectionAssignmentBaseData.USETYPEKEY;
 				}
-				else if (_branch_object != null)
+				else if (oChild != null)
 				{ 
-					_useInspectionAssignmentBaseData.USETYPEKEY= ((IApplicationTypeBase)(IApplicationType)_branch_object).ApplicationTypeKey;
+					_useInspectionAssignmentBaseData.USETYPEKEY= ((IApplicationTypeBase)(IApplicationType)oChild).ApplicationTypeKey;
 					InternalOnPropertyChanged("USETYPEKEY", _useInspectionAssignmentBaseData.USETYPEKEY);
 				}
 
 
-				return (IApplicationType)_branch_object;
+				return (IApplicationType)oChild;
 			}
 			set
 			{

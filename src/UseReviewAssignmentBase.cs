@@ -54,12 +54,12 @@ namespace Welririx.CDR.Use{
 			{
 				if (CanAutoLoad("ASSGNAREA"))
 					LoadByKey();
-				bool hadRowVariance = false;
+				bool changed = false;
 				// Check if this is a change of value
 				if (_useReviewAssignmentBaseData.ASSGNAREA != value)
 				{
 					_useReviewAssignmentBaseData.SetDirty("ASSGNAREA");
-					hadRowVariance = true;
+					changed = true;
 					IsValid = false;
 					if (IsEmptyValue(value))
 						AssignmentKey = NullDefault.IntDefault;
@@ -78,7 +78,7 @@ namespace Welririx.CDR.Use{
 				}
 
 				// Only fire event when we find real row variance.
-				if (hadRowVariance)
+				if (changed)
 					InternalOnPropertyChanged("ASSGNAREA", _useReviewAssignmentBaseData.ASSGNAREA);
 			}
 		}
@@ -122,13 +122,13 @@ namespace Welririx.CDR.Use{
 			{
 				if (CanAutoLoad("ASSGNGROUP"))
 					LoadByKey();
-				bool hadRowVariance = false;
+				bool changed = false;
 				// Check if this is a change of value
 				if ((value == null && _useReviewAssignmentBaseData.ASSGNGROUP != NullDefault.IntDefault) || 
                     (value != null  && _useReviewAssignmentBaseData.ASSGNGROUP != ((IUseReviewAssignmentGroupBase)value).AssignmentGroupKey))
 				{
 					_useReviewAssignmentBaseData.SetDirty("ASSGNGROUP");
-					hadRowVariance = true;
+					changed = true;
 					IsValid = false;
 					if (IsEmptyValue(value))
 						AssignmentKey = NullDefault.IntDefault;
@@ -146,7 +146,7 @@ namespace Welririx.CDR.Use{
 				}
 				_useReviewAssignmentBaseData.SetNotNull("ASSGNGROUP");
                 // Only fire event when we find real row variance.
-                if (hadRowVariance)
+                if (changed)
                     InternalOnPropertyChanged("ASSGNGROUP", _useReviewAssignmentBaseData.ASSGNGROUP);
             }
 		}
@@ -164,12 +164,12 @@ namespace Welririx.CDR.Use{
 			set
 			{
 				bool tellParent  = false;
-				bool hadRowVariance = false;
+				bool changed = false;
 				// Check if this is a change of value
 				if (_useReviewAssignmentBaseData.ASSGNKEY != value)
 				{
 					_useReviewAssignmentBaseData.SetDirty("ASSGNKEY");
-					hadRowVariance = true;
+					changed = true;
 					IsValid = false;
 					IsLoaded = false;
 					tellParent = true;
@@ -192,7 +192,7 @@ namespace Welririx.CDR.Use{
 					NotifyParent();
 
 				// Only fire event when we find real row variance.
-				if (hadRowVariance)
+				if (changed)
 					InternalOnPropertyChanged("ASSGNKEY", _useReviewAssignmentBaseData.ASSGNKEY);
 			}
 		}
@@ -236,13 +236,13 @@ namespace Welririx.CDR.Use{
 			{
 				if (CanAutoLoad("REVIEWER"))
 					LoadByKey();
-				bool hadRowVariance = false;
+				bool changed = false;
 				// Check if this is a change of value
 				if ((value == null && _useReviewAssignmentBaseData.REVIEWER != NullDefault.StringDefault) || 
                     (value != null  && _useReviewAssignmentBaseData.REVIEWER != ((IEmployeeBase)value).EmployeeID))
 				{
 					_useReviewAssignmentBaseData.SetDirty("REVIEWER");
-					hadRowVariance = true;
+					changed = true;
 				}
 
                 if (value == null || ((IEmployeeBase)value).EmployeeID == "")
@@ -257,7 +257,7 @@ namespace Welririx.CDR.Use{
 				}
 				_useReviewAssignmentBaseData.SetNotNull("REVIEWER");
                 // Only fire event when we find real row variance.
-                if (hadRowVariance)
+                if (changed)
                     InternalOnPropertyChanged("REVIEWER", _useReviewAssignmentBaseData.REVIEWER);
             }
 		}
@@ -301,13 +301,13 @@ namespace Welririx.CDR.Use{
 			{
 				if (CanAutoLoad("REVIEWTYPEKEY"))
 					LoadByKey();
-				bool hadRowVariance = false;
+				bool changed = false;
 				// Check if this is a change of value
 				if ((value == null && _useReviewAssignmentBaseData.REVIEWTYPEKEY != NullDefault.IntDefault) || 
                     (value != null  && _useReviewAssignmentBaseData.REVIEWTYPEKEY != ((IReviewTypeBase)value).ReviewTypeKey))
 				{
 					_useReviewAssignmentBaseData.SetDirty("REVIEWTYPEKEY");
-					hadRowVariance = true;
+					changed = true;
 					IsValid = false;
 					if (IsEmptyValue(value))
 						AssignmentKey = NullDefault.IntDefault;
@@ -325,7 +325,7 @@ namespace Welririx.CDR.Use{
 				}
 				_useReviewAssignmentBaseData.SetNotNull("REVIEWTYPEKEY");
                 // Only fire event when we find real row variance.
-                if (hadRowVariance)
+                if (changed)
                     InternalOnPropertyChanged("REVIEWTYPEKEY", _useReviewAssignmentBaseData.REVIEWTYPEKEY);
             }
 		}
@@ -369,13 +369,13 @@ namespace Welririx.CDR.Use{
 			{
 				if (CanAutoLoad("USETYPEKEY"))
 					LoadByKey();
-				bool hadRowVariance = false;
+				bool changed = false;
 				// Check if this is a change of value
 				if ((value == null && _useReviewAssignmentBaseData.USETYPEKEY != NullDefault.IntDefault) || 
                     (value != null  && _useReviewAssignmentBaseData.USETYPEKEY != ((IApplicationTypeBase)value).ApplicationTypeKey))
 				{
 					_useReviewAssignmentBaseData.SetDirty("USETYPEKEY");
-					hadRowVariance = true;
+					changed = true;
 					IsValid = false;
 					if (IsEmptyValue(value))
 						AssignmentKey = NullDefault.IntDefault;
@@ -393,7 +393,7 @@ namespace Welririx.CDR.Use{
 				}
 				_useReviewAssignmentBaseData.SetNotNull("USETYPEKEY");
                 // Only fire event when we find real row variance.
-                if (hadRowVariance)
+                if (changed)
                     InternalOnPropertyChanged("USETYPEKEY", _useReviewAssignmentBaseData.USETYPEKEY);
             }
 		}
