@@ -577,7 +577,7 @@ namespace Welririx.CDR
 				}
 				set
 				{
-          bool doNoficationOfParents = false;
+          bool doNotificationOfParents = false;
 					bool isChanged = false;
 
           if(_feeTypeBaseData.APUSEFEETYPEKEY != value)
@@ -586,7 +586,7 @@ namespace Welririx.CDR
           	isChanged = true;
           	IsValid = false;
           	IsLoaded = false;
-            doNoficationOfParents = true;
+            doNotificationOfParents = true;
           }
 
           if(Component.IsEmptyValue(value))
@@ -600,7 +600,7 @@ namespace Welririx.CDR
           	_feeTypeBaseData.APUSEFEETYPEKEY = value;
 					}
 
-          if (doNoficationOfParents)
+          if (doNotificationOfParents)
           {
             NotifyParent();
           }

@@ -86,8 +86,8 @@ namespace Welririx.CDR.Use
         {
             Result result = Result.Success;
 
-            DBOperativeCollection comonIDOps = new DBOperativeCollection();
-            comonIDOps.Add(new IDOperativeByCommonID("CDR.Use", "InspectionType.InspectionTypeKey"));
+            DBOperativeCollection commonIDOps = new DBOperativeCollection();
+            commonIDOps.Add(new IDOperativeByCommonID("CDR.Use", "InspectionType.InspectionTypeKey"));
             
             DBOperativeCollection whereOps = new DBOperativeCollection();
             // Application type keys of 1 or below apply no application-type filter.
@@ -151,7 +151,7 @@ namespace Welririx.CDR.Use
 
             if (result.IsSuccess)
             {
-                result = ds.Select_AsSingleTable(comonIDOps, whereOps,
+                result = ds.Select_AsSingleTable(commonIDOps, whereOps,
                     orderByOps, out dsp);
             }
 

@@ -506,18 +506,18 @@ namespace Welririx.CDR.Use
                                         {
                                             if (bPassed == false)
                                             {
-                                                IApplicationProcessState Mlstone = (IApplicationProcessState)ServerApplication.NewComponent("Welririx.CDR.Use.ApplicationProcessState", null, UserInfo);
+                                                IApplicationProcessState oMilestone = (IApplicationProcessState)ServerApplication.NewComponent("Welririx.CDR.Use.ApplicationProcessState", null, UserInfo);
                                                 IStatusLog iSLog = (IStatusLog)ServerApplication.NewComponent("Welririx.CDR.Use.StatusLog", null, UserInfo);
-                                                if (Mlstone != null && iSLog != null)
+                                                if (oMilestone != null && iSLog != null)
                                                 {
-                                                    rReturn = GetAdditionalDepositMilestone(out Mlstone, oFee.FeeType);
+                                                    rReturn = GetAdditionalDepositMilestone(out oMilestone, oFee.FeeType);
                                                     iSLog.Comments = "Additional Deposit Required";
                                                     // The state changes only for a milestone key above 1
                                                     // that differs from the current state, so a repeated
                                                     // check does not log the same move again.
-                                                    if (rReturn.IsSuccess && Mlstone.ProcessStateKey > 1 && (ProcessState.ProcessStateKey != Mlstone.ProcessStateKey))
+                                                    if (rReturn.IsSuccess && oMilestone.ProcessStateKey > 1 && (ProcessState.ProcessStateKey != oMilestone.ProcessStateKey))
                                                     {
-                                                        ProcessState = Mlstone; rReturn = UpdateProcessState(iSLog);
+                                                        ProcessState = oMilestone; rReturn = UpdateProcessState(iSLog);
                                                     }
                                                 }
                                             }

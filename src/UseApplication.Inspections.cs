@@ -29,7 +29,7 @@ namespace Welririx.CDR.Use {
             if (theInspectionSchedule.IsHold) {
                // A held schedule is logged to the batch error log and never produces an
                // inspection, whatever its dates say.
-               this.LogError(result, m_INPSECTIONONHOLD, BatchConfig.ErrorLogPath);
+               this.LogError(result, m_INSPECTIONONHOLD, BatchConfig.ErrorLogPath);
                continue;
             } 
             //check if schedule.effectivedate is before or equal to today and not MinValue.

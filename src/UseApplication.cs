@@ -16,7 +16,7 @@ namespace Welririx.CDR.Use
     [Serializable()]
     public partial class UseApplication : UseApplicationBase, IUseApplication
     {
-        private const string m_INPSECTIONONHOLD = "Inspection is on hold.";
+        private const string m_INSPECTIONONHOLD = "Inspection is on hold.";
         private const string m_DEFAULTERRORLOGPATH = @"c:\UseBatchGeneratedInspections.txt";
         private const string m_PATHDOESNOTEXISTMSG = "Path for Error Log does not exist.";
         private const string m_OPENLOGERRORMSG = "Error opening Log File";
