@@ -39,7 +39,7 @@ namespace Welririx.Property
 
 	public interface IPropertyHierarchyCollection : IComponentCollection { }
 
-	/// <summary>Names the property module's keys; the Use code only aliases it (UseApplication.4.cs).</summary>
+	/// <summary>Names the property module's keys; the Use code only aliases it (UseApplication.AssociatedPropertiesAndApplicants.cs).</summary>
 	public static class PropertyKeys { }
 
 	/// <summary>An address on a parcel (ADDRPRCL).</summary>
