@@ -167,7 +167,7 @@ namespace Welririx.CDR.Use
             // isDuplicateAccountHolder stays false.
             if (this.UserInfo.HasPurchasedServerLicense("CDR Billing"))
             {
-                IApplicant accountHolder = this.Cast<IApplicant>().FirstOrDefault(accountHolder1 => accountHolder1.IsRespAccountHolder);
+                IApplicant accountHolder = this.Cast<IApplicant>().FirstOrDefault(candidate => candidate.IsRespAccountHolder);
                 // Re-adding the same contact as account holder is not a duplicate, since the check
                 // compares contact identity keys, not applicant objects.
                 isDuplicateAccountHolder = applicant.IsRespAccountHolder &&

@@ -379,8 +379,8 @@ namespace Welririx.CDR.Use
 						// sites. Only the address key is compared.
 						if (isLinkedLocation)
                         {
-                            IAssociatedProperty o2 = this.UseApplication.AssociatedSites.Cast<IAssociatedProperty>().FirstOrDefault(p => p.Address.AddressKey == newFK);
-                            if (o2 != null)
+                            IAssociatedProperty siteWithAddress = this.UseApplication.AssociatedSites.Cast<IAssociatedProperty>().FirstOrDefault(p => p.Address.AddressKey == newFK);
+                            if (siteWithAddress != null)
                             {
                                 return false;
                             }
@@ -388,8 +388,8 @@ namespace Welririx.CDR.Use
 
                         if (!isLinkedLocation)
                         {
-                            IAssociatedProperty o2 = this.UseApplication.LinkedSites.Cast<IAssociatedProperty>().FirstOrDefault(p => p.Address.AddressKey == newFK);
-                            if (o2 != null)
+                            IAssociatedProperty siteWithAddress = this.UseApplication.LinkedSites.Cast<IAssociatedProperty>().FirstOrDefault(p => p.Address.AddressKey == newFK);
+                            if (siteWithAddress != null)
                             {
                                 return false;
                             }

@@ -70,16 +70,16 @@ namespace Welririx.CDR.Use
 				whereOps.Add(new IDOperativeByCommonID("CDR.Use", "ConditionType.Code", ComparisonOperator.Equals, Code));
 			}
 
-			DBOperativeCollection DateOps = new DBOperativeCollection();
-			DateOps.Add(new IDOperativeByCommonID("CDR.Use", "ConditionType.EffectiveDate", ComparisonOperator.Is, "null"));
+			DBOperativeCollection effDateOps = new DBOperativeCollection();
+			effDateOps.Add(new IDOperativeByCommonID("CDR.Use", "ConditionType.EffectiveDate", ComparisonOperator.Is, "null"));
 			// Unlike the SQL overloads, the effective date here includes now (less or equal).
-			DateOps.Add(new IDOperativeByCommonID("CDR.Use", "ConditionType.EffectiveDate", ComparisonOperator.LessOrEquals, ServerApplication.GetDateNow()));
-			whereOps.Add(new IDOpNestCollection(DateOps, Concatinator.Or, Concatinator.And));
+			effDateOps.Add(new IDOperativeByCommonID("CDR.Use", "ConditionType.EffectiveDate", ComparisonOperator.LessOrEquals, ServerApplication.GetDateNow()));
+			whereOps.Add(new IDOpNestCollection(effDateOps, Concatinator.Or, Concatinator.And));
 
-			DBOperativeCollection DateOp2s = new DBOperativeCollection();
-			DateOp2s.Add(new IDOperativeByCommonID("CDR.Use", "ConditionType.ExpireDate", ComparisonOperator.Is, "null"));
-			DateOp2s.Add(new IDOperativeByCommonID("CDR.Use", "ConditionType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
-			whereOps.Add(new IDOpNestCollection(DateOp2s, Concatinator.Or, Concatinator.And));
+			DBOperativeCollection expDateOps = new DBOperativeCollection();
+			expDateOps.Add(new IDOperativeByCommonID("CDR.Use", "ConditionType.ExpireDate", ComparisonOperator.Is, "null"));
+			expDateOps.Add(new IDOperativeByCommonID("CDR.Use", "ConditionType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
+			whereOps.Add(new IDOpNestCollection(expDateOps, Concatinator.Or, Concatinator.And));
 
 			DBOperativeCollection orderBy = new DBOperativeCollection();
 			orderBy.Add(new IDOperativeByCommonID("CDR.Use", "ConditionType.ConditionTypeKey"));

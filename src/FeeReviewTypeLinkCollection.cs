@@ -50,20 +50,20 @@ public class FeeReviewTypeLinkCollection: FeeReviewTypeLinkCollectionBase,
 							// The review type is looked up by code and description under the new
 							// application type, not reused from the source.
 							newReviewTypesComp.ApplicationType.ApplicationTypeKey = iNewClonedAppTypeKey;
-							Result r2 = Result.Success;
-							r2 += newReviewTypesComp.LoadByID();
-							result += r2;
+							Result reviewTypeResult = Result.Success;
+							reviewTypeResult += newReviewTypesComp.LoadByID();
+							result += reviewTypeResult;
 							// If the matching review type or fee type is missing under the new
 							// application type, the link is skipped instead of treated as an
 							// error.
-							if(r2.IsSuccess && !r2.IsNoDataFound)
+							if(reviewTypeResult.IsSuccess && !reviewTypeResult.IsNoDataFound)
 							{
 								newFeeTypesComp.FeeLibraryType.FeeTypeKey = f.FeeLibraryType.FeeTypeKey;
 								newFeeTypesComp.ApplicationType.ApplicationTypeKey = iNewClonedAppTypeKey;
-								Result r3 = Result.Success;
-								r3 += newFeeTypesComp.LoadByID();
-								result += r3;
-								if(r3.IsSuccess && !r3.IsNoDataFound)
+								Result feeTypeResult = Result.Success;
+								feeTypeResult += newFeeTypesComp.LoadByID();
+								result += feeTypeResult;
+								if(feeTypeResult.IsSuccess && !feeTypeResult.IsNoDataFound)
 								{
 									// A new component is created for each link because each one is
 									// added as a separate row.

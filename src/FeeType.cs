@@ -902,18 +902,18 @@ namespace Welririx.CDR.Use
 
 			// Keeps only fee types already in effect: the effective date is null or on or before
 			// the current server date.
-			DBOperativeCollection wcNull1 = new DBOperativeCollection();
-			wcNull1.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.IsNull, "null"));
-			wcNull1.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.LesserThanOrEquals, ServerApplication.GetDateNow()));
-			wc.Add(new IDOpNestCollection(wcNull1, Concatinator.And, Concatinator.Or));
+			DBOperativeCollection wcEffDate = new DBOperativeCollection();
+			wcEffDate.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.IsNull, "null"));
+			wcEffDate.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.LesserThanOrEquals, ServerApplication.GetDateNow()));
+			wc.Add(new IDOpNestCollection(wcEffDate, Concatinator.And, Concatinator.Or));
 
 			// Also keeps only fee types not yet expired: the expire date is null or later than
 			// now. A fee type that expires exactly now is left out.
-			DBOperativeCollection wcNull2 = new DBOperativeCollection();
-			wcNull2.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.IsNull, "null"));
-			wcNull2.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
+			DBOperativeCollection wcExpDate = new DBOperativeCollection();
+			wcExpDate.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.IsNull, "null"));
+			wcExpDate.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
 
-			wc.Add(new IDOpNestCollection(wcNull2, Concatinator.And, Concatinator.Or));
+			wc.Add(new IDOpNestCollection(wcExpDate, Concatinator.And, Concatinator.Or));
 
             if (wc.Count > 0)
             {
