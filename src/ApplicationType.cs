@@ -670,21 +670,21 @@ namespace Welririx.CDR.Use
             collRetDetailTypes = new ComponentList(UserInfo);
             if (collRetDetailTypes != null && res.IsSuccess)
             {
-                IApplicationDetailType tmpAppType;
+                IApplicationDetailType tmpDetailType;
                 foreach (DataRow dr in dsPager.Tables[0].Rows)
                 {
-                    tmpAppType = (IApplicationDetailType)ServerApplication.NewComponent("Welririx.CDR.Use.ApplicationDetailType", null, UserInfo);
-                    if (tmpAppType != null)
+                    tmpDetailType = (IApplicationDetailType)ServerApplication.NewComponent("Welririx.CDR.Use.ApplicationDetailType", null, UserInfo);
+                    if (tmpDetailType != null)
                     {
                         if (dr[0] != DBNull.Value)
                         {
-                            tmpAppType.ApplicationDetailTypeKey = GetProvider().GetInt(dr[0]);
+                            tmpDetailType.ApplicationDetailTypeKey = GetProvider().GetInt(dr[0]);
                         }
 
-                        res = tmpAppType.LoadByKey();
+                        res = tmpDetailType.LoadByKey();
                         if (res.IsSuccess)
                         {
-                            collRetDetailTypes.Add(tmpAppType, tmpAppType.ApplicationDetailTypeKey.ToString());
+                            collRetDetailTypes.Add(tmpDetailType, tmpDetailType.ApplicationDetailTypeKey.ToString());
                         }
 						if (res.IsSuccess == false)
                         {
@@ -1323,9 +1323,9 @@ namespace Welririx.CDR.Use
                         }
 
                         IApplicationType clonedApplicationType = (IApplicationType)appTypeComp;
-                        // Despite its name this holds the source type's key, while
+                        // sourceApplicationTypeKey holds this type's key, while
                         // newApplicationTypeKey holds the key of the copy.
-                        int clonedApplicationTypeKey = this.ApplicationTypeKey;
+                        int sourceApplicationTypeKey = this.ApplicationTypeKey;
                         int newApplicationTypeKey = ((IApplicationType)appTypeComp).ApplicationTypeKey;
 
                         // now clone the status code since that deosn't rely on FINAL and AtCostFeeType
@@ -1336,7 +1336,7 @@ namespace Welririx.CDR.Use
                             IReviewTypeCodeViolationGroupCollection rtCodeViolationGroups = (IReviewTypeCodeViolationGroupCollection)ServerApplication.NewComponent("Welririx.CDR.Use.ReviewTypeCodeViolationGroupCollection", UserInfo);
                             if (rtCodeViolationGroups != null)
                             {
-                                res += rtCodeViolationGroups.CloneReviewTypeCodeViolationGroup(clonedApplicationTypeKey, newApplicationTypeKey);
+                                res += rtCodeViolationGroups.CloneReviewTypeCodeViolationGroup(sourceApplicationTypeKey, newApplicationTypeKey);
                             }
                         }
 
@@ -1345,7 +1345,7 @@ namespace Welririx.CDR.Use
                             IInspectionTypeCodeViolationGroupCollection inspTypeCodeViolationGroups = (IInspectionTypeCodeViolationGroupCollection)ServerApplication.NewComponent("Welririx.CDR.Use.InspectionTypeCodeViolationGroupCollection", UserInfo);
                             if (inspTypeCodeViolationGroups != null)
                             {
-                                res += inspTypeCodeViolationGroups.CloneInspTypeCodeViolationGroup(clonedApplicationTypeKey, newApplicationTypeKey);
+                                res += inspTypeCodeViolationGroups.CloneInspTypeCodeViolationGroup(sourceApplicationTypeKey, newApplicationTypeKey);
                             }
                         }
 
