@@ -1326,7 +1326,7 @@ namespace Welririx.CDR.Use
                         // sourceApplicationTypeKey holds this type's key, while
                         // newApplicationTypeKey holds the key of the copy.
                         int sourceApplicationTypeKey = this.ApplicationTypeKey;
-                        int newApplicationTypeKey = ((IApplicationType)appTypeComp).ApplicationTypeKey;
+                        int newApplicationTypeKey = clonedApplicationType.ApplicationTypeKey;
 
                         // now clone the status code since that deosn't rely on FINAL and AtCostFeeType
                         res += this.StatusCodes.CloneApplicationTypeStatusCode(newApplicationTypeKey);
