@@ -160,7 +160,7 @@ namespace Welririx.CDR.Use
         /// </summary>
         public Result LoadAPInfoByContractorID(out DataSetPager ReturnData)
         {
-            Result m_Result = Result.Success;
+            Result result = Result.Success;
             ReturnData = null;
 
             // Specify the columns we want to return
@@ -184,7 +184,7 @@ namespace Welririx.CDR.Use
             DBOperativeCollection SortingCriteria = new Welririx.Core.Data.DBOperativeCollection();
             SortingCriteria.Add(new IDOperativeByCommonID("CDR.Use", "UseApplication.ApplicationNumber"));
 
-            DataSetPager theResult = null;
+            DataSetPager pager = null;
 
             // Now get the data
             DataSource ds = new DataSource();
@@ -192,22 +192,22 @@ namespace Welririx.CDR.Use
             CDBSchema schema = null;
             // Only a failure to generate the schema stops the query. The results of the
             // AddToSchema calls for ApplicationType, ProcessState and Applicants are not checked.
-            m_Result = schemaLoader.GenerateSchemaByCommonID("CDR.Use", "UseApplication", ref schema);
+            result = schemaLoader.GenerateSchemaByCommonID("CDR.Use", "UseApplication", ref schema);
             schemaLoader.AddToSchemaByCommonID("CDR.Use", "UseApplication.ApplicationType", ref schema);
             schemaLoader.AddToSchemaByCommonID("CDR.Use", "UseApplication.ProcessState", ref schema);
             schemaLoader.AddToSchemaByCommonID("CDR.Use", "UseApplication.Applicants", ref schema);
 
-            if (m_Result.IsSuccess)
-                m_Result = ds.Init(schema, UserInfo.UsersDefaultProvider);
+            if (result.IsSuccess)
+                result = ds.Init(schema, UserInfo.UsersDefaultProvider);
 
-            if (m_Result.IsSuccess)
-                m_Result = ds.Select_AsSingleTable(FieldsToSelect, QualificationClauses, SortingCriteria, out theResult);
+            if (result.IsSuccess)
+                result = ds.Select_AsSingleTable(FieldsToSelect, QualificationClauses, SortingCriteria, out pager);
 
             // ReturnData stays null unless every step succeeded.
-            if (m_Result.IsSuccess)
-                ReturnData = theResult;
+            if (result.IsSuccess)
+                ReturnData = pager;
 
-            return m_Result;
+            return result;
         }
 
         #region Constructors
@@ -315,21 +315,21 @@ namespace Welririx.CDR.Use
             // Each matching condition sets one bit, and the result is a duplicate only when all
             // four bits are set (0x1|0x2|0x4|0x8 = 0xF). It takes the same contact, both
             // applicants active, the same capacity and distinct records.
-            uint diffFlags = 0;
+            uint matchFlags = 0;
             if (this.Contact.ContactKey == oCheckApplicant.Contact.ContactKey)
-                diffFlags |= 0x0001;
+                matchFlags |= 0x0001;
             if (this.IsApplicantActive(this) && this.IsApplicantActive(oCheckApplicant))
-                diffFlags |= 0x0002;
+                matchFlags |= 0x0002;
             // Capacity codes are compared ignoring case and surrounding blanks, so " own" and "OWN
             // " match. In CompareApplicant only blanks are ignored.
             if (this.Capacity.Code.Trim().ToUpper() == oCheckApplicant.Capacity.Code.Trim().ToUpper())
-                diffFlags |= 0x0004;
+                matchFlags |= 0x0004;
             // Two unsaved applicants both have key 0, so they are still treated as distinct
             // records here. Without this, a new applicant could never be caught as a duplicate of
             // another new one.
             if (this.ApplicantKey != oCheckApplicant.ApplicantKey || (this.ApplicantKey == 0 && oCheckApplicant.ApplicantKey == 0))
-                diffFlags |= 0x0008;
-            return diffFlags == 0xf;
+                matchFlags |= 0x0008;
+            return matchFlags == 0xf;
         }
 
         #endregion
@@ -410,9 +410,9 @@ namespace Welririx.CDR.Use
                     // warning result.
                     if (oResult.IsSuccess && UserInfo.HasPurchasedServerLicense("CDR Billing") && this.IsRespAccountHolder)
                     {
-                        string m_Message = "The responsible account holder cannot be deleted";
-                        LoadLocalString(ref m_Message, "CannotDeleteAccountHolderWarning", new string[] { });
-                        oResult += new Result(4164993, ResultSeverity.Warning, m_Message);
+                        string message = "The responsible account holder cannot be deleted";
+                        LoadLocalString(ref message, "CannotDeleteAccountHolderWarning", new string[] { });
+                        oResult += new Result(4164993, ResultSeverity.Warning, message);
                     }
 
                     if (oResult.IsSuccess)
