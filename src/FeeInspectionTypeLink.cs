@@ -122,15 +122,15 @@ namespace Welririx.CDR.Use
 
 			// A separate instance is loaded so this object's own field values and load state are
 			// not overwritten by the lookup.
-			FeeInspectionTypeLink iFInspTpLink = (FeeInspectionTypeLink)ServerApplication.NewComponent("Welririx.CDR.Use.FeeInspectionTypeLink", null, UserInfo);
+			FeeInspectionTypeLink lookupLink = (FeeInspectionTypeLink)ServerApplication.NewComponent("Welririx.CDR.Use.FeeInspectionTypeLink", null, UserInfo);
 
-			if (iFInspTpLink != null)
+			if (lookupLink != null)
 			{
 				// Both key parts must be copied because the link is identified only by the fee
 				// type key together with the inspection type key.
-				iFInspTpLink.FeeType.FeeTypeKey = this.FeeType.FeeTypeKey;
-				iFInspTpLink.InspectionType.InspectionTypeKey = this.InspectionType.InspectionTypeKey;
-				result = iFInspTpLink.Load();
+				lookupLink.FeeType.FeeTypeKey = this.FeeType.FeeTypeKey;
+				lookupLink.InspectionType.InspectionTypeKey = this.InspectionType.InspectionTypeKey;
+				result = lookupLink.Load();
 
 				// Only a no-data result counts as "not a duplicate"; any other outcome, including
 				// a failed load, returns true.

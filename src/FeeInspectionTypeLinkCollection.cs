@@ -72,7 +72,7 @@ namespace Welririx.CDR.Use
 							//ADD IF WE CAN UPDATE ELSE RETURN 
 							if (objResult.IsSuccess == false)
 								break;
-							foreach (IFeeInspectionTypeLink feeInspectionType in fee.InspectionTypes)
+							foreach (IFeeInspectionTypeLink feeInspectionTypeLink in fee.InspectionTypes)
 							{
 								//ADD IF WE CAN UPDATE ELSE RETURN 
 								if (objResult.IsSuccess == false)
@@ -81,8 +81,8 @@ namespace Welririx.CDR.Use
 								// The matching inspection type is found on the new application
 								// type by code and description, not by key, because the clone has
 								// new keys.
-								objInspType.Code = feeInspectionType.InspectionType.Code;
-								objInspType.Description = feeInspectionType.InspectionType.Description;
+								objInspType.Code = feeInspectionTypeLink.InspectionType.Code;
+								objInspType.Description = feeInspectionTypeLink.InspectionType.Description;
 								objInspType.ApplicationType.ApplicationTypeKey = iNewClonedAppTypeKey;
 
 								// The per-item result is reset each pass so that a previous

@@ -46,14 +46,14 @@ public class FeeReviewTypeLink: FeeReviewTypeLinkBase, IFeeReviewTypeLink
 		bool IsDuplicate=true;
 		Welririx.Core.Result result = Welririx.Core.Result.Success;
 
-		IFeeReviewTypeLink thisComponent = (IFeeReviewTypeLink) Welririx.Core.ServerApplication.NewComponent("Welririx.CDR.Use.FeeReviewTypeLink",(Welririx.Core.Business.IComponent)null,this.UserInfo);			
-		if(thisComponent!=null)
+		IFeeReviewTypeLink lookupLink = (IFeeReviewTypeLink) Welririx.Core.ServerApplication.NewComponent("Welririx.CDR.Use.FeeReviewTypeLink",(Welririx.Core.Business.IComponent)null,this.UserInfo);			
+		if(lookupLink!=null)
 		{
-			thisComponent.FeeType.FeeTypeKey = this.FeeType.FeeTypeKey;
-			thisComponent.ReviewType.ReviewTypeKey = this.ReviewType.ReviewTypeKey;	
+			lookupLink.FeeType.FeeTypeKey = this.FeeType.FeeTypeKey;
+			lookupLink.ReviewType.ReviewTypeKey = this.ReviewType.ReviewTypeKey;	
 			// Only the fee type and review type keys are set on the probe, so any existing row
 			// with the same pair counts as a duplicate.
-			result = thisComponent.Load();
+			result = lookupLink.Load();
 			// Only a no-data-found load clears the flag; any other outcome, including a failed
 			// load, keeps it as a duplicate.
 			if(result.IsNoDataFound) { IsDuplicate = false; }
