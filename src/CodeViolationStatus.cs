@@ -41,10 +41,10 @@ namespace Welririx.CDR.Use{
 					// case-sensitive, so only the exact code "Transfer" is protected.
 					if ((Code != null) && (Code.CompareTo(m_DefaultReinspCodeViolStatus) == 0))
 					{
-						Result local = Result.Success;
+						Result stringResult = Result.Success;
 						string sMsg = "";
-						local = LoadLocalString(ref sMsg, "CantDeleteTransferCodeError");
-						if (local.IsSuccess == true)
+						stringResult = LoadLocalString(ref sMsg, "CantDeleteTransferCodeError");
+						if (stringResult.IsSuccess == true)
 						{
 							sMsg = string.Format(sMsg, m_DefaultReinspCodeViolStatus);
 						}

@@ -51,7 +51,7 @@ namespace Welririx.CDR.Use
 		private string GetLicenseGroupItems()
 		{
 			string items = "";
-			string tempValue = " - ";
+			string separator = " - ";
 			int count = 0;
 			// Only keys above 1 are listed; a key of 0 or 1 yields an empty string.
 			if (this.LicenseGroupKey > 1)
@@ -61,7 +61,7 @@ namespace Welririx.CDR.Use
 					// The separator goes only between entries, never before the first.
 					if(count > 0)
 					{
-						items = items + tempValue;
+						items = items + separator;
 					}
 					items = items + "(";
 					// A code of exactly one space adds nothing inside the parentheses, and an
