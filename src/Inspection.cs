@@ -426,7 +426,7 @@ namespace Welririx.CDR.Use
 
                         bUpdateParent = true;
                     }
-                    IInspectionCodeViolation oTemp = null;
+                    IInspectionCodeViolation oNewVio = null;
 
                     if (oSrcInsp.GetOpenCodeViolationCount() > 0)
                     {
@@ -442,16 +442,16 @@ namespace Welririx.CDR.Use
                                 // location and comments; closed ones stay behind.
                                 if ((oSrcVio.ViolationStatus == null) || (oSrcVio.ViolationStatus.Code.CompareTo(" ") == 0))
                                 {
-                                    oTemp = (IInspectionCodeViolation)ServerApplication.NewComponent("Welririx.CDR.Use.InspectionCodeViolation", null, this.UserInfo);
+                                    oNewVio = (IInspectionCodeViolation)ServerApplication.NewComponent("Welririx.CDR.Use.InspectionCodeViolation", null, this.UserInfo);
 
-                                    if (oTemp != null)
+                                    if (oNewVio != null)
                                     {
-                                        oTemp.CodeViolation = oSrcVio.CodeViolation;
-                                        oTemp.ViolationDateTime = oSrcVio.ViolationDateTime;
-                                        oTemp.Location = oSrcVio.Location;
+                                        oNewVio.CodeViolation = oSrcVio.CodeViolation;
+                                        oNewVio.ViolationDateTime = oSrcVio.ViolationDateTime;
+                                        oNewVio.Location = oSrcVio.Location;
                                         // Fix for ID 42379 - Violation comment not copied to re-inspection 
-                                        oTemp.Comments = oSrcVio.Comments;
-                                        this.InspectionCodeViolations.Add(oTemp);
+                                        oNewVio.Comments = oSrcVio.Comments;
+                                        this.InspectionCodeViolations.Add(oNewVio);
                                     }
                                 }
 
@@ -530,7 +530,7 @@ namespace Welririx.CDR.Use
         {
             Result oRes = Result.Success;
 
-            bool bTemp = false;
+            bool bAddFee = false;
             
             oRes = oUse.LoadByKey();
 
@@ -546,12 +546,12 @@ namespace Welririx.CDR.Use
                     oRes = ServerApplication.InvokeSpecificEvent(this.InspectionType.MaximumInspectionFormula.HandlerKey, UserInfo, out oResTemp, oUse);
 
                     if ((oRes.IsSuccess) && (oResTemp != null) && (oResTemp.GetType() == typeof(bool)))
-                        bTemp = (bool)oResTemp;
+                        bAddFee = (bool)oResTemp;
                 }
 
                 // A fee type key of 1 or less means no fee is configured, so nothing is added even
                 // when the formula returns true.
-                if ((bTemp == true) && (this.InspectionType.MaximumInspectionFee.FeeTypeKey > 1))
+                if ((bAddFee == true) && (this.InspectionType.MaximumInspectionFee.FeeTypeKey > 1))
                 {
                     oRes = oUse.AddFee(this.InspectionType.MaximumInspectionFee.FeeTypeKey);
                 }
@@ -564,7 +564,7 @@ namespace Welririx.CDR.Use
         {
             Result oRes = Result.Success;
 
-            bool bTemp = false;
+            bool bAddFee = false;
 
             if (this.InspectionType.ReInspectionFeeFormula.HandlerKey > 1)
             {
@@ -579,10 +579,10 @@ namespace Welririx.CDR.Use
                     oRes = ServerApplication.InvokeSpecificEvent(this.InspectionType.ReInspectionFeeFormula.HandlerKey, UserInfo, out oResTemp, oApplication);
 
                     if ((oRes.IsSuccess) && (oResTemp != null) && (oResTemp.GetType() == typeof(bool)))
-                        bTemp = (bool)oResTemp;
+                        bAddFee = (bool)oResTemp;
                 }
 
-                if ((bTemp == true) && (this.InspectionType.ReInspectionFee.FeeTypeKey > 1))
+                if ((bAddFee == true) && (this.InspectionType.ReInspectionFee.FeeTypeKey > 1))
                 {
                     oRes = oApplication.AddFee(this.InspectionType.ReInspectionFee.FeeTypeKey);
                 }
@@ -665,15 +665,15 @@ namespace Welririx.CDR.Use
 
             if (GetOpenCodeViolationCount() > 0)
             {
-                foreach (IInspectionCodeViolation oTemp in InspectionCodeViolations)
+                foreach (IInspectionCodeViolation oVio in InspectionCodeViolations)
                 {
-                    if ((oTemp.ViolationStatus == null) || (oTemp.ViolationStatus.Code.CompareTo(" ") == 0))
+                    if ((oVio.ViolationStatus == null) || (oVio.ViolationStatus.Code.CompareTo(" ") == 0))
                     {
                         // The status object is written without a null check, although the open
                         // test above also accepts a null status.
-                        oTemp.ViolationStatus.Code = sStatus;
-                        oTemp.StatusDateTime = dtStatusDtTm;
-                        oRes = oTemp.Update();
+                        oVio.ViolationStatus.Code = sStatus;
+                        oVio.StatusDateTime = dtStatusDtTm;
+                        oRes = oVio.Update();
 
                         if (oRes.HasFailed)
                         {
