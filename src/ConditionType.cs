@@ -87,9 +87,9 @@ namespace Welririx.CDR.Use
 			DataSource ds = new DataSource();
 			DataSetPager dataSetPager = null;
 
-			SchemaLoader oSchemLoader = Welririx.Core.ServerApplication.GetSchemaLoader(UserInfo.UsersDefaultProvider);
+			SchemaLoader oSchemaLoader = Welririx.Core.ServerApplication.GetSchemaLoader(UserInfo.UsersDefaultProvider);
 			CDBSchema oSchema = null;
-			oResult = oSchemLoader.GenerateSchemaByCommonID("CDR.Use", "ConditionType", ref oSchema);
+			oResult = oSchemaLoader.GenerateSchemaByCommonID("CDR.Use", "ConditionType", ref oSchema);
 			if (oResult.IsSuccess)
 			{
 				oResult = ds.Init(oSchema, UserInfo.UsersDefaultProvider);
