@@ -13,8 +13,8 @@ namespace Welririx.CDR.Use {
 	[global::System.SerializableAttribute()]
 public class ApplWorkGroupLink : global::Welririx.CDR.Use.ApplWorkGroupLinkBase, global::Welririx.CDR.Use.IApplWorkGroupLink, global::Welririx.CDR.Use.IApplWorkGroupLinkBase, global::Welririx.Core.Business.ILinkComponent, global::Welririx.Core.Business.IComponent, global::Welririx.Core.Business.INonValidateComponent, global::Welririx.Core.Business.IReadOnlyComponent, global::System.IDisposable, global::System.Xml.Serialization.IXmlSerializable, global::Welririx.Core.Business.ITransactable, global::Welririx.Core.Business.IStateManager {
 /// <summary>
-/// Savepoint names for add, update and delete; the methods below repeat these literals instead of
-/// using the constants, so changing a name means changing both.
+/// Savepoint names for add, update and delete; the methods below begin, commit and roll back
+/// under these constants.
 /// </summary>
 private const string AddSavePoint = "A_1030_4717";
 private const string UpdateSavePoint = "U_1030_4717";
