@@ -449,7 +449,7 @@ namespace Welririx.CDR.Use
                                         oNewVio.CodeViolation = oSrcVio.CodeViolation;
                                         oNewVio.ViolationDateTime = oSrcVio.ViolationDateTime;
                                         oNewVio.Location = oSrcVio.Location;
-                                        // Fix for ID 42379 - Violation comment not copied to re-inspection 
+                                        // The violation comment is copied to the re-inspection as well.
                                         oNewVio.Comments = oSrcVio.Comments;
                                         this.InspectionCodeViolations.Add(oNewVio);
                                     }
@@ -495,7 +495,6 @@ namespace Welririx.CDR.Use
                             res = oUpdInsp.Update();
                         }
                     }
-                    // Fix for ID 43000 - Compliance Comp doesn't work if Re-check Inspection created thru scheduling.
                     // Make sure that the script has to be executed only if it is not coming from Re-Inspection Processing or executed thru Re-Inspection formula
                     if (res.IsSuccess && this.SameTripInspection.InspectionKey <= 1)
                     {
@@ -1012,7 +1011,6 @@ namespace Welririx.CDR.Use
                         if (this.ResultDateTime != Welririx.Core.Business.NullDefault.DateTimeDefault || this.InspectionResult.Code.Trim().Length > 0)
                         {
                             // First we need to store the results so that the reinspection manager has the proper records to do its tasks
-                            // Fix for ID 42440 - resultby field on use application
                             // Setting the result by should be done irrespective whether a new reinspection is created or not
                             this.ResultBy = UserInfo.Employee;
                         }
@@ -1076,17 +1074,17 @@ namespace Welririx.CDR.Use
                                     // Create a re-inspection for this use app based on the result created
                                     subRes = oReInspection.AddReInspection(UseApplication, this, bTransferVio);
 
-                                    // Fix for ID 42704- Ability to record all results and re-inspection gets created irrespective whether relevant inspection is checked
+                                    // Ability to record all results and re-inspection gets created irrespective whether relevant inspection is checked
                                     if (subRes.Code != 4192992)
                                     {
                                         //If relevant inspection is set and re-inspection is already created, then RELINSPDEACTIVATED exception will be thrown by db
-                                        //Fix for ID 42942 - Error code: DEACTIVATED message: Base application (Inspection) has been DEACTIVATED and cannot be changed 
+                                        //Error code: DEACTIVATED message: Base application (Inspection) has been DEACTIVATED and cannot be changed 
                                         // Only in other scenarios, the result will be stored
                                         res = subRes;
                                     }
                                 }
 
-                                // Fix for ID 42942 - When sametrip re-inspection is created for result which is set with complicance ,status is set to didn't open
+                                // When sametrip re-inspection is created for result which is set with complicance ,status is set to didn't open
                                 // moving this code in front of split/same trip inspection code. 
                                 //i.e when the result is set with compliance, then instead of updating the violations with value "Transfer", the value will reflect to type specified in results screen
                                 // Close off the open incident
@@ -1099,7 +1097,7 @@ namespace Welririx.CDR.Use
                             }
                             else if ((this.InspectionResult.ResultAction == UseInspectionResultAction.ComplianceCheck) && (oCodeViol != null))
                             {
-                                // Fix for ID 42943 - save open code violation if it is set in result.
+                                // save open code violation if it is set in result.
                                 if (this.GetOpenCodeViolationCount() > 0)
                                 {
                                     // Assignment, so this close result replaces the earlier save
@@ -1117,7 +1115,6 @@ namespace Welririx.CDR.Use
                                     res = res + this.UseApplication.ProcessNextState();
                             }
 
-                            // Fix for ID 42417 - Last Activity Date is not updated when a Re-Inspection is created
                             //should update the last activity date
                             if (res.IsSuccess && this.UseApplication.UseApplicationKey > 1)
                             {
@@ -1180,7 +1177,6 @@ namespace Welririx.CDR.Use
 
                         if (res.IsSuccess)
                         {
-                            //Fix for ID 37136 - Generating thru EOA form using manual menu does not populate the CALL and ASSIGN information                           
                             res = res + this.AddInspectionDetails();
                         }
                         if (res.IsSuccess)
