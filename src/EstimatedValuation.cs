@@ -45,8 +45,8 @@ namespace Welririx.CDR.Use
         /// <summary>
         /// Adds the estimated valuation.
         /// </summary>
-        /// <param name="toCollection">if set to <c>true</c> [b to collection].</param>
-        /// <param name="newEstimatedValuation">The o new.</param>
+        /// <param name="toCollection">if set to <c>true</c> [to collection].</param>
+        /// <param name="newEstimatedValuation">The new detail.</param>
         /// <returns></returns>
         [Obsolete("This method has been deprecated, use the AddEstimatedValuationDetail method")]
         public Result AddEstimatedValuation(bool toCollection, IEstimatedValuationDetail newEstimatedValuation)
@@ -57,8 +57,8 @@ namespace Welririx.CDR.Use
         /// <summary>
         /// Adds the estimated valuation.
         /// </summary>
-        /// <param name="toCollection">if set to <c>true</c> [b to collection].</param>
-        /// <param name="newEstimatedValuation">The o new.</param>
+        /// <param name="toCollection">if set to <c>true</c> [to collection].</param>
+        /// <param name="newEstimatedValuation">The new detail.</param>
         /// <returns></returns>
         public Result AddEstimatedValuationDetail(bool toCollection, IEstimatedValuationDetail newEstimatedValuation)
         {
@@ -129,9 +129,9 @@ namespace Welririx.CDR.Use
         /// <summary>
         /// Updates the estimated valuation.
         /// </summary>
-        /// <param name="fromCollection">if set to <c>true</c> [b from collection].</param>
-        /// <param name="eKey">The n key.</param>
-        /// <param name="changedEstimatedValuation">The o change.</param>
+        /// <param name="fromCollection">if set to <c>true</c> [from collection].</param>
+        /// <param name="eKey">The key of the detail.</param>
+        /// <param name="changedEstimatedValuation">The changed detail.</param>
         /// <returns></returns>
         [Obsolete("This method has been deprecated, use the UpdateEstimatedValuationDetail method")]
         public Result UpdateEstimatedValuation(bool fromCollection, int eKey, IEstimatedValuationDetail changedEstimatedValuation)
@@ -142,9 +142,9 @@ namespace Welririx.CDR.Use
         /// <summary>
         /// Updates the estimated valuation.
         /// </summary>
-        /// <param name="fromCollection">if set to <c>true</c> [b from collection].</param>
-        /// <param name="eKey">The n key.</param>
-        /// <param name="changedEstimatedValuation">The o change.</param>
+        /// <param name="fromCollection">if set to <c>true</c> [from collection].</param>
+        /// <param name="eKey">The key of the detail.</param>
+        /// <param name="changedEstimatedValuation">The changed detail.</param>
         /// <returns></returns>
         [Obsolete("This method has been deprecated, use the Update method")]
         public Result UpdateEstimatedValuationDetail(bool fromCollection, int eKey, IEstimatedValuationDetail changedEstimatedValuation)
@@ -213,8 +213,8 @@ namespace Welririx.CDR.Use
         /// <summary>
         /// Deletes the estimated valuation.
         /// </summary>
-        /// <param name="fromCollection">if set to <c>true</c> [b from collection].</param>
-        /// <param name="eKey">The n key.</param>
+        /// <param name="fromCollection">if set to <c>true</c> [from collection].</param>
+        /// <param name="eKey">The key of the detail.</param>
         /// <returns></returns>
         [Obsolete("This method has been deprecated, use the DeleteEstimatedValuationDetail method")]
         public Result DeleteEstimatedValuation(bool fromCollection, int eKey)
@@ -225,8 +225,8 @@ namespace Welririx.CDR.Use
         /// <summary>
         /// Deletes the estimated valuation.
         /// </summary>
-        /// <param name="fromCollection">if set to <c>true</c> [b from collection].</param>
-        /// <param name="eKey">The n key.</param>
+        /// <param name="fromCollection">if set to <c>true</c> [from collection].</param>
+        /// <param name="eKey">The key of the detail.</param>
         /// <returns></returns>
         public Result DeleteEstimatedValuationDetail(bool fromCollection, int eKey)
         {
