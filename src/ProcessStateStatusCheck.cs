@@ -51,22 +51,22 @@ namespace Welririx.CDR.Use
                     {
                         // The children are copied out first because RemoveByKey shrinks the live
                         // collection, which would break a foreach over it.
-                        ArrayList childKeyList = new ArrayList();
+                        ArrayList caseChecks = new ArrayList();
                         if(ProcessStateCaseStatusChecks.Count > 0)
                         {
                             foreach (IProcessStateCaseStatusCheck oProcessStateCaseStatusCheck in ProcessStateCaseStatusChecks)
                             {
-                                childKeyList.Add(oProcessStateCaseStatusCheck);
+                                caseChecks.Add(oProcessStateCaseStatusCheck);
                             }
 
-                            for (int caseindex = 0; caseindex < childKeyList.Count; caseindex++)
+                            for (int caseindex = 0; caseindex < caseChecks.Count; caseindex++)
                             {
 
-                                IProcessStateCaseStatusCheck procaseSC = (IProcessStateCaseStatusCheck)childKeyList[caseindex];
+                                IProcessStateCaseStatusCheck caseCheck = (IProcessStateCaseStatusCheck)caseChecks[caseindex];
                                 // The key is read before Delete, so the in-memory entry can still
                                 // be removed afterwards.
-                                int nKey = procaseSC.ProcessStateCaseStatusCheckKey;
-                                oResult += procaseSC.Delete();
+                                int nKey = caseCheck.ProcessStateCaseStatusCheckKey;
+                                oResult += caseCheck.Delete();
                                 if (oResult.IsSuccess)
                                 {
                                     // The entry is removed from memory only after its database
