@@ -81,7 +81,7 @@ namespace Welririx.CDR.Use
 			orderList.Add(new IDOperativeByCommonID("CDR.Use", "ReviewType.ReviewTypeKey"));
 
 			DataSource dataSource = new DataSource();
-			DataSetPager dsRet = null;
+			DataSetPager dsPager = null;
 			SchemaLoader schemaLoader = ServerApplication.GetSchemaLoader(this.UserInfo.UsersDefaultProvider);
 			CDBSchema schema = null;
 
@@ -90,11 +90,11 @@ namespace Welririx.CDR.Use
 				result = dataSource.Init(schema, this.UserInfo.UsersDefaultProvider);
 
 			if (result.IsSuccess)
-				result = dataSource.Select_AsSingleTable(selectList, whereList, orderList, ref dsRet);
+				result = dataSource.Select_AsSingleTable(selectList, whereList, orderList, ref dsPager);
 
 			if (result.IsSuccess && !result.IsNoDataFound)
 			{
-				foreach (DataRow row in dsRet.Tables[0].Rows)
+				foreach (DataRow row in dsPager.Tables[0].Rows)
 				{
 					if (row[0] != System.DBNull.Value)
 					{
@@ -152,7 +152,7 @@ namespace Welririx.CDR.Use
 		{
 			string sError = "";
 			Result result = Result.Success;
-			ArrayList obsolete = new ArrayList();
+			ArrayList associatedRecords = new ArrayList();
 
 			//  Check Review Assignments
 			if (result.IsSuccess)
@@ -164,7 +164,7 @@ namespace Welririx.CDR.Use
 					result = oCol.Load();
 					if ((result.IsSuccess) && (oCol.Count > 0))
 					{
-						obsolete.Add("Assignments");
+						associatedRecords.Add("Assignments");
 					}
 				}
 			}
@@ -179,7 +179,7 @@ namespace Welririx.CDR.Use
 					result = oCol.Load();
 					if ((result.IsSuccess) && (oCol.Count > 0))
 					{
-						obsolete.Add("fee types");
+						associatedRecords.Add("fee types");
 					}
 				}
 			}
@@ -194,7 +194,7 @@ namespace Welririx.CDR.Use
 					result = oCol.Load();
 					if ((result.IsSuccess) && (oCol.Count > 0))
 					{
-						obsolete.Add("status checks");
+						associatedRecords.Add("status checks");
 					}
 				}
 			}
@@ -209,27 +209,27 @@ namespace Welririx.CDR.Use
 					result = oCol.Load();
 					if ((result.IsSuccess) && (oCol.Count > 0))
 					{
-						obsolete.Add("code violations");
+						associatedRecords.Add("code violations");
 					}
 				}
 			}
 
 			//  Error message
-			if ((result.IsSuccess) && (obsolete.Count > 0))
+			if ((result.IsSuccess) && (associatedRecords.Count > 0))
 			{
-                sError = "Unable to delete Review Type. Must first delete associated Review " + obsolete[0].ToString();
+                sError = "Unable to delete Review Type. Must first delete associated Review " + associatedRecords[0].ToString();
 
-				if (obsolete.Count > 2)
+				if (associatedRecords.Count > 2)
 				{
 					sError = sError + ", ";
-					for (int i = 1; i < (obsolete.Count - 1); i++)
+					for (int i = 1; i < (associatedRecords.Count - 1); i++)
 					{
-						sError = sError + obsolete[i].ToString() + ", ";
+						sError = sError + associatedRecords[i].ToString() + ", ";
 					}
 				}
 
-				if (obsolete.Count > 1)
-					sError = sError + " and " + obsolete[obsolete.Count - 1].ToString();
+				if (associatedRecords.Count > 1)
+					sError = sError + " and " + associatedRecords[associatedRecords.Count - 1].ToString();
 				
 				sError = sError + ".";
 			}
