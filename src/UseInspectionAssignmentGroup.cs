@@ -60,11 +60,11 @@ namespace Welririx.CDR.Use
 				DataSrc.Select_AsSingleTable( sqlDBOper, null, null, out retResult);
 				return retResult;
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
 				// Failures are logged as a severe Result and swallowed, so callers see only a null
 				// pager and must treat null as "could not load".
-				new Result(4193999, ResultSeverity.Severe,ex2.Message);
+				new Result(4193999, ResultSeverity.Severe,ex.Message);
 				return null;
 			}
 		}
