@@ -43,7 +43,7 @@ namespace Welririx.CDR.Use
 		/// <returns>DataSet.</returns>
 		public DataSetPager LoadValidAssignmentGroups()
 		{
-			DataSetPager retResult = null;
+			DataSetPager oPager = null;
 			DBOperativeCollection sqlDBOper = null;
 			try
 			{
@@ -57,8 +57,8 @@ namespace Welririx.CDR.Use
 				
 				// The two null arguments pass no extra filter or sort; the result comes back
 				// through the out parameter as a single table.
-				DataSrc.Select_AsSingleTable( sqlDBOper, null, null, out retResult);
-				return retResult;
+				DataSrc.Select_AsSingleTable( sqlDBOper, null, null, out oPager);
+				return oPager;
 			}
 			catch (Exception ex)
 			{
