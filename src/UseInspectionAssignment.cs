@@ -413,14 +413,14 @@ namespace Welririx.CDR.Use
 
             try
             {
-                IUseInspectionAssignmentCollection oDupeCollection = (IUseInspectionAssignmentCollection)ServerApplication.NewComponent("Welririx.CDR.Use.UseInspectionAssignmentCollection", null, this.UserInfo);
+                IUseInspectionAssignmentCollection oGroupAssignments = (IUseInspectionAssignmentCollection)ServerApplication.NewComponent("Welririx.CDR.Use.UseInspectionAssignmentCollection", null, this.UserInfo);
                 // If the component factory returns null, no query runs and the flag stays true.
-                if (oDupeCollection != null)
+                if (oGroupAssignments != null)
                 {
-                    oDupeCollection.AssignmentGroup = sAssignmentGroupKey;
+                    oGroupAssignments.AssignmentGroup = sAssignmentGroupKey;
                     //Let the system generate the query
-                    oResult = oDupeCollection.Load();
-                    if (oResult.IsSuccess && oDupeCollection.Count == 0)
+                    oResult = oGroupAssignments.Load();
+                    if (oResult.IsSuccess && oGroupAssignments.Count == 0)
                     {
                         bRecordFound = false;
                     }

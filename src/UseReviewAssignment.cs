@@ -405,15 +405,15 @@ namespace Welririx.CDR.Use
             try
             {
                 // If no component comes back, the result stays Success and the flag stays true.
-                IUseReviewAssignmentCollection oReview = (IUseReviewAssignmentCollection)ServerApplication.NewComponent("Welririx.CDR.Use.UseReviewAssignmentCollection", null, this.UserInfo);
+                IUseReviewAssignmentCollection oGroupAssignments = (IUseReviewAssignmentCollection)ServerApplication.NewComponent("Welririx.CDR.Use.UseReviewAssignmentCollection", null, this.UserInfo);
 
-                if (oReview != null)
+                if (oGroupAssignments != null)
                 {
                     // Filters the collection load to assignments in this group.
-                    oReview.AssignmentGroup = sAssignmentGroupKey;
+                    oGroupAssignments.AssignmentGroup = sAssignmentGroupKey;
 
-                    oResult = oReview.Load();
-                    if (oResult.IsSuccess && oReview.Count == 0)
+                    oResult = oGroupAssignments.Load();
+                    if (oResult.IsSuccess && oGroupAssignments.Count == 0)
                     {
                         bRecordFound = false;
                     }
