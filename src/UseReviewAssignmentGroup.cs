@@ -94,13 +94,13 @@ namespace Welririx.CDR.Use
                         // and bRecordFound stays false.
                         if (oResult.Code != Result.NoDataFound.Code)
                         {
-                            foreach (IUseReviewAssignmentGroup obj in oCollection)
+                            foreach (IUseReviewAssignmentGroup oAssignmentGroup in oCollection)
                             {
                                 {
                                     // Both sides are lowercased, so "Zoning" and "ZONING" count as
                                     // the same group. A null name or stored group throws here and
                                     // becomes the error result below.
-                                    if (sAssignmentGroup.ToLower().CompareTo(obj.AssignmentGroup.ToLower()) == 0)
+                                    if (sAssignmentGroup.ToLower().CompareTo(oAssignmentGroup.AssignmentGroup.ToLower()) == 0)
                                     {
                                         bRecordFound = true;
                                         // The first match is enough to answer whether the name
