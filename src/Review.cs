@@ -828,18 +828,18 @@ namespace Welririx.CDR.Use
         {
             Result oResult = Result.Success;
 
-            string isAssigned = "";
+            string sAssigned = "";
 
             // The flag is stored as "Y" or "N".
             if (IsAssigned)
-                isAssigned = "Y";
+                sAssigned = "Y";
             else
-                isAssigned = "N";
+                sAssigned = "N";
 
             String sStatement = "UPDATE [DBTOWNER].APUSEACT SET ASSIGNED = @ASSIGNED, MODBY = @MODBY , MODDTTM = @MODDTTM WHERE APUSEACTKEY = @APUSEACTKEY";
 
             DBParameterCollection parms = new DBParameterCollection();
-            parms.Add(new DBParameter("@ASSIGNED", isAssigned));
+            parms.Add(new DBParameter("@ASSIGNED", sAssigned));
             parms.Add(new DBParameter("@MODBY", Convert.ToString(LastModifiedBy)));
             parms.Add(new DBParameter("@MODDTTM", LastModifiedDateTime));
             parms.Add(new DBParameter("@APUSEACTKEY", ReviewKey));
@@ -855,17 +855,17 @@ namespace Welririx.CDR.Use
         {
             Result oResult = Result.Success;
 
-            string isStarted = "";
+            string sStarted = "";
 
             if (IsReviewStarted)
-                isStarted = "Y";
+                sStarted = "Y";
             else
-                isStarted = "N";
+                sStarted = "N";
 
             string sStatement = "UPDATE [DBTOWNER].APUSEACT SET STARTED = @STARTED, MODBY = @MODBY , MODDTTM = @MODDTTM WHERE APUSEACTKEY = @APUSEACTKEY";
 
             DBParameterCollection parms = new DBParameterCollection();
-            parms.Add(new DBParameter("@STARTED", isStarted));
+            parms.Add(new DBParameter("@STARTED", sStarted));
             parms.Add(new DBParameter("@MODBY", Convert.ToString(LastModifiedBy)));
             parms.Add(new DBParameter("@MODDTTM", LastModifiedDateTime));
             parms.Add(new DBParameter("@APUSEACTKEY", ReviewKey));
