@@ -344,19 +344,19 @@ namespace Welririx.CDR.Use
 						// Starts at 1, and is only raised when an earlier relevant review of this
 						// type exists.
 						objUseReview.ReviewTypeNumber = 1;
-						IReview review2 = null;
+						IReview previousRelevantReview = null;
 						bool updateUseReview = false;
 						objUseReview.UseApplication.LoadByID();
 						// The numbering comes from the relevant review and not from the highest
 						// number, so it depends on only one review per type being relevant.
-						objUseReview.UseApplication.GetRelevantReview(objUseReview.ReviewType.ReviewTypeKey, out review2);
-						if (review2 != null)
+						objUseReview.UseApplication.GetRelevantReview(objUseReview.ReviewType.ReviewTypeKey, out previousRelevantReview);
+						if (previousRelevantReview != null)
 						{
-							if (review2.ReviewKey > 1)
+							if (previousRelevantReview.ReviewKey > 1)
 							{
-								review2.LoadByKey();
-								objUseReview.ReviewTypeNumber = (int)review2.ReviewTypeNumber + 1;
-								review2.IsRelevantReview = false;
+								previousRelevantReview.LoadByKey();
+								objUseReview.ReviewTypeNumber = (int)previousRelevantReview.ReviewTypeNumber + 1;
+								previousRelevantReview.IsRelevantReview = false;
 								updateUseReview = true;
 							}
 						}
@@ -376,9 +376,9 @@ namespace Welririx.CDR.Use
 								}
 								if (result.IsSuccess)
 								{
-									if (updateUseReview && review2 != null)
+									if (updateUseReview && previousRelevantReview != null)
 									{
-										result = review2.Update();
+										result = previousRelevantReview.Update();
 									}
 								}
 								if (result.IsSuccess)
@@ -502,28 +502,28 @@ namespace Welririx.CDR.Use
 						{
 							if (isRelevantReview)
 							{
-								int num3 = 0;
+								int highestReviewTypeNumber = 0;
 								int reviewKey = 0;
 								// Reviews is walked after the delete. If the collection still
 								// holds the deleted review, it is skipped here.
 								foreach (IReview review in this.Reviews)
 								{
-									if (review.ReviewKey != oReview.ReviewKey && review.ReviewType.ReviewTypeKey == reviewTypeKey && review.ReviewTypeNumber > num3)
+									if (review.ReviewKey != oReview.ReviewKey && review.ReviewType.ReviewTypeKey == reviewTypeKey && review.ReviewTypeNumber > highestReviewTypeNumber)
 									{
-										num3 = review.ReviewTypeNumber;
+										highestReviewTypeNumber = review.ReviewTypeNumber;
 										reviewKey = review.ReviewKey;
 									}
 								}
-								IReview review2;
+								IReview newRelevantReview;
 								if (reviewKey > 0)
 								{
-									review2 = (IReview)ServerApplication.NewComponent("Welririx.CDR.Use.Review", null, this.UserInfo);
-									if (review2 != null)
+									newRelevantReview = (IReview)ServerApplication.NewComponent("Welririx.CDR.Use.Review", null, this.UserInfo);
+									if (newRelevantReview != null)
 									{
-										review2.ReviewKey = reviewKey;
-										review2.LoadByKey();
-										review2.IsRelevantReview = true;
-										result += review2.Update();
+										newRelevantReview.ReviewKey = reviewKey;
+										newRelevantReview.LoadByKey();
+										newRelevantReview.IsRelevantReview = true;
+										result += newRelevantReview.Update();
 									}
 								}
 							}
@@ -578,15 +578,15 @@ namespace Welririx.CDR.Use
 		public Result GetReview (string sReviewType, out IReview AReview)
 		{
 			Result success = Result.Success;
-			IReview review2 = null;
-			foreach (IReview review3 in this.Reviews)
+			IReview matchingReview = null;
+			foreach (IReview review in this.Reviews)
 			{
-				if (review3.ReviewType.Code.ToUpper() == sReviewType.ToUpper())
+				if (review.ReviewType.Code.ToUpper() == sReviewType.ToUpper())
 				{
-					review2 = review3;
+					matchingReview = review;
 				}
 			}
-			AReview = review2;
+			AReview = matchingReview;
 			return success;
 		}
 
@@ -597,16 +597,16 @@ namespace Welririx.CDR.Use
 		public Result GetRelevantReview (int nReviewTypeKey, out IReview RelevantReview)
 		{
 			Result success = Result.Success;
-			IReview review2 = null;
-			foreach (IReview review3 in this.Reviews)
+			IReview foundReview = null;
+			foreach (IReview review in this.Reviews)
 			{
-				if ((review3.ReviewType.ReviewTypeKey == nReviewTypeKey) && review3.IsRelevantReview)
+				if ((review.ReviewType.ReviewTypeKey == nReviewTypeKey) && review.IsRelevantReview)
 				{
-					review2 = review3;
+					foundReview = review;
 					break;
 				}
 			}
-			RelevantReview = review2;
+			RelevantReview = foundReview;
 			if (RelevantReview == null)
 			{
 				success = Result.NoDataFound;
@@ -703,11 +703,11 @@ namespace Welririx.CDR.Use
 									aReview.ReviewTypeNumber = reviewTypeNumber;
 									if (result.IsSuccess)
 									{
-										foreach (IReview review4 in base.Reviews)
+										foreach (IReview review in base.Reviews)
 										{
-											if ((review4.ReviewType.ReviewTypeKey == aReview.ReviewType.ReviewTypeKey) && review4.IsRelevantReview)
+											if ((review.ReviewType.ReviewTypeKey == aReview.ReviewType.ReviewTypeKey) && review.IsRelevantReview)
 											{
-												review4.IsRelevantReview = false;
+												review.IsRelevantReview = false;
 											}
 										}
 									}
@@ -774,11 +774,11 @@ namespace Welririx.CDR.Use
 						aReview.ReviewTypeNumber = reviewTypeNumber;
 						if (success.IsSuccess)
 						{
-							foreach (IReview review2 in base.Reviews)
+							foreach (IReview review in base.Reviews)
 							{
-								if ((review2.ReviewType.ReviewTypeKey == aReview.ReviewType.ReviewTypeKey) && review2.IsRelevantReview)
+								if ((review.ReviewType.ReviewTypeKey == aReview.ReviewType.ReviewTypeKey) && review.IsRelevantReview)
 								{
-									review2.IsRelevantReview = false;
+									review.IsRelevantReview = false;
 								}
 							}
 						}
