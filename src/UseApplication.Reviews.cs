@@ -355,7 +355,7 @@ namespace Welririx.CDR.Use
 							if (previousRelevantReview.ReviewKey > 1)
 							{
 								previousRelevantReview.LoadByKey();
-								objUseReview.ReviewTypeNumber = (int)previousRelevantReview.ReviewTypeNumber + 1;
+								objUseReview.ReviewTypeNumber = previousRelevantReview.ReviewTypeNumber + 1;
 								previousRelevantReview.IsRelevantReview = false;
 								updateUseReview = true;
 							}
@@ -680,7 +680,7 @@ namespace Welririx.CDR.Use
 								IReview aReview = (IReview)ServerApplication.NewComponent("Welririx.CDR.Use.Review", null, base.UserInfo);
 								if (aReview != null)
 								{
-									aReview.UseApplication = (this) as Welririx.CDR.Use.IUseApplication;
+									aReview.UseApplication = this;
 									aReview.ReviewType = type;
 									aReview.IsComputerGenerated = true;
 									aReview.IsAssigned = false;
@@ -753,7 +753,7 @@ namespace Welririx.CDR.Use
 					IReview aReview = (IReview)ServerApplication.NewComponent("Welririx.CDR.Use.Review", null, UserInfo);
 					if (aReview != null)
 					{
-						aReview.UseApplication = (this) as Welririx.CDR.Use.IUseApplication;
+						aReview.UseApplication = this;
 						aReview.ReviewType = type;
 						aReview.IsComputerGenerated = true;
 						aReview.IsAssigned = false;
