@@ -297,24 +297,24 @@ namespace Welririx.CDR.Use
 			#region IComparer Members
 			int IComparer.Compare(object o1, object o2)
 			{
-				IRequiredLicense oUseType1 = o1 as IRequiredLicense;
-				IRequiredLicense oUseType2 = o2 as IRequiredLicense;
+				IRequiredLicense oLicense1 = o1 as IRequiredLicense;
+				IRequiredLicense oLicense2 = o2 as IRequiredLicense;
 
-				if (oUseType1.GroupNumber > oUseType2.GroupNumber)
+				if (oLicense1.GroupNumber > oLicense2.GroupNumber)
 				{
 					return 1;
 				}
-				else if (oUseType1.GroupNumber < oUseType2.GroupNumber)
+				else if (oLicense1.GroupNumber < oLicense2.GroupNumber)
 				{
 					return -1;
 				}
 				else
 				{
-					if (oUseType1.ContractorLicenseType.Code.ToUpper().CompareTo(oUseType2.ContractorLicenseType.Code.ToUpper()) > 0)
+					if (oLicense1.ContractorLicenseType.Code.ToUpper().CompareTo(oLicense2.ContractorLicenseType.Code.ToUpper()) > 0)
 					{
 						return 1;
 					}
-					else if (oUseType1.ContractorLicenseType.Code.ToUpper().CompareTo(oUseType2.ContractorLicenseType.Code.ToUpper()) < 0)
+					else if (oLicense1.ContractorLicenseType.Code.ToUpper().CompareTo(oLicense2.ContractorLicenseType.Code.ToUpper()) < 0)
 					{
 						return -1;
 					}
