@@ -83,7 +83,7 @@ namespace Welririx.CDR.Use
             // Counts how many of parcel, address and property hold a real key. Keys of 0 and 1 are
             // treated as not set. Exactly one must be set; with two or three the method stops with
             // 4068001 and loads nothing.
-            int iLinkedSiteFirstFound = 0;
+            int iPrimarySiteCount = 0;
             // Keeps the kind of the last site found. It is only used when the count is exactly
             // one, so it then names the only primary site.
             string sSitePrimaryKeyType = "";
@@ -104,28 +104,28 @@ namespace Welririx.CDR.Use
 
             if (this.Parcel.ParcelKey != 0 && this.Parcel.ParcelKey != 1)
             {
-                iLinkedSiteFirstFound++;
+                iPrimarySiteCount++;
                 sSitePrimaryKeyType = "parcel";
             }
             if (this.Address.AddressKey != 0 && this.Address.AddressKey != 1)
             {
-                iLinkedSiteFirstFound++;
+                iPrimarySiteCount++;
                 sSitePrimaryKeyType = "address";
             }
             if (this.Property.PropertyKey != 0 && this.Property.PropertyKey != 1)
             {
-                iLinkedSiteFirstFound++;
+                iPrimarySiteCount++;
                 sSitePrimaryKeyType = "property";
             }
-            if (iLinkedSiteFirstFound > 1)
+            if (iPrimarySiteCount > 1)
             {
                 oResult = new Result(4068001, ResultSeverity.SevereError, "More than one primary site found. Unable to load associated properties.");
             }
-            if (iLinkedSiteFirstFound < 1)
+            if (iPrimarySiteCount < 1)
             {
                 oResult = new Result(4068001, ResultSeverity.SevereError, "No primary sites found. Unable to load associated properties.");
             }
-            if (iLinkedSiteFirstFound == 1)
+            if (iPrimarySiteCount == 1)
             {
                 if (bNewApplication)
                 {
@@ -141,13 +141,13 @@ namespace Welririx.CDR.Use
                         this.Parcel.Property_Parcels.Load();
 
 
-                        foreach (IAddressParcelLink oAddreParceLink in this.Parcel.AddressParcelLinks)
+                        foreach (IAddressParcelLink oAddressParcelLink in this.Parcel.AddressParcelLinks)
                         {
                             IAssociatedProperty oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Use.AssociatedProperty", this, UserInfo);
                             // AutoLoad is off because these rows exist only in memory until the
                             // application is saved, so there is nothing to load for them.
                             oAssocProp.AutoLoad = false;
-                            oAssocProp.Address.AddressKey = oAddreParceLink.Address.AddressKey;
+                            oAssocProp.Address.AddressKey = oAddressParcelLink.Address.AddressKey;
                             oAssocProp.Type = ApplicationSiteOption.Address;
                             // Each new row gets a distinct key before the duplicate check. That
                             // check skips rows whose key matches the candidate's key, so a
@@ -162,11 +162,11 @@ namespace Welririx.CDR.Use
 
                         }
 
-                        foreach (IProperty_Parcel oPropParce in this.Parcel.Property_Parcels)
+                        foreach (IProperty_Parcel oPropertyParcel in this.Parcel.Property_Parcels)
                         {
                             IAssociatedProperty oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Use.AssociatedProperty", this, UserInfo);
                             oAssocProp.AutoLoad = false;
-                            oAssocProp.Property.PropertyKey = oPropParce.PropertyKey.PropertyKey;
+                            oAssocProp.Property.PropertyKey = oPropertyParcel.PropertyKey.PropertyKey;
                             oAssocProp.Type = ApplicationSiteOption.Property;
                             oAssocProp.AssociatedPropertyKey = this.AssociatedProperties.NextAvailableKey;
                             if (this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
@@ -183,11 +183,11 @@ namespace Welririx.CDR.Use
                         this.Address.AddressParcelLinks.Load();
                         this.Address.PropertyAddressLinks.Load();
 
-                        foreach (IAddressParcelLink oAddreParceLink in this.Address.AddressParcelLinks)
+                        foreach (IAddressParcelLink oAddressParcelLink in this.Address.AddressParcelLinks)
                         {
                             IAssociatedProperty oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Use.AssociatedProperty", this, UserInfo);
                             oAssocProp.AutoLoad = false;
-                            oAssocProp.Parcel.ParcelKey = oAddreParceLink.Parcel.ParcelKey;
+                            oAssocProp.Parcel.ParcelKey = oAddressParcelLink.Parcel.ParcelKey;
                             oAssocProp.Type = ApplicationSiteOption.Parcel;
                             oAssocProp.AssociatedPropertyKey = this.AssociatedProperties.NextAvailableKey;
 
@@ -196,11 +196,11 @@ namespace Welririx.CDR.Use
 
                         }
 
-                        foreach (IPropertyAddressLink oPropAddreLink in this.Address.PropertyAddressLinks)
+                        foreach (IPropertyAddressLink oPropertyAddressLink in this.Address.PropertyAddressLinks)
                         {
                             IAssociatedProperty oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Use.AssociatedProperty", this, UserInfo);
                             oAssocProp.AutoLoad = false;
-                            oAssocProp.Property.PropertyKey = oPropAddreLink.PropertyKey.PropertyKey;
+                            oAssocProp.Property.PropertyKey = oPropertyAddressLink.PropertyKey.PropertyKey;
                             oAssocProp.Type = ApplicationSiteOption.Property;
                             oAssocProp.AssociatedPropertyKey = this.AssociatedProperties.NextAvailableKey;
                             if (this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
@@ -215,11 +215,11 @@ namespace Welririx.CDR.Use
                         this.Property.Property_Parcels.Load();
                         this.Property.PropertyAddressLinks.Load();
 
-                        foreach (IProperty_Parcel oPropParce in this.Property.Property_Parcels)
+                        foreach (IProperty_Parcel oPropertyParcel in this.Property.Property_Parcels)
                         {
                             IAssociatedProperty oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Use.AssociatedProperty", this, UserInfo);
                             oAssocProp.AutoLoad = false;
-                            oAssocProp.Parcel.ParcelKey = oPropParce.ParcelKey.ParcelKey;
+                            oAssocProp.Parcel.ParcelKey = oPropertyParcel.ParcelKey.ParcelKey;
                             oAssocProp.Type = ApplicationSiteOption.Parcel;
                             oAssocProp.AssociatedPropertyKey = this.AssociatedProperties.NextAvailableKey;
                             if (this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
@@ -227,11 +227,11 @@ namespace Welririx.CDR.Use
                         }
 
 
-                        foreach (IPropertyAddressLink oPropAddreLink in this.Property.PropertyAddressLinks)
+                        foreach (IPropertyAddressLink oPropertyAddressLink in this.Property.PropertyAddressLinks)
                         {
                             IAssociatedProperty oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Use.AssociatedProperty", this, UserInfo);
                             oAssocProp.AutoLoad = false;
-                            oAssocProp.Address.AddressKey = oPropAddreLink.AddressKey.AddressKey;
+                            oAssocProp.Address.AddressKey = oPropertyAddressLink.AddressKey.AddressKey;
                             oAssocProp.Type = ApplicationSiteOption.Address;
                             oAssocProp.AssociatedPropertyKey = this.AssociatedProperties.NextAvailableKey;
                             if (this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
@@ -257,10 +257,10 @@ namespace Welririx.CDR.Use
 
                         if (oResult.IsSuccess)
                         {
-                            foreach (IAddressParcelLink oAddreParceLink in this.Parcel.AddressParcelLinks)
+                            foreach (IAddressParcelLink oAddressParcelLink in this.Parcel.AddressParcelLinks)
                             {
                                 IAssociatedProperty oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Use.AssociatedProperty", this, UserInfo);
-                                oAssocProp.Address.AddressKey = oAddreParceLink.Address.AddressKey;
+                                oAssocProp.Address.AddressKey = oAddressParcelLink.Address.AddressKey;
                                 oAssocProp.Type = ApplicationSiteOption.Address;
                                 oAssocProp.UseApplication.UseApplicationKey = UseApplicationKey;
 
@@ -274,10 +274,10 @@ namespace Welririx.CDR.Use
                         }
                         if (oResult.IsSuccess)
                         {
-                            foreach (IProperty_Parcel oPropParce in this.Parcel.Property_Parcels)
+                            foreach (IProperty_Parcel oPropertyParcel in this.Parcel.Property_Parcels)
                             {
                                 IAssociatedProperty oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Use.AssociatedProperty", this, UserInfo);
-                                oAssocProp.Property.PropertyKey = oPropParce.PropertyKey.PropertyKey;
+                                oAssocProp.Property.PropertyKey = oPropertyParcel.PropertyKey.PropertyKey;
                                 oAssocProp.Type = ApplicationSiteOption.Property;
                                 oAssocProp.UseApplication.UseApplicationKey = UseApplicationKey;
                                 if (oResult.IsSuccess && this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
@@ -299,10 +299,10 @@ namespace Welririx.CDR.Use
 
                         if (oResult.IsSuccess)
                         {
-                            foreach (IAddressParcelLink oAddreParceLink in this.Address.AddressParcelLinks)
+                            foreach (IAddressParcelLink oAddressParcelLink in this.Address.AddressParcelLinks)
                             {
                                 IAssociatedProperty oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Use.AssociatedProperty", this, UserInfo);
-                                oAssocProp.Parcel.ParcelKey = oAddreParceLink.Parcel.ParcelKey;
+                                oAssocProp.Parcel.ParcelKey = oAddressParcelLink.Parcel.ParcelKey;
                                 oAssocProp.Type = ApplicationSiteOption.Parcel;
                                 oAssocProp.UseApplication.UseApplicationKey = UseApplicationKey;
                                 if (oResult.IsSuccess && this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
@@ -311,10 +311,10 @@ namespace Welririx.CDR.Use
                         }
                         if (oResult.IsSuccess)
                         {
-                            foreach (IPropertyAddressLink oPropAddreLink in this.Address.PropertyAddressLinks)
+                            foreach (IPropertyAddressLink oPropertyAddressLink in this.Address.PropertyAddressLinks)
                             {
                                 IAssociatedProperty oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Use.AssociatedProperty", this, UserInfo);
-                                oAssocProp.Property.PropertyKey = oPropAddreLink.PropertyKey.PropertyKey;
+                                oAssocProp.Property.PropertyKey = oPropertyAddressLink.PropertyKey.PropertyKey;
                                 oAssocProp.Type = ApplicationSiteOption.Property;
                                 oAssocProp.UseApplication.UseApplicationKey = UseApplicationKey;
                                 if (oResult.IsSuccess && this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
@@ -332,10 +332,10 @@ namespace Welririx.CDR.Use
 
                         if (oResult.IsSuccess)
                         {
-                            foreach (IProperty_Parcel oPropParce in this.Property.Property_Parcels)
+                            foreach (IProperty_Parcel oPropertyParcel in this.Property.Property_Parcels)
                             {
                                 IAssociatedProperty oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Use.AssociatedProperty", this, UserInfo);
-                                oAssocProp.Parcel.ParcelKey = oPropParce.ParcelKey.ParcelKey;
+                                oAssocProp.Parcel.ParcelKey = oPropertyParcel.ParcelKey.ParcelKey;
                                 oAssocProp.Type = ApplicationSiteOption.Parcel;
                                 oAssocProp.UseApplication.UseApplicationKey = UseApplicationKey;
                                 if (oResult.IsSuccess && this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
@@ -344,10 +344,10 @@ namespace Welririx.CDR.Use
                         }
                         if (oResult.IsSuccess)
                         {
-                            foreach (IPropertyAddressLink oPropAddreLink in this.Property.PropertyAddressLinks)
+                            foreach (IPropertyAddressLink oPropertyAddressLink in this.Property.PropertyAddressLinks)
                             {
                                 IAssociatedProperty oAssocProp = (IAssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Use.AssociatedProperty", this, UserInfo);
-                                oAssocProp.Address.AddressKey = oPropAddreLink.AddressKey.AddressKey;
+                                oAssocProp.Address.AddressKey = oPropertyAddressLink.AddressKey.AddressKey;
                                 oAssocProp.Type = ApplicationSiteOption.Address;
                                 oAssocProp.UseApplication.UseApplicationKey = UseApplicationKey;
                                 if (oResult.IsSuccess && this.isAssocPropADuplicate(oAssocProp).IsNoDataFound)
