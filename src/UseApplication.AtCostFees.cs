@@ -30,13 +30,13 @@ namespace Welririx.CDR.Use
 
             Result rReturn = Result.Success;
 
-            ComponentList colAllAtCostFees1 = new ComponentList(UserInfo);     //at cost fees that to be paid
-            ComponentList colAllAtCostFees2 = new ComponentList(UserInfo);
+            ComponentList colPayments = new ComponentList(UserInfo);     //payment drawn from the deposit
+            ComponentList colAtCostFees = new ComponentList(UserInfo);
             ITemplateSetup oTS = (ITemplateSetup)ServerApplication.NewComponent("Welririx.CDR.TemplateSetup", null, UserInfo);  //template settings
 
             IApplicant oAppl = (IApplicant)ServerApplication.NewComponent("Welririx.CDR.Use.Applicant", null, UserInfo);
 
-            if (rReturn.IsSuccess && colAllAtCostFees1 != null && colAllAtCostFees2 != null)
+            if (rReturn.IsSuccess && colPayments != null && colAtCostFees != null)
             {
                 if (oTS != null)
                 {
@@ -47,7 +47,7 @@ namespace Welririx.CDR.Use
                 // Only at-cost fees whose type is set to auto-pay are gathered, and the unpaid
                 // total below uses the same filter, so the payment and the posted fees cover the
                 // same set.
-                rReturn += GetAtCostFees(ref colAllAtCostFees2, oDepFee, true);
+                rReturn += GetAtCostFees(ref colAtCostFees, oDepFee, true);
 
                 // Without the billing license, fees are paid from the deposit balance through a
                 // settled deposit payment. With it, posting goes through billing and no deposit
@@ -105,21 +105,21 @@ namespace Welririx.CDR.Use
 
                                     rReturn += oPayment.Add();
 
-                                    // The payment reaches colAllAtCostFees1 only when the add
+                                    // The payment reaches colPayments only when the add
                                     // succeeds and its key is above 1; otherwise posting gets an
                                     // empty payment list.
                                     if (rReturn.IsSuccess && oPayment.PaymentKey > 1)
                                     {
-                                        colAllAtCostFees1.Add(oPayment, oPayment.PaymentKey.ToString());
+                                        colPayments.Add(oPayment, oPayment.PaymentKey.ToString());
 
                                     }
                                 }
 
-                                if (rReturn.IsSuccess && colAllAtCostFees2.Count > 0 && rReturn.IsSuccess)
+                                if (rReturn.IsSuccess && colAtCostFees.Count > 0 && rReturn.IsSuccess)
                                 {
                                     // The full deposit balance is passed here, not the capped
                                     // payment amount.
-                                    rReturn = Application.PostAtCostFeePayments(ref colAllAtCostFees2, ref colAllAtCostFees1, dAllBalance, CDRProductFamily.UseAndOccupancy, this);
+                                    rReturn = Application.PostAtCostFeePayments(ref colAtCostFees, ref colPayments, dAllBalance, CDRProductFamily.UseAndOccupancy, this);
                                 }
                             }
                         }
@@ -127,7 +127,7 @@ namespace Welririx.CDR.Use
                 }
                 else //billing
                 {
-                    rReturn += Application.PostAtCostFeePaymentsBilling(ref colAllAtCostFees2, oDepFee);
+                    rReturn += Application.PostAtCostFeePaymentsBilling(ref colAtCostFees, oDepFee);
                 }
 
             }
@@ -204,14 +204,14 @@ namespace Welririx.CDR.Use
 
                     foreach (int iAPFeeKey in lAPFeeKeys)
                     {
-                        IFee oDept = ServerApplication.NewComponent<IFee>();
-                        oDept.ApplicationFeeKey = iAPFeeKey;
-                        rReturn = oDept.Load();
+                        IFee oDeposit = ServerApplication.NewComponent<IFee>();
+                        oDeposit.ApplicationFeeKey = iAPFeeKey;
+                        rReturn = oDeposit.Load();
 
                         if (rReturn.IsSuccess)
                         {
                             IFeeType FeeType = ServerApplication.NewComponent<IFeeType>();
-                            FeeType.FeeTypeKey = oDept.FeeType;
+                            FeeType.FeeTypeKey = oDeposit.FeeType;
                             rReturn = FeeType.LoadByKey();
 
                             if (rReturn.IsSuccess)
@@ -224,13 +224,13 @@ namespace Welririx.CDR.Use
                                 if (payTime && FeeType.PayFeeMilestone.ProcessStateKey != this.ProcessState.ProcessStateKey)
                                     bGo = false;
 
-                                if (excludeZero && oDept.TotalDepositAmount == 0)
+                                if (excludeZero && oDeposit.TotalDepositAmount == 0)
                                     bGo = false;
 
                                 if (bGo)
                                 {
-                                    oDept.DepositAccountPrefix = FeeType.AccountPrefix;
-                                    initDeposit.Add(oDept);
+                                    oDeposit.DepositAccountPrefix = FeeType.AccountPrefix;
+                                    initDeposit.Add(oDeposit);
                                 }
                             }
 
@@ -381,12 +381,12 @@ namespace Welririx.CDR.Use
 
             IFee oFee;
 
-            foreach (object oFees in oAtCostFees)
+            foreach (object oListItem in oAtCostFees)
             {
                 oFee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", null, UserInfo);
                 if (oFee != null)
                 {
-                    DictionaryEntry CollectionEntry = (DictionaryEntry)oFees;
+                    DictionaryEntry CollectionEntry = (DictionaryEntry)oListItem;
                     oFee = (IFee)CollectionEntry.Value;
                     // Each listed fee is reloaded by key, so the sum uses stored quantities,
                     // including any already saved earlier in the same update pass.
@@ -507,17 +507,17 @@ namespace Welririx.CDR.Use
                                             if (bPassed == false)
                                             {
                                                 IApplicationProcessState oMilestone = (IApplicationProcessState)ServerApplication.NewComponent("Welririx.CDR.Use.ApplicationProcessState", null, UserInfo);
-                                                IStatusLog iSLog = (IStatusLog)ServerApplication.NewComponent("Welririx.CDR.Use.StatusLog", null, UserInfo);
-                                                if (oMilestone != null && iSLog != null)
+                                                IStatusLog oStatusLog = (IStatusLog)ServerApplication.NewComponent("Welririx.CDR.Use.StatusLog", null, UserInfo);
+                                                if (oMilestone != null && oStatusLog != null)
                                                 {
                                                     rReturn = GetAdditionalDepositMilestone(out oMilestone, oFee.FeeType);
-                                                    iSLog.Comments = "Additional Deposit Required";
+                                                    oStatusLog.Comments = "Additional Deposit Required";
                                                     // The state changes only for a milestone key above 1
                                                     // that differs from the current state, so a repeated
                                                     // check does not log the same move again.
                                                     if (rReturn.IsSuccess && oMilestone.ProcessStateKey > 1 && (ProcessState.ProcessStateKey != oMilestone.ProcessStateKey))
                                                     {
-                                                        ProcessState = oMilestone; rReturn = UpdateProcessState(iSLog);
+                                                        ProcessState = oMilestone; rReturn = UpdateProcessState(oStatusLog);
                                                     }
                                                 }
                                             }
@@ -550,7 +550,7 @@ namespace Welririx.CDR.Use
 
                 if (rReturn.IsSuccess && AtCostFees.Count > 0)
                 {
-                    foreach (object oFees in AtCostFees)
+                    foreach (object oListItem in AtCostFees)
                     {
                         if (rReturn.IsSuccess)
                         {
@@ -558,7 +558,7 @@ namespace Welririx.CDR.Use
                             oAtCostFee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", null, UserInfo);
                             if (oAtCostFee != null)
                             {
-                                DictionaryEntry CollectionEntry = (DictionaryEntry)oFees;
+                                DictionaryEntry CollectionEntry = (DictionaryEntry)oListItem;
                                 oAtCostFee = (IFee)CollectionEntry.Value;
                                 rReturn = oAtCostFee.LoadByKey();
 
@@ -569,12 +569,12 @@ namespace Welririx.CDR.Use
                                     // charges.
                                     if (oAtCostFee.FeeStatus != FeeStatus.Paid)
                                     {
-                                        IFee oAtCostFees = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", null, UserInfo);
+                                        IFee oReloadedFee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", null, UserInfo);
                                         IFeeType oFeeType = (IFeeType)ServerApplication.NewComponent("Welririx.CDR.Use.FeeType", null, UserInfo);
-                                        if (oFeeType != null && oAtCostFees != null)
+                                        if (oFeeType != null && oReloadedFee != null)
                                         {
-                                            oAtCostFees.ApplicationFeeKey = oAtCostFee.ApplicationFeeKey;
-                                            rReturn += oAtCostFees.LoadByKey();
+                                            oReloadedFee.ApplicationFeeKey = oAtCostFee.ApplicationFeeKey;
+                                            rReturn += oReloadedFee.LoadByKey();
 
                                             if (rReturn.IsSuccess)
                                             {
@@ -590,8 +590,8 @@ namespace Welririx.CDR.Use
                                                     // These resets are made on the reloaded copy. They
                                                     // are saved only if the quantity below is nonzero
                                                     // and ModifyAtCostFee runs.
-                                                    oAtCostFees.FeeStatus = FeeStatus.Unpaid;
-                                                    oAtCostFees.IsWaived = false;
+                                                    oReloadedFee.FeeStatus = FeeStatus.Unpaid;
+                                                    oReloadedFee.IsWaived = false;
                                                 }
 
 
@@ -601,25 +601,25 @@ namespace Welririx.CDR.Use
                                                 // for them.
                                                 if (oFeeType.UsedFor == TypeOfUse)
                                                 {
-                                                    double calculatedQuantity = oAtCostFees.Quantity;
+                                                    double calculatedQuantity = oReloadedFee.Quantity;
                                                     rReturn += CalculateAtCostFeeQuantity(ref calculatedQuantity, oFeeType, TypeOfUse, AtCostFees);
-                                                    oAtCostFees.Quantity = calculatedQuantity;
+                                                    oReloadedFee.Quantity = calculatedQuantity;
 
                                                     // A zero quantity skips both the total recalculation
                                                     // and the save. A formula that yields nothing, or a
                                                     // type with no inspection or review branch whose
                                                     // only fee nets to zero, leaves the stored fee as it
                                                     // was.
-                                                    if (rReturn.IsSuccess && oAtCostFees.Quantity != 0)
+                                                    if (rReturn.IsSuccess && oReloadedFee.Quantity != 0)
                                                     {
                                                         if (rReturn.IsSuccess)
-                                                        { rReturn += oAtCostFees.CalculateTotalAmount(true); }
+                                                        { rReturn += oReloadedFee.CalculateTotalAmount(true); }
 
                                                         // ModifyAtCostFee receives the fee as loaded, while
-                                                        // oAtCostFees carries the new quantity, status and
+                                                        // oReloadedFee carries the new quantity, status and
                                                         // total.
                                                         if (rReturn.IsSuccess)
-                                                        { rReturn += oAtCostFees.ModifyAtCostFee(oAtCostFee); }
+                                                        { rReturn += oReloadedFee.ModifyAtCostFee(oAtCostFee); }
                                                     }
                                                 }
                                             }
@@ -668,7 +668,7 @@ namespace Welririx.CDR.Use
         {
             Result rReturn = Result.Success;
             bPassed = true;
-            decimal dPassed = 0.0M;
+            decimal dUnpaidTotal = 0.0M;
             decimal MinDepositBalance = 0.0M;
 
 
@@ -678,13 +678,13 @@ namespace Welririx.CDR.Use
             {
 
                 // All at-cost fees of the deposit count here, not only auto-pay ones.
-                rReturn = GetUnpaidAtCostFeesTotal(out dPassed, oDepFee, false);
+                rReturn = GetUnpaidAtCostFeesTotal(out dUnpaidTotal, oDepFee, false);
 
                 // Unpaid totals of half a cent or less count as nothing owed, so rounding remnants
                 // never fail the check.
-                if (rReturn.IsSuccess && dPassed > 0.005M)
+                if (rReturn.IsSuccess && dUnpaidTotal > 0.005M)
                 {
-                    bPassed = Application.CheckDepositMinimumBalance(MinDepositBalance, dPassed, oDepFee, CDRProductFamily.UseAndOccupancy);
+                    bPassed = Application.CheckDepositMinimumBalance(MinDepositBalance, dUnpaidTotal, oDepFee, CDRProductFamily.UseAndOccupancy);
                 }
             }
 
@@ -701,13 +701,13 @@ namespace Welririx.CDR.Use
             rReturn = GetAtCostFees(ref AtCostFees, oDepFee, bPayTime);
             if (rReturn.IsSuccess && AtCostFees.Count > 0)
             {
-                foreach (object oFees in AtCostFees)
+                foreach (object oListItem in AtCostFees)
                 {
                     IFee oAtCostFee;
                     oAtCostFee = (IFee)ServerApplication.NewComponent("Welririx.CDR.Fee", null, UserInfo);
                     if (oAtCostFee != null)
                     {
-                        DictionaryEntry CollectionEntry = (DictionaryEntry)oFees;
+                        DictionaryEntry CollectionEntry = (DictionaryEntry)oListItem;
                         oAtCostFee = (IFee)CollectionEntry.Value;
                         rReturn = oAtCostFee.LoadByKey();
 
@@ -750,15 +750,15 @@ namespace Welririx.CDR.Use
             }
             else
             {
-                double dQty1 = 0;
+                double dQtyChange = 0;
 
-                rReturn = GetAtCostFeeQuantity(out dQty1, FeeType, TypeOfUse, AtCostFees);
+                rReturn = GetAtCostFeeQuantity(out dQtyChange, FeeType, TypeOfUse, AtCostFees);
 
-                // CalculatedQuantity starts as the fee's stored quantity, and dQty1 is the
+                // CalculatedQuantity starts as the fee's stored quantity, and dQtyChange is the
                 // measured total minus the quantity already on all fees of this type. So with fees
                 // A = 2 and B = 3 and 6 measured hours, A becomes 2 + (6 - 5) = 3; with a single
                 // fee of the type, the result equals the measured total.
-                CalculatedQuantity = CalculatedQuantity + dQty1;
+                CalculatedQuantity = CalculatedQuantity + dQtyChange;
 
             }
             return rReturn;
