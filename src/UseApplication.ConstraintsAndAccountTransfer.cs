@@ -448,15 +448,15 @@ namespace Welririx.CDR.Use
                                 // extend the comment.
                                 if (transferType == BillingAccountChangeTransferType.WithTransactions)
                                 {
-                                    string sComments1 = " with all transactions";
-                                    this.LoadLocalString(ref sComments1, "TransferBillAccountReasonWithTrns");
-                                    sComments += sComments1;
+                                    string sCommentSuffix = " with all transactions";
+                                    this.LoadLocalString(ref sCommentSuffix, "TransferBillAccountReasonWithTrns");
+                                    sComments += sCommentSuffix;
                                 }
                                 else if(transferType == BillingAccountChangeTransferType.WithUnpaidBalances)
                                 {
-                                    string sComments1 = " unpaid balances";
-                                    this.LoadLocalString(ref sComments1, "TransferBillAccountReasonUnpaidBalances");
-                                    sComments += sComments1;
+                                    string sCommentSuffix = " unpaid balances";
+                                    this.LoadLocalString(ref sCommentSuffix, "TransferBillAccountReasonUnpaidBalances");
+                                    sComments += sCommentSuffix;
                                 }
 
                                 // The supervisor's own comment is appended on a new line, so it
