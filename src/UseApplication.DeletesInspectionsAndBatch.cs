@@ -413,13 +413,13 @@ namespace Welririx.CDR.Use
                                 }
                                 if (nInspectionKey > 0)
                                 {
-                                    IInspection oInspection2 = (IInspection)ServerApplication.NewComponent("Welririx.CDR.Use.Inspection", null, UserInfo);
-                                    if (oInspection2 != null)
+                                    IInspection oNewRelevantInspection = (IInspection)ServerApplication.NewComponent("Welririx.CDR.Use.Inspection", null, UserInfo);
+                                    if (oNewRelevantInspection != null)
                                     {
-                                        oInspection2.InspectionKey = nInspectionKey;
-                                        ((IComponent)oInspection2).LoadByKey();
-                                        oInspection2.IsRelevantInspection = true;
-                                        oResult += ((IComponent)oInspection2).Update();
+                                        oNewRelevantInspection.InspectionKey = nInspectionKey;
+                                        ((IComponent)oNewRelevantInspection).LoadByKey();
+                                        oNewRelevantInspection.IsRelevantInspection = true;
+                                        oResult += ((IComponent)oNewRelevantInspection).Update();
                                     }
                                 }
                             }
