@@ -855,16 +855,16 @@ namespace Welririx.CDR.Use
 
 		/// <summary>
 		/// Creates inspections for each later schedule date up to BatchConfig.GenerateThroughDate
-		/// and writes the schedule's last and next dates after each one. dInspections starts at 1,
+		/// and writes the schedule's last and next dates after each one. nInspections starts at 1,
 		/// which counts an inspection that the caller is assumed to have already created. For
-		/// example, if the schedule yields two more dates within range, dInspections ends at 3.
+		/// example, if the schedule yields two more dates within range, nInspections ends at 3.
 		/// </summary>
-		private Result AddRestOfInspections(IPeriodicInspectionBatchConfiguration BatchConfig, IPeriodicInspectionSchedule InspSched, IPeriodicInspectionGeneration InspGen, out int dInspections)
+		private Result AddRestOfInspections(IPeriodicInspectionBatchConfiguration BatchConfig, IPeriodicInspectionSchedule InspSched, IPeriodicInspectionGeneration InspGen, out int nInspections)
         {
 			Result oResult = Result.Success;
             DateTime dtNextPeriodicInspectionDate = InspSched.TimeSchedule.NextScheduleDate;
             DateTime dtNext = dtNextPeriodicInspectionDate;
-            dInspections = 1;
+            nInspections = 1;
             // DateTime.MinValue from the schedule means no further date, and it ends the loop. A
             // date past GenerateThroughDate also ends it, before any inspection is created for
             // that date.
@@ -889,7 +889,7 @@ namespace Welririx.CDR.Use
 
                         if (oResult.IsSuccess)
                         {
-                            dInspections = dInspections + 1;
+                            nInspections = nInspections + 1;
                             oResult = this.AddInspectionGenDetail(BatchConfig, InspSched, oInspection,  InspGen);
                             if (oResult.IsSuccess)
                             {

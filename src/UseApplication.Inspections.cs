@@ -15,13 +15,13 @@ namespace Welririx.CDR.Use {
    public partial class UseApplication {
       /// <summary>
       /// Walks every periodic schedule and adds at most one inspection per schedule here;
-      /// dInspections counts only inspections whose add succeeded. Each failure is kept in result
+      /// nInspections counts only inspections whose add succeeded. Each failure is kept in result
       /// and affects the next schedule.
       /// </summary>
-      private Result GeneratePeriodicInspection(IPeriodicInspectionBatchConfiguration BatchConfig, IPeriodicInspectionGeneration InspGen, out int dInspections) {
+      private Result GeneratePeriodicInspection(IPeriodicInspectionBatchConfiguration BatchConfig, IPeriodicInspectionGeneration InspGen, out int nInspections) {
          Result result = Result.Success;
          DateTime now = ServerApplication.GetDateNow();
-         dInspections = 0;
+         nInspections = 0;
          IInspection oInsp;
 
          foreach (IPeriodicInspectionSchedule theInspectionSchedule in PeriodicInspections) {
@@ -71,7 +71,7 @@ namespace Welririx.CDR.Use {
                   result = AddInspection(oInsp);
 
                   if (result.IsSuccess) {
-                     dInspections = dInspections + 1;
+                     nInspections = nInspections + 1;
 
                      result = AddInspectionGenDetail(BatchConfig, theInspectionSchedule, oInsp, InspGen);
                      if (result.IsSuccess) {
@@ -82,10 +82,10 @@ namespace Welririx.CDR.Use {
                         // Later occurrences are generated only when the batch has a real
                         // GenerateThroughDate.
                         if (BatchConfig.GenerateThroughDate > DateTime.MinValue) {
-                           int dRestInspections;
-                           result = AddRestOfInspections(BatchConfig, theInspectionSchedule, InspGen, out dRestInspections);
+                           int nRestInspections;
+                           result = AddRestOfInspections(BatchConfig, theInspectionSchedule, InspGen, out nRestInspections);
                            // The rest's count starts at 1 for the inspection added above.
-                           dInspections = dInspections + dRestInspections - 1;
+                           nInspections = nInspections + nRestInspections - 1;
                         }
                      }
                   }
