@@ -99,7 +99,7 @@ namespace Welririx.CDR.Use
 			return oResult;
 		}
 
-		private Welririx.Core.Result AddAtCostFee(IUseApplication oBldg, int nFeeTypeKey, Welririx.CDR.IFee oCurFee, 
+		private Welririx.Core.Result AddAtCostFee(IUseApplication oUseApp, int nFeeTypeKey, Welririx.CDR.IFee oCurFee, 
 									Welririx.CDR.IFee oDepFee, Welririx.CDR.FeeTypeUsedFor TypeOfUse, 
 									Welririx.Core.Business.ComponentList oAtCostFees)
 		{
@@ -124,7 +124,7 @@ namespace Welririx.CDR.Use
 							// Running script on server								
 							oResult = Welririx.Core.ServerApplication.InvokeSpecificEvent(
 								objFeeType.AddOnConditionFormula.HandlerKey, this.UserInfo,
-								out oCalcCond, oBldg);
+								out oCalcCond, oUseApp);
 							if (oResult.IsSuccess)
 							{
 								if (oCalcCond != null)
@@ -151,7 +151,7 @@ namespace Welririx.CDR.Use
 								// making the result a failure.
 								if ((oResult.IsSuccess) && (!oResult.IsNoDataFound))
 								{
-									objNewFee.Application = oBldg.Application;
+									objNewFee.Application = oUseApp.Application;
 									objNewFee.IsComputerGenerated = true;
 									objNewFee.CDRProductFamily = Welririx.CDR.CDRProductFamily.Use;
 									objNewFee.FeeType = objFeeType.FeeTypeKey;
@@ -212,9 +212,9 @@ namespace Welririx.CDR.Use
 													// Keys of 1 or less are treated as no saved
 													// application, so no last-activity update is made
 													// for them.
-													if ((oResult.IsSuccess) && (oBldg.UseApplicationKey > 1))
+													if ((oResult.IsSuccess) && (oUseApp.UseApplicationKey > 1))
 													{
-														oResult += oBldg.UpdateLastActivityForApplication();
+														oResult += oUseApp.UpdateLastActivityForApplication();
 													}
 
 													if (oResult.IsSuccess)
@@ -457,26 +457,26 @@ namespace Welririx.CDR.Use
 				        // approvals are added.
 				        oCDRConfig?.PayWithEscrowRequiresApproval(Application.CDRProductFamily);
 
-				        foreach (DictionaryEntry obj in PaymentsList)
+				        foreach (DictionaryEntry objPayment in PaymentsList)
 				        {
-				            IPayment objU = (IPayment) ServerApplication.NewComponent("Welririx.Billing.Payment", null, UserInfo);
-				            if (objU != null)
+				            IPayment objBillingPayment = (IPayment) ServerApplication.NewComponent("Welririx.Billing.Payment", null, UserInfo);
+				            if (objBillingPayment != null)
 				            {
-				                objU = (IPayment) obj.Value;
-				                if (objU != null && objU.Method.ToUpper().Equals("ESCROW") && oApproval != null)
+				                objBillingPayment = (IPayment) objPayment.Value;
+				                if (objBillingPayment != null && objBillingPayment.Method.ToUpper().Equals("ESCROW") && oApproval != null)
 				                {
 				                    // Approval is recorded only when a supervisor is set, the
 				                    // escrow balance is below its minimum, and configuration
 				                    // requires approval for this product family.
 				                    if (oApproval.Supervisor.UserKey > 1
-				                        && objU.EscrowAccount.AccountBalance <
-				                        objU.EscrowAccount.MinimumAccountBalanceValue
+				                        && objBillingPayment.EscrowAccount.AccountBalance <
+				                        objBillingPayment.EscrowAccount.MinimumAccountBalanceValue
 				                        && oCDRConfig != null
 				                        && oCDRConfig.PayWithEscrowRequiresApproval(Application.CDRProductFamily))
 				                    {
 				                        oApproval.UseApplication.UseApplicationKey = UseApplicationKey;
 				                        oApproval.ApprovalType = SupervisorOverType.Escrow;
-				                        oApproval.BillingPayment.PaymentKey = objU.PaymentKey;
+				                        oApproval.BillingPayment.PaymentKey = objBillingPayment.PaymentKey;
 				                        oResult += oApproval.Add();
 				                    }
 				                }
