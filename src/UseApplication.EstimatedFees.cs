@@ -305,46 +305,46 @@ namespace Welririx.CDR.Use
                 {
                     foreach (object item in PeriodicInspectionScheduleSetups)
                     {
-                        IPeriodicInspectionScheduleSetup inspsched2 = (IPeriodicInspectionScheduleSetup)ServerApplication.NewComponent("Welririx.CDR.Use.PeriodicInspectionScheduleSetup", null, UserInfo);
+                        IPeriodicInspectionScheduleSetup scheduleSetup = (IPeriodicInspectionScheduleSetup)ServerApplication.NewComponent("Welririx.CDR.Use.PeriodicInspectionScheduleSetup", null, UserInfo);
                         // Items in the setup list are dictionary entries whose values are the
                         // setups.
                         DictionaryEntry entry = (DictionaryEntry)item;
 
-                        if (null != inspsched2)
+                        if (null != scheduleSetup)
                         {
-                            inspsched2 = (IPeriodicInspectionScheduleSetup)entry.Value;
+                            scheduleSetup = (IPeriodicInspectionScheduleSetup)entry.Value;
                             // A setup is added by default. A condition formula can only turn this
                             // off by returning a bool; any other return value, or a failed call,
                             // leaves it on.
-                            bool bval = true;
+                            bool bAddSchedule = true;
 
-                            if (inspsched2.AddOnConditionFormula.HandlerKey > 1)
+                            if (scheduleSetup.AddOnConditionFormula.HandlerKey > 1)
                             {
                                 object returnval;
-                                result = ServerApplication.InvokeSpecificEvent(inspsched2.AddOnConditionFormula.HandlerKey, UserInfo, out returnval,
+                                result = ServerApplication.InvokeSpecificEvent(scheduleSetup.AddOnConditionFormula.HandlerKey, UserInfo, out returnval,
                                     new object[] { this });
                                 if (result.IsSuccess && null != returnval && returnval.GetType() == typeof(bool))
-                                    bval = (bool)returnval;
+                                    bAddSchedule = (bool)returnval;
                             }
 
                             // Setups marked to be added on hold are added even when their formula
                             // says no.
-                            if (inspsched2.AddAsHold)
-                                bval = true;
+                            if (scheduleSetup.AddAsHold)
+                                bAddSchedule = true;
 
-                            if (bval)
+                            if (bAddSchedule)
                             {
                                 IPeriodicInspectionSchedule newSchedule = (IPeriodicInspectionSchedule)ServerApplication.NewComponent("Welririx.CDR.Use.PeriodicInspectionSchedule", null, UserInfo);
 
                                 if (null != newSchedule)
                                 {
-                                    newSchedule.PeriodicInspectionScheduleSetup.PeriodicInspectionScheduleSetupKey = inspsched2.PeriodicInspectionScheduleSetupKey;
+                                    newSchedule.PeriodicInspectionScheduleSetup.PeriodicInspectionScheduleSetupKey = scheduleSetup.PeriodicInspectionScheduleSetupKey;
                                     newSchedule.UseApplication = this;
-                                    newSchedule.InspectionType = inspsched2.InspectionType;
-                                    newSchedule.AssignTo = inspsched2.AssignTo;
-                                    newSchedule.Comments = inspsched2.Comments;
-                                    newSchedule.IsAutoAssigned = inspsched2.IsAutoAssigned;
-                                    newSchedule.IsHold = inspsched2.IsHold;
+                                    newSchedule.InspectionType = scheduleSetup.InspectionType;
+                                    newSchedule.AssignTo = scheduleSetup.AssignTo;
+                                    newSchedule.Comments = scheduleSetup.Comments;
+                                    newSchedule.IsAutoAssigned = scheduleSetup.IsAutoAssigned;
+                                    newSchedule.IsHold = scheduleSetup.IsHold;
 
                                     // Each schedule gets its own copy of the setup's time
                                     // schedule, so changes made to it later do not touch the
@@ -353,11 +353,11 @@ namespace Welririx.CDR.Use
 
                                     if (null != timeSched)
                                     {
-                                        result = inspsched2.TimeSchedule.LoadByKey();
+                                        result = scheduleSetup.TimeSchedule.LoadByKey();
 
                                         if (result.IsSuccess)
                                         {
-                                            timeSched.CopyFrom(inspsched2.TimeSchedule, false);
+                                            timeSched.CopyFrom(scheduleSetup.TimeSchedule, false);
                                             // The next date is cleared before the first save, so
                                             // the copy does not carry over the setup's next date;
                                             // it is computed from now after saving.
@@ -380,12 +380,12 @@ namespace Welririx.CDR.Use
                                                     }
                                                 }
                                     }
-                                    newSchedule.ExpireDate = inspsched2.ExpireDate;
-                                    newSchedule.EffectiveDate = inspsched2.EffectiveDate;
+                                    newSchedule.ExpireDate = scheduleSetup.ExpireDate;
+                                    newSchedule.EffectiveDate = scheduleSetup.EffectiveDate;
 
                                     // A schedule added on hold is always on hold, whatever IsHold
                                     // on the setup says.
-                                    if (inspsched2.AddAsHold)
+                                    if (scheduleSetup.AddAsHold)
                                     {
                                         newSchedule.IsHold = true;
                                     }
@@ -397,7 +397,7 @@ namespace Welririx.CDR.Use
                                         if (psSched.PeriodicInspectionScheduleSetup.PeriodicInspectionScheduleSetupKey == newSchedule.PeriodicInspectionScheduleSetup.PeriodicInspectionScheduleSetupKey)
                                         {
                                             //Don't want to add it again
-                                            bval = false;
+                                            bAddSchedule = false;
                                         }
                                     }
 
@@ -405,7 +405,7 @@ namespace Welririx.CDR.Use
                                     // added and ends the loop below.
                                     if (result.IsSuccess)
                                     {
-                                        if (bval)
+                                        if (bAddSchedule)
                                             result = PeriodicInspections.Add(newSchedule);
                                     }
 
@@ -425,15 +425,15 @@ namespace Welririx.CDR.Use
         /// Reloads the application and all its collections first, so the formula and the new fee
         /// work on current data.
         /// </summary>
-        private Result CheckAddReInspectionFee(IInspection oInsp, IAccessUser oAccUser, IUseApplication oLic)
+        private Result CheckAddReInspectionFee(IInspection oInsp, IAccessUser oAccUser, IUseApplication oUseApp)
         {
             Result result = Result.Success;
             bool bReInspectionFee = false;
 
-            result = oLic.LoadByKey();
+            result = oUseApp.LoadByKey();
 
             if (result.IsSuccess)
-                result = oLic.LoadAllApplicationCollections();
+                result = oUseApp.LoadAllApplicationCollections();
 
             if (result.IsSuccess)
                 result = oInsp.InspectionType.LoadByKey();
@@ -445,7 +445,7 @@ namespace Welririx.CDR.Use
                 if (result.IsSuccess)
                 {
                     object returnValue;
-                    result = ServerApplication.InvokeSpecificEvent(oInsp.InspectionType.ReInspectionFeeFormula.HandlerKey, oAccUser, out returnValue, new object[] { oLic });
+                    result = ServerApplication.InvokeSpecificEvent(oInsp.InspectionType.ReInspectionFeeFormula.HandlerKey, oAccUser, out returnValue, new object[] { oUseApp });
 
                     // A fee is added only when the formula returns true as a bool. A failed call
                     // or any other return value adds no fee.
@@ -456,20 +456,20 @@ namespace Welririx.CDR.Use
                 // A true formula result adds nothing when the type has no reinspection fee key
                 // above 1.
                 if (bReInspectionFee && oInsp.InspectionType.ReInspectionFee.FeeTypeKey > 1)
-                    result = oLic.AddFee(oInsp.InspectionType.ReInspectionFee.FeeTypeKey);
+                    result = oUseApp.AddFee(oInsp.InspectionType.ReInspectionFee.FeeTypeKey);
 
                 // The application is updated with the current activity date even when no fee was
                 // added.
                 if (result.IsSuccess)
                 {
                     System.DateTime today = ServerApplication.GetDateNow();
-                    oLic.LastActivityDateTime = today;
+                    oUseApp.LastActivityDateTime = today;
                     // Recursive processing is turned on for both objects, so the update also saves
                     // the new fee with the application's collections.
-                    oLic.ProcessCollectionsRecursively = true;
-                    oLic.Application.ProcessCollectionsRecursively = true;
+                    oUseApp.ProcessCollectionsRecursively = true;
+                    oUseApp.Application.ProcessCollectionsRecursively = true;
 
-                    result = oLic.Update();
+                    result = oUseApp.Update();
                 }
             }
 
