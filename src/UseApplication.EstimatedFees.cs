@@ -96,8 +96,8 @@ namespace Welririx.CDR.Use
 
                 if (result.IsSuccess)
                 {
-                    int nFeeCount = 0;
-                    ArrayList notAddedFees = new ArrayList();
+                    int nCalculationOrder = 0;
+                    ArrayList addedFees = new ArrayList();
 
                     if (pager.Tables[0].Rows.Count > 0)
                     {
@@ -106,7 +106,7 @@ namespace Welririx.CDR.Use
                             int FeeTypeKey = this.GetProvider().GetInt(row[0]);
                             // Stops at the first fee that fails. Fees added before the failure
                             // stay on the application.
-                            if ((result = AddFee(FeeTypeKey, ref notAddedFees, ref nFeeCount)).HasFailed)
+                            if ((result = AddFee(FeeTypeKey, ref addedFees, ref nCalculationOrder)).HasFailed)
                                 break;
                         }
 
@@ -190,8 +190,8 @@ namespace Welririx.CDR.Use
 
                 if (result.IsSuccess)
                 {
-                    int nFeeCount = 0;
-                    ArrayList notAddedFees = new ArrayList();
+                    int nCalculationOrder = 0;
+                    ArrayList addedFees = new ArrayList();
 
                     if (pager.Tables[0].Rows.Count > 0)
                     {
@@ -199,7 +199,7 @@ namespace Welririx.CDR.Use
                         {
                             int FeeTypeKey = this.GetProvider().GetInt(row[0]);
                             // Stops at the first failed fee. Fees already added remain.
-                            if ((result = AddFee(FeeTypeKey, ref notAddedFees, ref nFeeCount)).HasFailed)
+                            if ((result = AddFee(FeeTypeKey, ref addedFees, ref nCalculationOrder)).HasFailed)
                                 break;
                         }
 

@@ -544,14 +544,14 @@ namespace Welririx.CDR.Use
 				if (oResult.IsSuccess)
 				{			
 					int nCalculationOrder = 0;
-					// alParams and nCalculationOrder are shared by every AddFee call in this loop.
+					// alAddedFees and nCalculationOrder are shared by every AddFee call in this loop.
 					// The first failure stops the loop, and fees already added are kept.
-					ArrayList alParams = new ArrayList();
+					ArrayList alAddedFees = new ArrayList();
 					foreach (DataRow drFeeTypes in oDataSetPager.Tables[0].Rows)
 					{
 						// Column 0 is FeeTypeKey, because it is the first selected column.
 						int nFeeType = Convert.ToInt32(base.GetProvider().GetInt(drFeeTypes[0]));
-						oResult = AddFee(nFeeType , ref alParams , ref nCalculationOrder);
+						oResult = AddFee(nFeeType , ref alAddedFees , ref nCalculationOrder);
 						if (oResult.HasFailed)
 							break;
 					}
