@@ -584,7 +584,7 @@ namespace Welririx.CDR.Use
                             if (inspectionType.AddOnConditionFormula.HandlerKey > 1)
                             {
                                 object oEventResult;
-                                oResult = ServerApplication.InvokeSpecificEvent(inspectionType.AddOnConditionFormula.HandlerKey, UserInfo, out oEventResult, new object[] { (IUseApplication)this });
+                                oResult = ServerApplication.InvokeSpecificEvent(inspectionType.AddOnConditionFormula.HandlerKey, UserInfo, out oEventResult, new object[] { this });
                                 if (oResult.IsSuccess && oEventResult != null)
                                 {
                                     if (oEventResult.GetType() == typeof(bool))

@@ -127,7 +127,7 @@ namespace Welririx.CDR.Use
 									// Only this overload copies the calculation order and
 									// surcharge flag onto the fee. The public overload leaves them
 									// unset.
-									fee.CalculationOrder = (int)feeType.CalculationOrder;
+									fee.CalculationOrder = feeType.CalculationOrder;
 									fee.IsSurchargeFee = feeType.IsSurcharge;
 									// The fee is calculated against the fees already built in this
 									// run and the last order reached, so it must be calculated

@@ -321,7 +321,7 @@ namespace Welririx.CDR.Use
 				oResult = oFeeType.LoadByKey();
 				if (oResult.IsSuccess)
 				{
-					apFeeType = (ApplicationFeeType) oFeeType.FeeClass;
+					apFeeType = oFeeType.FeeClass;
 				}
 			}
 			return oResult;

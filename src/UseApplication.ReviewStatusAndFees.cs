@@ -550,7 +550,7 @@ namespace Welririx.CDR.Use
 					foreach (DataRow drFeeTypes in oDataSetPager.Tables[0].Rows)
 					{
 						// Column 0 is FeeTypeKey, because it is the first selected column.
-						int nFeeType = Convert.ToInt32(base.GetProvider().GetInt(drFeeTypes[0]));
+						int nFeeType = base.GetProvider().GetInt(drFeeTypes[0]);
 						oResult = AddFee(nFeeType , ref alAddedFees , ref nCalculationOrder);
 						if (oResult.HasFailed)
 							break;
