@@ -26,7 +26,7 @@ namespace Welririx.CDR.Use
             int cnt = 0;
             // Each check below overwrites this. It is read only when exactly one check matched, so
             // it always names that single site.
-            string secondaryKeyType = "";
+            string primarySiteType = "";
             int ukey = (int)this.PrimaryKey;
             // Only Address is loaded before the key tests. The parcel, property and asset keys are
             // read as they already stand.
@@ -37,22 +37,22 @@ namespace Welririx.CDR.Use
             if (Parcel.ParcelKey != 0 && Parcel.ParcelKey != 1)
             {
                 cnt = cnt + 1;
-                secondaryKeyType = "parcel";
+                primarySiteType = "parcel";
             }
             if (Address.AddressKey != 0 && Address.AddressKey != 1)
             {
                 cnt = cnt + 1;
-                secondaryKeyType = "address";
+                primarySiteType = "address";
             }
             if (Property.PropertyKey != 0 && Property.PropertyKey != 1)
             {
                 cnt = cnt + 1;
-                secondaryKeyType = "property";
+                primarySiteType = "property";
             }
             if (Asset.AssetKey != 0 && Asset.AssetKey != 1)
             {
                 cnt = cnt + 1;
-                secondaryKeyType = "asset";
+                primarySiteType = "asset";
             }
 
 
@@ -69,8 +69,8 @@ namespace Welririx.CDR.Use
             {
 
                 //need to check for all already existing sites first, and delete them
-                int indexToDelete = -1;
-                // indexToDelete keeps only the key of the last matching entry, so at most one
+                int keyToDelete = -1;
+                // keyToDelete keeps only the key of the last matching entry, so at most one
                 // entry is removed. It stays -1 when nothing matches.
                 foreach (IAssociatedProperty prop in AssociatedProperties)
                 {
@@ -78,17 +78,17 @@ namespace Welririx.CDR.Use
                     {
                         case ApplicationSiteOption.Address:
                             if (prop.Address.AddressKey == this.Address.AddressKey)
-                            { indexToDelete = prop.AssociatedPropertyKey; }
+                            { keyToDelete = prop.AssociatedPropertyKey; }
                             break;
 
                         case ApplicationSiteOption.Parcel:
                             if (prop.Parcel.ParcelKey == this.Parcel.ParcelKey)
-                            { indexToDelete = prop.AssociatedPropertyKey; }
+                            { keyToDelete = prop.AssociatedPropertyKey; }
                             break;
 
                         case ApplicationSiteOption.Property:
                             if (prop.Property.PropertyKey == this.Property.PropertyKey)
-                            { indexToDelete = prop.AssociatedPropertyKey; }
+                            { keyToDelete = prop.AssociatedPropertyKey; }
                             break;
 
                         case ApplicationSiteOption.Asset:
@@ -102,13 +102,13 @@ namespace Welririx.CDR.Use
                                 && Math.Round(prop.LinearFromMeters, 4) == Math.Round(this.LinearFromMeters, 4)
                                 && Math.Round(prop.LinearToFeet, 4) == Math.Round(this.LinearToFeet, 4)
                                 && Math.Round(prop.LinearToMeters, 4) == Math.Round(this.LinearToMeters, 4))
-                            { indexToDelete = prop.AssociatedPropertyKey; }
+                            { keyToDelete = prop.AssociatedPropertyKey; }
                             break;
                     }
                 }
                 
                 //delete linked site
-                this.AssociatedProperties.RemoveByKey(indexToDelete);
+                this.AssociatedProperties.RemoveByKey(keyToDelete);
                 IAssociatedProperty assocProp;
 
                 // The matching entry is already removed at this point. If this load fails, its
@@ -120,7 +120,7 @@ namespace Welririx.CDR.Use
 
                 if (result.IsSuccess)
                 {
-                    if (secondaryKeyType.Equals("parcel"))
+                    if (primarySiteType.Equals("parcel"))
                     {
                         result = Parcel.AddressParcelLinks.Load();
 
@@ -216,7 +216,7 @@ namespace Welririx.CDR.Use
 
                     // The site type is fixed, so only one of the four branches can run. The
                     // IsSuccess test here sees the template setup result.
-                    if (result.IsSuccess && secondaryKeyType.Equals("address"))
+                    if (result.IsSuccess && primarySiteType.Equals("address"))
                     {
                         result = Address.AddressParcelLinks.Load();
                         if (result.IsSuccess)
@@ -342,7 +342,7 @@ namespace Welririx.CDR.Use
 
                     }
 
-                    if (result.IsSuccess && secondaryKeyType.Equals("property"))
+                    if (result.IsSuccess && primarySiteType.Equals("property"))
                     {
                         result = Property.Property_Parcels.Load() ;
                         Property.PropertyAddressLinks.Load() ;
@@ -498,7 +498,7 @@ namespace Welririx.CDR.Use
                     }
 
             
-                    if (result.IsSuccess && secondaryKeyType.Equals("asset"))
+                    if (result.IsSuccess && primarySiteType.Equals("asset"))
                     {
                         result = Asset.LoadByKey();
                         // The two load results are combined. The address loop runs only if the
