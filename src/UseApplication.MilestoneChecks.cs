@@ -226,7 +226,7 @@ namespace Welririx.CDR.Use
         /// <returns>Boolean</returns>
         private Boolean CheckMSConditions(Boolean bShowAll, IProcessStateStatusCheck objStatusCheck, ref DataTable dtStatus)
         {
-            string nStatusCheckKey = objStatusCheck.ProcessStateStatusCheckKey.ToString();
+            string sStatusCheckKey = objStatusCheck.ProcessStateStatusCheckKey.ToString();
             Boolean result = false;
             Object[] statusRow =null;
             
@@ -237,21 +237,21 @@ namespace Welririx.CDR.Use
                 // never added again.
                 statusRow = null;
                 
-                foreach (IProcessStateConditionStatusCheck objRevStatusCheck in objStatusCheck.ProcessStateConditionStatusChecks)
+                foreach (IProcessStateConditionStatusCheck objCondStatusCheck in objStatusCheck.ProcessStateConditionStatusChecks)
                 {
                     // An entry with a blank type code applies to every condition.
-                    if (objRevStatusCheck.ConditionType.Code == objCondition.ConditionType.Code || objRevStatusCheck.ConditionType.Code.Trim().Length == 0)
+                    if (objCondStatusCheck.ConditionType.Code == objCondition.ConditionType.Code || objCondStatusCheck.ConditionType.Code.Trim().Length == 0)
                     {							
                         if (objStatusCheck.CheckType == EntityCheckType.MustBeType) 
                         {
                             // MustBeType passes the entry's approval code. CannotBeType passes an
                             // empty one, so there a condition of the entry's type blocks only
                             // while it has no approval code.
-                            rCount = CheckMSConditionStatus(bShowAll, nStatusCheckKey, objRevStatusCheck.ConditionType.Code, objRevStatusCheck.ApprovalCode.Code.ToString(), true, ref  statusRow, objCondition);									
+                            rCount = CheckMSConditionStatus(bShowAll, sStatusCheckKey, objCondStatusCheck.ConditionType.Code, objCondStatusCheck.ApprovalCode.Code.ToString(), true, ref  statusRow, objCondition);									
                         }
                         else if (objStatusCheck.CheckType == EntityCheckType.CannotBeType) 
                         {
-                            rCount = CheckMSConditionStatus(bShowAll, nStatusCheckKey, objRevStatusCheck.ConditionType.Code, "", false, ref  statusRow, objCondition);
+                            rCount = CheckMSConditionStatus(bShowAll, sStatusCheckKey, objCondStatusCheck.ConditionType.Code, "", false, ref  statusRow, objCondition);
                         }
 
                         // The first entry that flags a condition adds its pending row and stops
@@ -593,13 +593,13 @@ namespace Welririx.CDR.Use
                 int rCount = 0;
                 statusRow = null;
 
-                foreach (IProcessStateInspectionStatusCheck objRevStatusCheck in objStatusCheck.ProcessStateInspStatusChecks)
+                foreach (IProcessStateInspectionStatusCheck objInspStatusCheck in objStatusCheck.ProcessStateInspStatusChecks)
                 {			
                     // Same per-item scan as for conditions: a blank entry type applies to every
                     // inspection, and the first match ends the search for that inspection.
-                    if (objRevStatusCheck.InspectionType.Code == objInspection.InspectionType.Code || objRevStatusCheck.InspectionType.Code.Trim().Length == 0)
+                    if (objInspStatusCheck.InspectionType.Code == objInspection.InspectionType.Code || objInspStatusCheck.InspectionType.Code.Trim().Length == 0)
                     {
-                        rCount = CheckMSInspectionStatus(bShowAll,objStatusCheck.ProcessStateStatusCheckKey, objRevStatusCheck.InspectionResult.Code, objRevStatusCheck.InspectionType.Code, ref statusRow, objInspection);
+                        rCount = CheckMSInspectionStatus(bShowAll,objStatusCheck.ProcessStateStatusCheckKey, objInspStatusCheck.InspectionResult.Code, objInspStatusCheck.InspectionType.Code, ref statusRow, objInspection);
                         if (rCount > 0)
                         {
                             result = true;
