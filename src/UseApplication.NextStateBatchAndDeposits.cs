@@ -157,11 +157,11 @@ namespace Welririx.CDR.Use
 							sFormat = "",
 							sResult = "";
 						Result
-							oResult1 = Result.Success;
+							oFormatResult = Result.Success;
 						// The total line is written only if the "BatchTotal" format string loads;
 						// if it does not, the run still goes on.
-						oResult1 = base.LoadLocalString(ref sFormat, "BatchTotal");
-						if (oResult1.IsSuccess)
+						oFormatResult = base.LoadLocalString(ref sFormat, "BatchTotal");
+						if (oFormatResult.IsSuccess)
 						{
 							sResult = string.Format(sFormat, nTotalRecs.ToString());
 							dtLog.Rows.Add(new object[] {"Total", sResult});
@@ -226,9 +226,9 @@ namespace Welririx.CDR.Use
 														//show batch log
 															sFormat = "";
 															sResult = "";
-															oResult1 = Result.Success;
-														oResult1 = base.LoadLocalString(ref sFormat, "BatchRenewLog");
-														if (oResult1.IsSuccess)
+															oFormatResult = Result.Success;
+														oFormatResult = base.LoadLocalString(ref sFormat, "BatchRenewLog");
+														if (oFormatResult.IsSuccess)
 														{
 															sResult = string.Format(sFormat, oUseAppl.ApplicationNumber, Converter.ResultToString(oResult));
 															dtLog.Rows.Add(new object[] {"Error", sResult});
@@ -239,9 +239,9 @@ namespace Welririx.CDR.Use
 													{
 															sFormat = "";
 															sResult = "";
-															oResult1 = Result.Success;
-														oResult1 = base.LoadLocalString(ref sFormat, "BatchSuccessLog");
-														if (oResult1.IsSuccess)
+															oFormatResult = Result.Success;
+														oFormatResult = base.LoadLocalString(ref sFormat, "BatchSuccessLog");
+														if (oFormatResult.IsSuccess)
 														{
 															sResult = string.Format(sFormat, oUseAppl.ApplicationNumber);
 															dtLog.Rows.Add(new object[] {m_SUCCESS, sResult});
@@ -474,22 +474,22 @@ namespace Welririx.CDR.Use
 			Result
 				oResult = Result.Success;
 
-			Welririx.CDR.IFeeCollection cltChildFees = (Welririx.CDR.IFeeCollection)
+			Welririx.CDR.IFeeCollection cltDepositFees = (Welririx.CDR.IFeeCollection)
 				ServerApplication.NewComponent("Welririx.CDR.FeeCollection", null, base.UserInfo);
-			if (cltChildFees != null)
+			if (cltDepositFees != null)
 			{
 				// The out parameter overwrites the collection created above, so the null check
 				// that follows tests what this call returned.
-				oResult = this.GetInitialDepositFees(out cltChildFees, true, false);
-				if (cltChildFees != null)
+				oResult = this.GetInitialDepositFees(out cltDepositFees, true, false);
+				if (cltDepositFees != null)
 				{
-					if (cltChildFees.Count > 0)
+					if (cltDepositFees.Count > 0)
 					{
 						SortedList
-							slInitialDepositFees = new SortedList(cltChildFees.Count);
+							slInitialDepositFees = new SortedList(cltDepositFees.Count);
 						if (slInitialDepositFees != null)
 						{
-							oResult = this.SortInitialDepositFees(cltChildFees, out slInitialDepositFees);
+							oResult = this.SortInitialDepositFees(cltDepositFees, out slInitialDepositFees);
 						}
 						if (oResult.IsSuccess && slInitialDepositFees != null && slInitialDepositFees.Count > 0)
 						{
@@ -587,9 +587,9 @@ namespace Welririx.CDR.Use
 			Result
 				oResult = Result.Success;
 
-			Welririx.CDR.IFeeCollection cltChildFees = (Welririx.CDR.IFeeCollection)
+			Welririx.CDR.IFeeCollection cltDepositFees = (Welririx.CDR.IFeeCollection)
 				ServerApplication.NewComponent("Welririx.CDR.FeeCollection", null, base.UserInfo);
-			if (cltChildFees != null)
+			if (cltDepositFees != null)
 			{
 				if (SelectedFeesList != null)
 				{
@@ -618,10 +618,10 @@ namespace Welririx.CDR.Use
 											oComponent = null;
 										// FindByKey keeps each deposit in the collection once,
 										// even when several selected fees share it.
-										cltChildFees.FindByKey(oDepFee.ApplicationFeeKey, ref oComponent);
+										cltDepositFees.FindByKey(oDepFee.ApplicationFeeKey, ref oComponent);
 										if (oComponent == null)
 										{
-											cltChildFees.Add(oDepFee);
+											cltDepositFees.Add(oDepFee);
 										}
 									}
 								}
@@ -629,13 +629,13 @@ namespace Welririx.CDR.Use
 						}
 					}
 				}
-				if (cltChildFees.Count > 0)
+				if (cltDepositFees.Count > 0)
 				{
 					SortedList
-						slInitialDepositFees = new SortedList(cltChildFees.Count);
+						slInitialDepositFees = new SortedList(cltDepositFees.Count);
 					if (slInitialDepositFees != null)
 					{
-						oResult = this.SortInitialDepositFees(cltChildFees, out slInitialDepositFees);
+						oResult = this.SortInitialDepositFees(cltDepositFees, out slInitialDepositFees);
 					}
 					if (oResult.IsSuccess && slInitialDepositFees != null && slInitialDepositFees.Count > 0)
 					{
