@@ -726,11 +726,11 @@ namespace Welririx.CDR.Use
                                 // A failed handler call is kept in oResult, but the insert still
                                 // goes ahead because bAllowInsert stays true.
                                 oResult = ServerApplication.InvokeSpecificEvent(
-                                    oCtypeItem.AddOnConditionFormula.HandlerKey, this.UserInfo, out object result, this);
-                                if (oResult.IsSuccess && result != null &&
-                                    result.GetType() == typeof(System.Boolean))
+                                    oCtypeItem.AddOnConditionFormula.HandlerKey, this.UserInfo, out object returnValue, this);
+                                if (oResult.IsSuccess && returnValue != null &&
+                                    returnValue.GetType() == typeof(System.Boolean))
                                 {
-                                    bAllowInsert = (bool)result;
+                                    bAllowInsert = (bool)returnValue;
                                 }
                             }
                             if (bAllowInsert)
