@@ -199,15 +199,15 @@ namespace Welririx.CDR.Use
 							// matching fees for that code were found.
 							if(oResult.IsSuccess && feePayment.PaymentKey>1)
 							{
-								ComponentList SbuType = new ComponentList(base.UserInfo);
-								oResult += GetSourceBudgetFees( code, SourceBudgetFees, ref SbuType );
-								if (oResult.IsSuccess && SbuType != null && SbuType.Count > 0)
+								ComponentList budgetFees = new ComponentList(base.UserInfo);
+								oResult += GetSourceBudgetFees( code, SourceBudgetFees, ref budgetFees );
+								if (oResult.IsSuccess && budgetFees != null && budgetFees.Count > 0)
 								{
-									ComponentList thisElement = new ComponentList(base.UserInfo);
-									if (thisElement!=null)
+									ComponentList budgetPayments = new ComponentList(base.UserInfo);
+									if (budgetPayments!=null)
 									{
-										thisElement.Add(feePayment);
-										oResult += PayFees(ref SbuType, ref thisElement);
+										budgetPayments.Add(feePayment);
+										oResult += PayFees(ref budgetFees, ref budgetPayments);
 									}
 								}
 							}
@@ -536,7 +536,7 @@ namespace Welririx.CDR.Use
             string LookupString = string.Empty;
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
-                string aux = string.Empty;
+                string separator = string.Empty;
                 LookupString = "(";
 
                 // Only filter by the pks that pass the filter
@@ -553,12 +553,12 @@ namespace Welririx.CDR.Use
                     if (applicationPrimaryKey > 1 && this.UserInfo.HaveAccRight("CDR/Use/Application Types/" + applicationType + "/Application/View Application/View Fees/Pay Fees", "CDR/Use/Status Codes/Application/View Application/View Fees/Pay Fees/Status/" + applicationStatus))
                     {
                         // Builds a comma-separated key list, e.g. keys 5 and 9 that pass give
-                        // "(5,9)"; aux is empty before the first key so no leading comma is
+                        // "(5,9)"; separator is empty before the first key so no leading comma is
                         // written.
-                        LookupString = LookupString + aux + applicationPrimaryKey.ToString();
-                        if (aux == string.Empty)
+                        LookupString = LookupString + separator + applicationPrimaryKey.ToString();
+                        if (separator == string.Empty)
                         {
-                            aux = ",";
+                            separator = ",";
                         }
                     }
                 }
@@ -580,12 +580,12 @@ namespace Welririx.CDR.Use
                 // Get the unpaids
                 IFeeCollection FeeColl = (IFeeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeCollection", UserInfo);
                 oResult += FeeColl.Load(FeeWheres);
-                foreach (IFee o in FeeColl)
+                foreach (IFee oFee in FeeColl)
                 {
                     // A fee with status "P" but nothing left to pay is not returned.
-                    if (o.TotalUnpaidAmount > 0)
+                    if (oFee.TotalUnpaidAmount > 0)
                     {
-                        oResult += UnpaidFees.Add(o);
+                        oResult += UnpaidFees.Add(oFee);
                     }
                 }
             }
@@ -605,7 +605,7 @@ namespace Welririx.CDR.Use
 			Result oResult = Result.Success;
 			ComponentList oPayments;
 			ComponentList oFees;
-			ArrayList al = new ArrayList();
+			ArrayList useApplicationKeys = new ArrayList();
 
 			//Check if table contains records with cdr.use.
 			foreach (DataRow dr in dtFeeInfo.Rows)
@@ -614,18 +614,18 @@ namespace Welririx.CDR.Use
                 // "Use", so each application is paid once below.
                 if (dr[2].ToString().EndsWith("Use") && ((int)dr[4]) > 1)
                 {
-                    if (!al.Contains((int)dr[4]))
+                    if (!useApplicationKeys.Contains((int)dr[4]))
                     {
-                        al.Add(dr[4]);
+                        useApplicationKeys.Add(dr[4]);
                     }
                 }
 			}
 
-			if(al.Count>0)
+			if(useApplicationKeys.Count>0)
 			{
-				foreach (int nUAK in al)
+				foreach (int nUseApplicationKey in useApplicationKeys)
 				{
-					oResult = GetFeesAndPayments(oPaymentList, dtFeeInfo, nUAK, out oPayments, out oFees);
+					oResult = GetFeesAndPayments(oPaymentList, dtFeeInfo, nUseApplicationKey, out oPayments, out oFees);
 					if (oResult.HasFailed)
 					{
 						break;
@@ -635,7 +635,7 @@ namespace Welririx.CDR.Use
 					// at the first application whose payment fails.
 					if (oResult.IsSuccess && oFees!=null && oPayments!=null && oFees.Count>0 && oPayments.Count>0)
 					{
-						oResult = PayUseApplication(oPayments, oFees, nUAK, nContactKey);
+						oResult = PayUseApplication(oPayments, oFees, nUseApplicationKey, nContactKey);
 						if (oResult.HasFailed)
 						{
 							break;
@@ -700,10 +700,10 @@ namespace Welririx.CDR.Use
 			ComponentList oFeesCL = new ComponentList();
 			ComponentList oPaysCL = new ComponentList();
 			IFee oFee;
-			IComponent oCFee;
+			IComponent oListedFee;
 			IFeePayment oPayment;
-			IComponent oPPay;
-			IComponent oCPayment;
+			IComponent oListedPayment;
+			IComponent oSourcePayment;
 
 			foreach (DataRow dr in dtFeeInfo.Rows)
 			{
@@ -731,15 +731,15 @@ namespace Welririx.CDR.Use
 						{
 							// Several rows can name the same fee; their amounts are summed, e.g.
 							// rows of 40 and 60 for one fee give a PayingAmount of 100.
-							oCFee = oFeesCL.GetByID(oFee.ApplicationFeeKey.ToString());
-							if (oCFee == null)
+							oListedFee = oFeesCL.GetByID(oFee.ApplicationFeeKey.ToString());
+							if (oListedFee == null)
 							{
 								oFee.PayingAmount = (decimal)dr[1];
 								oFeesCL.Add(oFee, oFee.ApplicationFeeKey.ToString());
 							}
 							else
 							{
-								oFee= oCFee as IFee;
+								oFee= oListedFee as IFee;
 								oFee.PayingAmount = oFee.PayingAmount + (decimal)dr[1];
 							}
 						}
@@ -750,22 +750,22 @@ namespace Welririx.CDR.Use
 					if ((int)dr[3] > 0)
 					{
 						oPayment = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", null, base.UserInfo);
-						oCPayment = oPaymentList.GetByID(dr[3].ToString());
-						if (oCPayment!=null)
+						oSourcePayment = oPaymentList.GetByID(dr[3].ToString());
+						if (oSourcePayment!=null)
 						{
-							oPayment.CopyFrom(oCPayment);
+							oPayment.CopyFrom(oSourcePayment);
 						}
 						// Payments are grouped by ID the same way, adding each row's amount to the
 						// payment taken from oPaymentList.
-						oPPay = oPaysCL.GetByID(dr[3].ToString());
-						if (oPPay == null)
+						oListedPayment = oPaysCL.GetByID(dr[3].ToString());
+						if (oListedPayment == null)
 						{
 							oPayment.PaymentAmount += (decimal)dr[1];
 							oPaysCL.Add(oPayment, dr[3].ToString());
 						}
 						else
 						{
-							oPayment = oPPay as IFeePayment;
+							oPayment = oListedPayment as IFeePayment;
 							oPayment.PaymentAmount += (decimal)dr[1];
 						}
 					}
