@@ -27,7 +27,7 @@ namespace Welririx.CDR.Use
 		    string strWildCard;
 		    string strTable = "CDR.Use";
 		    string strCDRTable = "PeriodicInspectionSchedule";
-		    DataSetPager ds2 = null;
+		    DataSetPager pager = null;
 
 		    try
 		    {
@@ -71,20 +71,20 @@ namespace Welririx.CDR.Use
 
 			    // Effective date must be null or already past. The two tests are ORed, and the
 			    // group is ANDed with the other filters.
-			    DBOperativeCollection NestOr = new DBOperativeCollection();
-			    NestOr.Add(new IDOperativeByCommonID(strTable, strCDRTable + ".EffectiveDate",
+			    DBOperativeCollection effectiveNest = new DBOperativeCollection();
+			    effectiveNest.Add(new IDOperativeByCommonID(strTable, strCDRTable + ".EffectiveDate",
 				    ComparisonOperator.IsNull, "null"));
-			    NestOr.Add(new IDOperativeByCommonID(strTable, strCDRTable + ".EffectiveDate",
+			    effectiveNest.Add(new IDOperativeByCommonID(strTable, strCDRTable + ".EffectiveDate",
 				    ComparisonOperator.LessThan, ServerApplication.GetDateNow()));
-			    filterCollection.Add(new IDOpNestCollection(NestOr, Concatinator.AND, Concatinator.OR));
+			    filterCollection.Add(new IDOpNestCollection(effectiveNest, Concatinator.AND, Concatinator.OR));
 
 			    // Expire date must be null or still in the future, grouped the same way.
-			    DBOperativeCollection NestOr2 = new DBOperativeCollection();
-			    NestOr2.Add(new IDOperativeByCommonID(strTable, strCDRTable + ".ExpireDate",
+			    DBOperativeCollection expireNest = new DBOperativeCollection();
+			    expireNest.Add(new IDOperativeByCommonID(strTable, strCDRTable + ".ExpireDate",
 				    ComparisonOperator.IsNull, "null"));
-			    NestOr2.Add(new IDOperativeByCommonID(strTable, strCDRTable + ".ExpireDate",
+			    expireNest.Add(new IDOperativeByCommonID(strTable, strCDRTable + ".ExpireDate",
 				    ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
-			    filterCollection.Add(new IDOpNestCollection(NestOr2, Concatinator.AND, Concatinator.OR));
+			    filterCollection.Add(new IDOpNestCollection(expireNest, Concatinator.AND, Concatinator.OR));
 
 			    DataSource ds = new DataSource();
 
@@ -121,14 +121,14 @@ namespace Welririx.CDR.Use
 
 					    if (result.IsSuccess == true)
 					    {
-						    result = ds.Select_AsSingleTable(fieldCollection, filterCollection, null, ref ds2);
+						    result = ds.Select_AsSingleTable(fieldCollection, filterCollection, null, ref pager);
 					    }
 				    }
 			    }
 
 			    // Stays null when any schema or init step fails. Callers check for null as well as
 			    // the result.
-			    dsRet = ds2;
+			    dsRet = pager;
 
 			    return result;
 		    }
@@ -220,8 +220,8 @@ namespace Welririx.CDR.Use
             IWelririxBatchTask oTaskRun, PeriodicUseBatchConfig PLBC)
         {
             Result result = Result.Success;
-		    DataSetPager TIco = null;
-		    int nRecsSinceComit = 0;
+		    DataSetPager schedulePager = null;
+		    int nRecsSinceCommit = 0;
 
             DateTime dtNow = ServerApplication.GetDateToday();
 
@@ -234,9 +234,9 @@ namespace Welririx.CDR.Use
             DateTime dtEndDate = dtNow.AddDays(PLBC.nNumOfDays);
 
             // Passes false, so the held-flag filter is applied.
-            result = this.GetPeriodicInspSchedules(bStart, out TIco, PLBC, false);
+            result = this.GetPeriodicInspSchedules(bStart, out schedulePager, PLBC, false);
     		
-		    if (result.IsSuccess == true && TIco != null && TIco.Tables[0].Rows.Count > 0)
+		    if (result.IsSuccess == true && schedulePager != null && schedulePager.Tables[0].Rows.Count > 0)
 		    {
 			    result = ((IReadOnlyComponent)oTaskRun.User).Load();
     			
@@ -255,11 +255,11 @@ namespace Welririx.CDR.Use
 					    localResult = base.LoadLocalString(ref strMsg, "BatchTotal");
 					    if (localResult.IsSuccess == true)
 					    {
-						    strLogMsg = string.Format (strMsg, TIco.Tables[0].Rows.Count.ToString());
+						    strLogMsg = string.Format (strMsg, schedulePager.Tables[0].Rows.Count.ToString());
 						    dtLog.Rows.Add(new object[] {"Total",strLogMsg});
 					    }
 
-                        DataTablePager Data = TIco.Tables[0];
+                        DataTablePager Data = schedulePager.Tables[0];
     					
 					    // The generation record is added before any schedule is processed and
 					    // outside the chunk transactions. It stays even if every chunk is rolled
@@ -280,7 +280,7 @@ namespace Welririx.CDR.Use
 							    // A stop request is honoured only when the uncommitted count has
 							    // reached the chunk size. Halt only sets flags, and the check
 							    // below ends the loop.
-							    if ((nRecsSinceComit >= PLBC.nNumOfRecsToCommit)
+							    if ((nRecsSinceCommit >= PLBC.nNumOfRecsToCommit)
 								    && (oTaskRun.Status ==
 								    BatchTaskStatus.StopRequested))
 							    {
@@ -295,7 +295,7 @@ namespace Welririx.CDR.Use
     							
 							    // A new transaction opens at the first row of each chunk. The
 							    // counter is reset to zero only after a commit.
-							    if (nRecsSinceComit == 0)
+							    if (nRecsSinceCommit == 0)
 							    {
 								    result = base.BeginTransaction("GenPeriodicInspections");
 							    }
@@ -328,30 +328,30 @@ namespace Welririx.CDR.Use
                                                     // dtLog is not part of the transaction.
                                                     if (result.IsSuccess == false)
                                                     {
-                                                        string strMsg2; 
-                                                        strMsg2 = "";
-                                                        string strLogMsg2;
-                                                        strLogMsg2 = "";
-                                                        Result localResult2 = Result.Success;
-                                                        localResult2 = base.LoadLocalString(ref strMsg2, "BatchRenewLog");
-                                                        if (localResult2.IsSuccess == true)
+                                                        string strRowMsg; 
+                                                        strRowMsg = "";
+                                                        string strRowLogMsg;
+                                                        strRowLogMsg = "";
+                                                        Result rowMsgResult = Result.Success;
+                                                        rowMsgResult = base.LoadLocalString(ref strRowMsg, "BatchRenewLog");
+                                                        if (rowMsgResult.IsSuccess == true)
                                                         {
-                                                            strLogMsg2 = string.Format(strMsg2, InspSched.PeriodicInspectionScheduleKey, result.Description);
-                                                            dtLog.Rows.Add(new object[] { "Error", strLogMsg2 });
+                                                            strRowLogMsg = string.Format(strRowMsg, InspSched.PeriodicInspectionScheduleKey, result.Description);
+                                                            dtLog.Rows.Add(new object[] { "Error", strRowLogMsg });
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        string strMsg2;
-                                                        strMsg2 = "";
-                                                        string strLogMsg2;
-                                                        strLogMsg2 = "";
-                                                        Result localResult2 = Result.Success;
-                                                        localResult2 = base.LoadLocalString(ref strMsg2, "BatchSuccessLog");
-                                                        if (localResult2.IsSuccess == true)
+                                                        string strRowMsg;
+                                                        strRowMsg = "";
+                                                        string strRowLogMsg;
+                                                        strRowLogMsg = "";
+                                                        Result rowMsgResult = Result.Success;
+                                                        rowMsgResult = base.LoadLocalString(ref strRowMsg, "BatchSuccessLog");
+                                                        if (rowMsgResult.IsSuccess == true)
                                                         {
-                                                            strLogMsg2 = string.Format(strMsg2, InspSched.PeriodicInspectionScheduleKey);
-                                                            dtLog.Rows.Add(new object[] { m_SUCCESS, strLogMsg2 });
+                                                            strRowLogMsg = string.Format(strRowMsg, InspSched.PeriodicInspectionScheduleKey);
+                                                            dtLog.Rows.Add(new object[] { m_SUCCESS, strRowLogMsg });
                                                         }
                                                     }
                                                 }
@@ -361,7 +361,7 @@ namespace Welririx.CDR.Use
 									    // Counted even when the key is DBNull and nothing was
 									    // loaded, so the final commit test still reaches the row
 									    // total.
-									    nRecsSinceComit++;
+									    nRecsSinceCommit++;
 									    nSuccessCount++;
 								    }
 								    catch (Exception exc)
@@ -380,10 +380,10 @@ namespace Welririx.CDR.Use
 								    // Commits when a chunk is full or every fetched row has been
 								    // counted. With 250 rows and a chunk size of 100, commits
 								    // happen after rows 100, 200 and 250.
-								    if (nRecsSinceComit >= PLBC.nNumOfRecsToCommit || TIco.Tables[0].Rows.Count <= nSuccessCount)
+								    if (nRecsSinceCommit >= PLBC.nNumOfRecsToCommit || schedulePager.Tables[0].Rows.Count <= nSuccessCount)
 								    {
 									    result = base.CommitTransaction("GenPeriodicInspections");
-									    nRecsSinceComit = 0;
+									    nRecsSinceCommit = 0;
 								    }
 								    else
 								    {
@@ -709,10 +709,10 @@ namespace Welririx.CDR.Use
             UseApplicationNextStateBatchConfig BatchConfig = new UseApplicationNextStateBatchConfig();
             if (BatchConfig != null)
             {
-                XmlSerializer xsPLBC = new XmlSerializer(typeof(UseApplicationNextStateBatchConfig));
+                XmlSerializer xsNSBC = new XmlSerializer(typeof(UseApplicationNextStateBatchConfig));
                 // There is no try/catch here, so a bad XML condition throws to the caller.
                 StringReader stringReader = new StringReader((oTaskRun.Schedule.Task.Condition).ToString());
-                BatchConfig = (UseApplicationNextStateBatchConfig)xsPLBC.Deserialize(stringReader);
+                BatchConfig = (UseApplicationNextStateBatchConfig)xsNSBC.Deserialize(stringReader);
 
                 result = NextStateProcessing(false, ref dtLog, oTaskRun, BatchConfig);
 
