@@ -790,9 +790,9 @@ namespace Welririx.CDR.Use
             // returned.
             if (oResult.IsSuccess && oConditionType != null)
             {
-                DateTime currentTime = oConditionType.EffectiveDate;
+                DateTime effectiveDate = oConditionType.EffectiveDate;
                 //Check the effective dates
-                if (currentTime.Year < 1 ||
+                if (effectiveDate.Year < 1 ||
                     (oConditionType.EffectiveDate < ServerApplication.GetDateNow() &&
                      (oConditionType.ExpireDate == DateTime.MinValue || oConditionType.ExpireDate > ServerApplication.GetDateNow())))
                 {
