@@ -72,19 +72,19 @@ namespace Welririx.CDR.Use
 								// property lookup. Any other group leaves the reviewer null.
 								if (IsTypeMatched(sObject))
 								{
-									string sTemp = "Reviews.";
+									string sReviewsPrefix = "Reviews.";
 									//Serve as the default assignment area
 									string sAssignArea = "";
 									//Get the value from the properties
 									object objProperty;
 									//remove the 'Reviews.' from the oUseReviewAssignment.Property
-									if(sProperty.IndexOf(sTemp) > -1)
+									if(sProperty.IndexOf(sReviewsPrefix) > -1)
 									{
 										// This strips the leading "Reviews." and reads the rest
 										// from the review under a "Review." prefix. For example,
 										// "Reviews.Zone" becomes "Zone" and is read as
 										// "Review.Zone".
-										sProperty = sProperty.Substring(sTemp.Length , sProperty.Length - sTemp.Length );
+										sProperty = sProperty.Substring(sReviewsPrefix.Length , sProperty.Length - sReviewsPrefix.Length );
 										string sReviewPropertyname = "Review." + sProperty;
 										objProperty = oReview.GetProperty(sReviewPropertyname);
 										if (objProperty != null)
