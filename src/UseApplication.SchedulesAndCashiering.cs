@@ -35,7 +35,7 @@ namespace Welririx.CDR.Use
             int nCommitCount = 0;
             int i = 0;
             Result oResult = Result.Success;         
-            string sLogMsgError = "UpdPeriodicInspectionSchedules";
+            string sTransactionName = "UpdPeriodicInspectionSchedules";
             DataSetPager oDataSet = null;
             PeriodicUseBatchConfig oConfig = new PeriodicUseBatchConfig();
             if (oConfig != null)
@@ -90,7 +90,7 @@ namespace Welririx.CDR.Use
                             // row always opens a fresh one.
                             if (nCommitCount == 0)
                             {
-                                oResult = base.BeginTransaction(sLogMsgError);
+                                oResult = base.BeginTransaction(sTransactionName);
                             }
 
                             if (oResult.IsSuccess)
@@ -140,25 +140,25 @@ namespace Welririx.CDR.Use
                                                 if (!oResult.IsSuccess)
                                                 {
                                                     string sErr = "";
-                                                    string sDescErr1 = "";
-                                                    Result tempResult1 = Result.Success;
-                                                    tempResult1 = base.LoadLocalString(ref sErr, "BatchRenewLog", new string[] { });
-                                                    if (tempResult1.IsSuccess)
+                                                    string sDescErr = "";
+                                                    Result logFormatResult = Result.Success;
+                                                    logFormatResult = base.LoadLocalString(ref sErr, "BatchRenewLog", new string[] { });
+                                                    if (logFormatResult.IsSuccess)
                                                     {
-                                                        sDescErr1 = string.Format(sErr, oPeriodicInspectionSchedule.PeriodicInspectionScheduleKey, oResult.Description);
-                                                        dtLog.Rows.Add(new object[] { "Error", sDescErr1 });
+                                                        sDescErr = string.Format(sErr, oPeriodicInspectionSchedule.PeriodicInspectionScheduleKey, oResult.Description);
+                                                        dtLog.Rows.Add(new object[] { "Error", sDescErr });
                                                     }
                                                 }
                                                 else
                                                 {
                                                     string sMessage = "";
-                                                    string sDescMsg1 = "";
-                                                    Result tempResult1 = Result.Success;
-                                                    tempResult1 = base.LoadLocalString(ref sMessage, "BatchSuccessLog", new string[] { });
-                                                    if (tempResult1.IsSuccess)
+                                                    string sDescMsg = "";
+                                                    Result logFormatResult = Result.Success;
+                                                    logFormatResult = base.LoadLocalString(ref sMessage, "BatchSuccessLog", new string[] { });
+                                                    if (logFormatResult.IsSuccess)
                                                     {
-                                                        sDescMsg1 = string.Format(sMessage, oPeriodicInspectionSchedule.PeriodicInspectionScheduleKey);
-                                                        dtLog.Rows.Add(new object[] { m_SUCCESS, sDescMsg1 });
+                                                        sDescMsg = string.Format(sMessage, oPeriodicInspectionSchedule.PeriodicInspectionScheduleKey);
+                                                        dtLog.Rows.Add(new object[] { m_SUCCESS, sDescMsg });
                                                     }
                                                 }
                                             }
@@ -176,7 +176,7 @@ namespace Welririx.CDR.Use
                                     // oResult is then an error, so the else branch below rolls
                                     // back a second time for the same chunk.
                                     oResult = new Result(4409950L, ResultSeverity.Error, ex);
-                                    oResult += base.RollBackTransaction(sLogMsgError);
+                                    oResult += base.RollBackTransaction(sTransactionName);
                                     nCommitCount = 0;
                                     i++;
                                     dtLog.Rows.Add(new object[] { "Error", ex.Message.ToString() });
@@ -187,12 +187,12 @@ namespace Welririx.CDR.Use
                             // and then the last chunk is rolled back rather than committed here.
                             if (oResult.IsSuccess && (nCommitCount >= PLBC.nNumOfRecsToCommit || oDataSet.Tables[0].Rows.Count <= i))
                             {
-                                oResult = base.CommitTransaction(sLogMsgError);
+                                oResult = base.CommitTransaction(sTransactionName);
                                 nCommitCount = 0;
                             }
                             else if (!oResult.IsSuccess)
                             {
-                                oResult += base.RollBackTransaction(sLogMsgError);
+                                oResult += base.RollBackTransaction(sTransactionName);
                                 nCommitCount = 0;
                             }
                         }//end of foreach
@@ -205,7 +205,7 @@ namespace Welririx.CDR.Use
         public Result PostCashieringPayments(IContact oContact, ComponentList PaymentsList, ComponentList SelectedFeesList, ISupervisorApproval oApproval)
         {
             bool bTransaction = false;
-            string sLogMsgError = "PostCashieringPayments";
+            string sTransactionName = "PostCashieringPayments";
             Result oResult = Result.Success;
             ComponentList cmpList = new ComponentList(this.UserInfo);
 
@@ -220,7 +220,7 @@ namespace Welririx.CDR.Use
             // oTemplate.CashBudgetNumber is read for every payment.
             if (oResult.IsSuccess)
             {
-                oResult = BeginTransaction(sLogMsgError);
+                oResult = BeginTransaction(sTransactionName);
             }
             if (oResult.IsSuccess)
             {
@@ -315,7 +315,7 @@ namespace Welririx.CDR.Use
                     }
                     if (oResult.IsSuccess)
                     {
-                        oResult += base.CommitTransaction(sLogMsgError);
+                        oResult += base.CommitTransaction(sTransactionName);
                         // bTransaction is cleared only after a successful commit. An exception
                         // thrown from ProcessNextState therefore does not roll back data that is
                         // already committed.
@@ -328,7 +328,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         //Roll back the transactions if an error occurs
-                        oResult += base.RollBackTransaction(sLogMsgError);
+                        oResult += base.RollBackTransaction(sTransactionName);
                     }
                 }
                 catch (Exception ex)
@@ -337,7 +337,7 @@ namespace Welririx.CDR.Use
                     if (bTransaction)
                     {
                         //Roll back the transactions if an error occurs
-                        oResult += base.RollBackTransaction(sLogMsgError);
+                        oResult += base.RollBackTransaction(sTransactionName);
                     }
                 }
             }
@@ -347,7 +347,7 @@ namespace Welririx.CDR.Use
             ref ComponentList collFeePayments)
         {
             object objReturn = null;
-            string sLogMsgError = "PayFeesFrCashiering";
+            string sTransactionName = "PayFeesFrCashiering";
             Result oResult = Result.Success;
 
             //Invoking the "BeforePayFees" Event which does the customization stuff.
@@ -357,7 +357,7 @@ namespace Welririx.CDR.Use
             {
                 // This opens a transaction nested inside the one begun in PostCashieringPayments,
                 // and commits or rolls it back on its own.
-                oResult = BeginTransaction(sLogMsgError);
+                oResult = BeginTransaction(sTransactionName);
                 if (oResult.IsSuccess)
                 {
                     try
@@ -372,11 +372,11 @@ namespace Welririx.CDR.Use
                         
                         if (oResult.IsSuccess)
                         {
-                            oResult = base.CommitTransaction(sLogMsgError);
+                            oResult = base.CommitTransaction(sTransactionName);
                         }
                         else
                         {
-                            oResult += base.RollBackTransaction(sLogMsgError);
+                            oResult += base.RollBackTransaction(sTransactionName);
                         }
 
                     }
@@ -384,7 +384,7 @@ namespace Welririx.CDR.Use
                     {
                         oResult = new Result(4166991L, ResultSeverity.Error, "Fee related error", ex);
                         //Roll back the transactions if an error occurs
-                        oResult += base.RollBackTransaction(sLogMsgError);
+                        oResult += base.RollBackTransaction(sTransactionName);
                     }
                 }
             }
