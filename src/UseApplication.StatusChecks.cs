@@ -37,7 +37,7 @@ namespace Welririx.CDR.Use
 			string tempStatus="";
 			string desc="";
 			string lookAtResult="";
-			string edate="";
+			string checkTypeName="";
 			string ifailReason="";
 			
 			try
@@ -110,7 +110,7 @@ namespace Welririx.CDR.Use
 										// is not: for an internal-only check it keeps the reason
 										// from the previous public check. It is empty only until
 										// the first public check sets it.
-										edate="";
+										checkTypeName="";
 										if(sc.IsInternalOnly==false)
 										{
 											// This assumes DPDescription is never null, since Trim
@@ -126,7 +126,7 @@ namespace Welririx.CDR.Use
 										}
                                     
 										// A formula handler key above 1 replaces the type-specific
-										// check completely, so the switch is skipped and edate
+										// check completely, so the switch is skipped and checkTypeName
 										// stays empty for formula checks.
 										if (sc.CheckFormula.HandlerKey > 1)
 										{
@@ -141,28 +141,28 @@ namespace Welririx.CDR.Use
 											{
 												case UseProcessStateCheckType.FieldCheck:
                                                 case UseProcessStateCheckType.DelayedStatusCheck:
-													edate="Condition";
+													checkTypeName="Condition";
 													bIsPartial=CheckMSConditions(bShowDetail,sc, ref dtStatus);
 													break;
 												case UseProcessStateCheckType.FeeStatus:
-													edate="Fee";
+													checkTypeName="Fee";
 													bIsPartial=CheckMSFees(sc, true, bShowDetail, ref dtStatus);
 													break;
 												case UseProcessStateCheckType.InspectionStatus:
-													edate="Inspection";
+													checkTypeName="Inspection";
 													bIsPartial=CheckMSInspections(bShowDetail,sc, ref dtStatus);
 													break;
 												case UseProcessStateCheckType.ReviewStatus:
-													edate="Review";
+													checkTypeName="Review";
 													bIsPartial=CheckMSReviews(bShowDetail,sc, ref dtStatus);
 													break;
 												case UseProcessStateCheckType.OpenCase:
-													edate="Open Case";
+													checkTypeName="Open Case";
 													bIsPartial=CheckMSOpenCases(bShowDetail,sc, ref dtStatus, oStatusCodes,ifailReason);
 													break;
 												
 												case UseProcessStateCheckType.LicenseStatus:
-													edate="Required License";
+													checkTypeName="Required License";
 													bIsPartial=CheckMSApplicationStatusLicenses(bShowDetail,sc, ref dtStatus, oStatusCodes,ifailReason);
                                         
 													break;
@@ -181,7 +181,7 @@ namespace Welririx.CDR.Use
 										// Every effective check gets one summary row, after any
 										// detail rows that the helper added, with a "0" key and
 										// the check key in column eight.
-										dtStatus.Rows.Add(new object[]{tempStatus, "Y", desc, lookAtResult, edate, "0",ifailReason, sc.ProcessStateStatusCheckKey.ToString(), "","",sc.StandardOperatingProcedure.ToString(),""}); 
+										dtStatus.Rows.Add(new object[]{tempStatus, "Y", desc, lookAtResult, checkTypeName, "0",ifailReason, sc.ProcessStateStatusCheckKey.ToString(), "","",sc.StandardOperatingProcedure.ToString(),""}); 
 									} //IsEffective                  
 								} // foreach
 							} 
@@ -482,10 +482,10 @@ namespace Welririx.CDR.Use
 						// 1, 2 and so on even when an entry is skipped.
 						foreach(object oConstraintResult in oConstraintResults)
 						{
-							string sTemp = oConstraintResult.ToString();
-							if(sTemp != null)
+							string sConstraintName = oConstraintResult.ToString();
+							if(sConstraintName != null)
 							{
-								dtStatus.Rows.Add(new object[]{m_PENDING, "N", sTemp, m_REQUIRED, m_REQUIRED, "0", "", cnt.ToString(), "", "", ""});
+								dtStatus.Rows.Add(new object[]{m_PENDING, "N", sConstraintName, m_REQUIRED, m_REQUIRED, "0", "", cnt.ToString(), "", "", ""});
 								cnt++;
 							}
 						}
@@ -573,22 +573,22 @@ namespace Welririx.CDR.Use
 
 			int recordCount;
 
-			string sOpenApplications;
+			string sStatusCheckKey;
 			// Unlike the quick overload, this one does not stop at the first failure, so every
 			// rule gets a chance to add its detail rows to dtStatus.
 			foreach (IProcessStateConditionStatusCheck psc in objStatusCheck.ProcessStateConditionStatusChecks)
 			{
 				recordCount = 0;
 
-				// Despite its name, this holds the status check key as a string. The key is used
+				// This holds the status check key as a string. The key is used
 				// to tie the detail rows back to their check.
-				sOpenApplications = objStatusCheck.ProcessStateStatusCheckKey.ToString();
+				sStatusCheckKey = objStatusCheck.ProcessStateStatusCheckKey.ToString();
 
 				if (objStatusCheck.CheckType == UseProcessStateCheckType.FieldCheck)
 				{
 					recordCount = this.CheckConditionStatus(
 						bShowAll, 
-						sOpenApplications ,
+						sStatusCheckKey ,
 						psc.ConditionType.Code, 
 						psc.ApprovalCode.Code.ToString(), 
 						true,
@@ -604,7 +604,7 @@ namespace Welririx.CDR.Use
 				{
 					recordCount = this.CheckConditionStatus(
 						bShowAll, 
-						sOpenApplications ,
+						sStatusCheckKey ,
 						psc.ConditionType.Code, 
 						"", 
 						false,
@@ -631,7 +631,7 @@ namespace Welririx.CDR.Use
 
 			int recordCount;
 
-			string sOpenApplications;
+			string sStatusCheckKey;
 			foreach (IProcessStateFeeStatusCheck psc in objStatusCheck.ProcessStateFeeStatusChecks)
 			{
 				recordCount = 0;
@@ -639,11 +639,11 @@ namespace Welririx.CDR.Use
 				// false so nothing reaches the caller's table.
 				DataTable dtNotUsed=new DataTable();
 
-				sOpenApplications = objStatusCheck.ProcessStateStatusCheckKey.ToString();
+				sStatusCheckKey = objStatusCheck.ProcessStateStatusCheckKey.ToString();
 
 				recordCount = this.CheckFeeStatus(
 					bShowAll, 
-					sOpenApplications ,
+					sStatusCheckKey ,
 					psc.FeeType.FeeTypeKey, 
 					psc.FeeStatus, 
 					false,
@@ -672,18 +672,18 @@ namespace Welririx.CDR.Use
 
 			int recordCount;
 
-			string sOpenApplications;
+			string sStatusCheckKey;
 			// Every fee rule is evaluated so each one adds its own detail rows. The result is true
 			// if any rule still has matching records.
 			foreach (IProcessStateFeeStatusCheck psc in objStatusCheck.ProcessStateFeeStatusChecks)
 			{
 				recordCount = 0;
 
-				sOpenApplications = objStatusCheck.ProcessStateStatusCheckKey.ToString();
+				sStatusCheckKey = objStatusCheck.ProcessStateStatusCheckKey.ToString();
 
 				recordCount = this.CheckFeeStatus(
 					bShowAll, 
-					sOpenApplications ,
+					sStatusCheckKey ,
 					psc.FeeType.FeeTypeKey, 
 					psc.FeeStatus, 
 					ref dtStatus);
@@ -735,16 +735,16 @@ namespace Welririx.CDR.Use
 
 			int recordCount;
 
-			string sOpenApplications;
+			string sStatusCheckKey;
 			foreach (IProcessStateInspectionStatusCheck psc in objStatusCheck.ProcessStateInspStatusChecks)
 			{
 				recordCount = 0;
 
-				sOpenApplications = objStatusCheck.ProcessStateStatusCheckKey.ToString();
+				sStatusCheckKey = objStatusCheck.ProcessStateStatusCheckKey.ToString();
 
 				recordCount = this.CheckInspectionStatus(
 					bShowAll, 
-					sOpenApplications ,
+					sStatusCheckKey ,
 					psc.InspectionResult.Code, 
 					psc.InspectionType.Code,
 					ref dtStatus
@@ -796,9 +796,9 @@ namespace Welririx.CDR.Use
 
 			int recordCount;
 
-			string sOpenApplications;
+			string sStatusCheckKey;
 			int statusCheckKey = objStatusCheck.ProcessStateStatusCheckKey;
-			sOpenApplications = statusCheckKey.ToString();
+			sStatusCheckKey = statusCheckKey.ToString();
 			// The key comes from each rule's parent check rather than from statusCheckKey, which
 			// is computed but not passed. Unfiltered matching (the !bShowAll argument) is used
 			// only when detail is not being shown.
