@@ -59,7 +59,7 @@ namespace Welririx.CDR.Use
                     
 					LoadLocalString(ref formatStr, "ApplicationTypeAndMilestoneNotAssociated");
                 
-					strResult=string.Format(formatStr, ((IApplicationProcessStateBase)ProcessState).Code, ((IApplicationTypeBase)((IApplicationProcessStateBase)ProcessState).ApplicationType).ApplicationType, ((IApplicationTypeBase)this.ApplicationType).ApplicationType, this.ApplicationNumber);
+					strResult=string.Format(formatStr, ProcessState.Code, ProcessState.ApplicationType.ApplicationType, this.ApplicationType.ApplicationType, this.ApplicationNumber);
                 
 					// When dtStatus is null, the row add here and in the other branches fails on
 					// the null table, and the catch block rethrows that exception.
@@ -67,9 +67,9 @@ namespace Welririx.CDR.Use
                  
 					success=true; 
 				}
-				else if (ApplicationType.CheckCompletedState(((IApplicationProcessStateBase)ProcessState).Code))
+				else if (ApplicationType.CheckCompletedState(ProcessState.Code))
 				{    	
-					LoadLocalString(ref status, m_COMPLETE,((IApplicationProcessStateBase)ProcessState).Code, ((IApplicationTypeBase)this.ApplicationType).ApplicationType);
+					LoadLocalString(ref status, m_COMPLETE,ProcessState.Code, this.ApplicationType.ApplicationType);
                     
 					dtStatus.Rows.Add(new object[]{"", "Y",status, "","Status", "0","", "1", "", "", ""}); 
 				}
@@ -243,17 +243,17 @@ namespace Welririx.CDR.Use
                 
 				LoadLocalString(ref formatStr, "ApplicationTypeAndMilestoneNotAssociated");
                 
-				strResult=string.Format(formatStr, ((IApplicationProcessStateBase)ProcessState).Code, ((IApplicationTypeBase)((IApplicationProcessStateBase)ProcessState).ApplicationType).ApplicationType, ((IApplicationTypeBase)this.ApplicationType).ApplicationType, this.ApplicationNumber);
+				strResult=string.Format(formatStr, ProcessState.Code, ProcessState.ApplicationType.ApplicationType, this.ApplicationType.ApplicationType, this.ApplicationNumber);
                  
 				success=true;
 				dtStatus.Rows.Add(new object[]{"Failed", "N", strResult,"** Pending **", "Formula", "0", "", "0", "", "", ""}); 
 			}
-			else if (ApplicationType.CheckCompletedState(((IApplicationProcessStateBase)ProcessState).Code))
+			else if (ApplicationType.CheckCompletedState(ProcessState.Code))
 			{    	// A completed application does not require any checks
 					// to be made on itself.
 				string description;
 
-				description = ((IApplicationProcessStateBase)ProcessState).Code + " is the completed state for " + ((IApplicationTypeBase)this.ApplicationType).ApplicationType;
+				description = ProcessState.Code + " is the completed state for " + this.ApplicationType.ApplicationType;
                     
 				dtStatus.Rows.Add(new object[]{"", "Y",description, "","Status", "0","", "1", "", "", ""}); 
 			}
@@ -268,7 +268,7 @@ namespace Welririx.CDR.Use
 					dtStatus.Rows.Add(new object[]{"", "Y","Status Check", "** Successful **","Status", "1","", "1", "", "", ""}); 
 				}
                 
-				status = ((IApplicationProcessStateBase)ProcessState).Code;
+				status = ProcessState.Code;
 				if (status != null && status.Length > 0)
 				{
 					IProcessStateStatusCheckCollection statuses = (IProcessStateStatusCheckCollection)ServerApplication.NewComponent(
