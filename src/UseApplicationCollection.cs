@@ -168,26 +168,26 @@ namespace Welririx.CDR.Use
         public Result Load( DBOperativeCollection @select, DBOperativeCollection @where, CDBSchema @schema, CDBProvider @Provider )
         {
             Result				result			        = Result.Success;
-            DataSetPager		p_oPager		        = null;
-            DataSource			p_oSource		        = new DataSource();
-            SchemaLoader		p_oSchemaLoader	        = ServerApplication.GetSchemaLoader(Provider);
+            DataSetPager		oPager		        = null;
+            DataSource			oSource		        = new DataSource();
+            SchemaLoader		oSchemaLoader	        = ServerApplication.GetSchemaLoader(Provider);
 
-            result = p_oSchemaLoader.AddToSchemaByCommonID("CDR.Use", "UseApplication", ref schema);
+            result = oSchemaLoader.AddToSchemaByCommonID("CDR.Use", "UseApplication", ref schema);
 
             if(result.IsSuccess)
             {
-                result = p_oSource.Init(schema, Provider);
+                result = oSource.Init(schema, Provider);
             }
             if(result.IsSuccess)
             {
-                result = p_oSource.Select_AsSingleTable(@select, @where, ref p_oPager);
+                result = oSource.Select_AsSingleTable(@select, @where, ref oPager);
             }			
             if(result.IsSuccess)
             {
-                MakeItemList(p_oPager.Tables[0]);
+                MakeItemList(oPager.Tables[0]);
                 // The item list is rebuilt before the row check, so with no rows the collection
                 // ends up empty and NoDataFound is returned.
-                if ( p_oPager.Tables[0].Rows.Count == 0 )
+                if ( oPager.Tables[0].Rows.Count == 0 )
                 {
                     result = Result.NoDataFound;
                 }
