@@ -132,7 +132,7 @@ namespace Welririx.CDR.Use {
                   oUseInspection.IsScheduled = false;
                   oUseInspection.IsRelevantInspection = true;
 
-                  //WI[132750]: need to check AssigneGroup formula for the new insp.
+                  // need to check AssigneGroup formula for the new insp.
                   IEmployee theInspector = null;
 
                   // This result is replaced by the type-number lookup below. A failed assignment
@@ -252,7 +252,7 @@ namespace Welririx.CDR.Use {
                      }
                      #endregion
 
-                     // Added to process inspection hierarcies recursively (bug: 111949)
+                     // Added to process inspection hierarcies recursively
                      objUseInspection.ProcessCollectionsRecursively = true;
 
                      // Everything below, up to the commit, runs in one transaction. That includes
@@ -307,7 +307,7 @@ namespace Welririx.CDR.Use {
       }
 
       /// <summary>
-      /// WI[132750]:Add this method to organize code for finding default inspector using AssignmentGroup fomular functionality.
+      /// Finds the default inspector using the AssignmentGroup formula functionality.
       /// </summary>
       /// <param name="oInspection">The inspection to find an inspector for.</param>
       /// <param name="oInspector">The assigned inspector, or null if none was found.</param>
