@@ -338,7 +338,7 @@ namespace Welririx.CDR.Use {
                      // class.
                      if (IsTypeMatched(sAssignObjModel)) {
                         string sInspPrefix = "Inspections.";
-                        object oTemp;
+                        object oPropertyValue;
                         string sValue = "";
 
                         // A property starting with "Inspections." is read from the inspection
@@ -349,33 +349,33 @@ namespace Welririx.CDR.Use {
                            sProperty = sProperty.Substring(sInspPrefix.Length, sProperty.Length - sInspPrefix.Length);
                            string sNewProperty = "Inspection." + sProperty;
 
-                           oTemp = oInspection.GetProperty(sNewProperty);
+                           oPropertyValue = oInspection.GetProperty(sNewProperty);
 
-                           if (oTemp != null) {
+                           if (oPropertyValue != null) {
                               // The inspection type reads back as application type key, code and
                               // description joined by spaces. The area is its code, and only when
                               // the text matches exactly. Otherwise the area stays empty but the
                               // lookup still runs.
                               if (sProperty == "InspectionType") {  //from the config, for insp type, it should be oInspection.InspectionType.ApplicationType and oInspection.InspectionType.Description.
                                  //Since in the locallstring, the insp type format is using ApplicationTypeKey ' Code ' Description, we need to make sure it same as this
-                                 if (oTemp.ToString() == oInspection.UseApplication.ApplicationType.ApplicationTypeKey.ToString() + " " + oInspection.InspectionType.Code + " " + oInspection.InspectionType.Description) {
+                                 if (oPropertyValue.ToString() == oInspection.UseApplication.ApplicationType.ApplicationTypeKey.ToString() + " " + oInspection.InspectionType.Code + " " + oInspection.InspectionType.Description) {
                                     sValue = oInspection.InspectionType.Code;
                                  }
                               } else {
-                                 sValue = oTemp.ToString();
+                                 sValue = oPropertyValue.ToString();
                               }
                            }
 
                         } else {
                            // Any other property is read from this application itself, and null
                            // gives an empty area.
-                           oTemp = this.GetProperty(sProperty);
-                           sValue = oTemp != null ? oTemp.ToString() : "";
+                           oPropertyValue = this.GetProperty(sProperty);
+                           sValue = oPropertyValue != null ? oPropertyValue.ToString() : "";
                         }
 
                         // The assignment row is looked up only when the property value existed.
                         // The key is application type, inspection type, group and area.
-                        if (oTemp != null) {
+                        if (oPropertyValue != null) {
                            IUseInspectionAssignment theAssignment;
                            theAssignment = (IUseInspectionAssignment)ServerApplication.NewComponent("Welririx.CDR.Use.UseInspectionAssignment"
                                                                                                   , null, this.UserInfo
