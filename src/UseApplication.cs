@@ -156,11 +156,11 @@ namespace Welririx.CDR.Use
                 // (key above 1). Otherwise the result is null. The setter ignores assignments.
                 if (_DepositAccounts == null && this.UseApplicationKey>1)
                 {
-                    IFeeCollection _zeroDepositAccounts = (IFeeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeCollection", this, UserInfo);
-                    if (_zeroDepositAccounts != null && this.Application.Fees!=null)
+                    IFeeCollection depositAccounts = (IFeeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeCollection", this, UserInfo);
+                    if (depositAccounts != null && this.Application.Fees!=null)
                     {
-                        GetInitialDepositFees(out _zeroDepositAccounts, false,false);
-                        _DepositAccounts = _zeroDepositAccounts;
+                        GetInitialDepositFees(out depositAccounts, false,false);
+                        _DepositAccounts = depositAccounts;
                     }
                 }
                 return _DepositAccounts;
@@ -184,11 +184,11 @@ namespace Welririx.CDR.Use
                 // GetInitialDepositFees for the non-zero set.
                 if (_NonzeroDepositAccounts == null && this.UseApplicationKey>1)
                 {
-                    IFeeCollection _nonzeroDepositAccounts = (IFeeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeCollection", this, UserInfo);
-                    if (_nonzeroDepositAccounts != null && this.Application.Fees!=null)
+                    IFeeCollection nonzeroDepositAccounts = (IFeeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeCollection", this, UserInfo);
+                    if (nonzeroDepositAccounts != null && this.Application.Fees!=null)
                     {
-                        GetInitialDepositFees(out _nonzeroDepositAccounts, false,true);
-                        _NonzeroDepositAccounts = _nonzeroDepositAccounts;
+                        GetInitialDepositFees(out nonzeroDepositAccounts, false,true);
+                        _NonzeroDepositAccounts = nonzeroDepositAccounts;
                     }
                 }
                 return _NonzeroDepositAccounts;
@@ -385,12 +385,12 @@ namespace Welririx.CDR.Use
             // A fresh copy is loaded from the database so the stored process state can be compared
             // with the one on this object. Activities and fees are added only when the code has
             // actually changed.
-            IUseApplication mUseApp = (IUseApplication)ServerApplication.NewComponent("Welririx.CDR.Use.UseApplication", null, this.UserInfo);
+            IUseApplication storedUseApp = (IUseApplication)ServerApplication.NewComponent("Welririx.CDR.Use.UseApplication", null, this.UserInfo);
 
-            if (mUseApp != null)
+            if (storedUseApp != null)
             {
-                mUseApp.UseApplicationKey = UseApplicationKey;
-                oReturnResult = mUseApp.LoadByKey();
+                storedUseApp.UseApplicationKey = UseApplicationKey;
+                oReturnResult = storedUseApp.LoadByKey();
             }
 
             if (oReturnResult.IsSuccess)
@@ -406,17 +406,17 @@ namespace Welririx.CDR.Use
                 {
                     try
                     {
-                        // mUseApp is dereferenced here without a null check. If NewComponent
+                        // storedUseApp is dereferenced here without a null check. If NewComponent
                         // returned null, the exception is caught below and the transaction is
                         // rolled back.
-                        if (mUseApp.ProcessState.Code.CompareTo(this.ProcessState.Code.ToString()) != 0)
+                        if (storedUseApp.ProcessState.Code.CompareTo(this.ProcessState.Code.ToString()) != 0)
                         {
-                            IApplicationProcessState mProcessState = (IApplicationProcessState)ServerApplication.NewComponent("Welririx.CDR.Use.ApplicationProcessState", null, this.UserInfo);
-                            if ((mProcessState != null) && (this.ProcessState.Code.Length > 0 && this.ProcessState.Code.CompareTo(" ") != 0))
+                            IApplicationProcessState newProcessState = (IApplicationProcessState)ServerApplication.NewComponent("Welririx.CDR.Use.ApplicationProcessState", null, this.UserInfo);
+                            if ((newProcessState != null) && (this.ProcessState.Code.Length > 0 && this.ProcessState.Code.CompareTo(" ") != 0))
                             {
-                                mProcessState.Code = this.ProcessState.Code;
-                                mProcessState.ApplicationType = this.ApplicationType;
-                                oReturnResult = mProcessState.LoadByID();
+                                newProcessState.Code = this.ProcessState.Code;
+                                newProcessState.ApplicationType = this.ApplicationType;
+                                oReturnResult = newProcessState.LoadByID();
 
                                 if (oReturnResult.IsSuccess)
                                     oReturnResult = this.Application.LoadByKey();
@@ -424,7 +424,7 @@ namespace Welririx.CDR.Use
                                 if (oReturnResult.IsSuccess)
                                 {
                                     // add the activities and fees for the new process state
-                                    oReturnResult = this.AddProcessStateActivitiesAndFees(mProcessState, true);
+                                    oReturnResult = this.AddProcessStateActivitiesAndFees(newProcessState, true);
                                 }
                             }
                         }
