@@ -22,17 +22,17 @@ namespace Welririx.CDR.Use
         {
             get
             {
-                Welririx.Core.Business.IComponent value;
+                Welririx.Core.Business.IComponent component;
                 // Only when GetChild returns code 30 is the collection stamped with this
                 // application's APUSEKEY. Any other code returns the collection as it is, without
                 // re-keying it.
-                Welririx.Core.Result result = base.GetChild("Welririx.CDR.Use.ParentChildRelationshipCollection", "ChildrenRelationships", out value);
+                Welririx.Core.Result result = base.GetChild("Welririx.CDR.Use.ParentChildRelationshipCollection", "ChildrenRelationships", out component);
                 if (result[0].Code == 30)
                 {
-                    ((IParentChildRelationshipCollectionBase)value).ParentApplication = _useApplicationBaseData.APUSEKEY;
+                    ((IParentChildRelationshipCollectionBase)component).ParentApplication = _useApplicationBaseData.APUSEKEY;
                 }
 
-                return (IParentChildRelationshipCollection)value;
+                return (IParentChildRelationshipCollection)component;
             }
         }
 
@@ -98,15 +98,15 @@ namespace Welririx.CDR.Use
         {
             get
             {
-                Welririx.Core.Business.IComponent value;
+                Welririx.Core.Business.IComponent component;
                 // Only on code 30 are the conditions keyed to this application's APUSEKEY.
-                Welririx.Core.Result result = base.GetChild("Welririx.CDR.Use.ConditionCollection", "Conditions", out value);
+                Welririx.Core.Result result = base.GetChild("Welririx.CDR.Use.ConditionCollection", "Conditions", out component);
                 if (result[0].Code == 30)
                 {
-                    ((IConditionCollectionBase)value).UseApplication = _useApplicationBaseData.APUSEKEY;
+                    ((IConditionCollectionBase)component).UseApplication = _useApplicationBaseData.APUSEKEY;
                 }
 
-                return (IConditionCollection)value;
+                return (IConditionCollection)component;
             }
         }
 
@@ -123,7 +123,7 @@ namespace Welririx.CDR.Use
                 }
             
                 Welririx.Core.Result result = null;
-                Welririx.Core.Business.IComponent value = null;
+                Welririx.Core.Business.IComponent component = null;
             
                 // A getter that writes: a COOBY still at the string null default is replaced by a
                 // single space and flagged not-null before the lookup. Reading this property can
@@ -134,23 +134,23 @@ namespace Welririx.CDR.Use
                     _useApplicationBaseData.SetNotNull("COOBY");
                 }
             
-                // The trailing true and the ref value are passed through to GetChild unchanged.
+                // The trailing true and the ref component are passed through to GetChild unchanged.
                 // The result code below decides which side is the source of truth.
-                result = GetChild("Welririx.Resources.Employee", "COOIssuedBy", ref value, true);
+                result = GetChild("Welririx.Resources.Employee", "COOIssuedBy", ref component, true);
                 // On code 30 the record's COOBY is copied into the employee. On any other code, a
                 // returned employee's ID is copied back into COOBY and a change is raised, even
                 // when nothing was set dirty.
                 if (result[0].Code == 30)
                 {
-                    ((IEmployeeBase)value).EmployeeID = _useApplicationBaseData.COOBY;
+                    ((IEmployeeBase)component).EmployeeID = _useApplicationBaseData.COOBY;
                 }
-                else if (value != null)
+                else if (component != null)
                 {
-                    _useApplicationBaseData.COOBY = ((IEmployeeBase)value).EmployeeID;
+                    _useApplicationBaseData.COOBY = ((IEmployeeBase)component).EmployeeID;
                     InternalOnPropertyChanged("COOBY", _useApplicationBaseData.COOBY);
                 }
 
-                return (IEmployee)value;
+                return (IEmployee)component;
             }
             set
             {
@@ -392,7 +392,7 @@ namespace Welririx.CDR.Use
                 }
             
                 Welririx.Core.Result result = null;
-                Welririx.Core.Business.IComponent value = null;
+                Welririx.Core.Business.IComponent component = null;
             
                 // Same write-on-read as COOIssuedBy: a FINBY at the string null default becomes a
                 // single space flagged not-null.
@@ -402,20 +402,20 @@ namespace Welririx.CDR.Use
                     _useApplicationBaseData.SetNotNull("FINBY");
                 }
             
-                result = GetChild("Welririx.Resources.Employee", "FinalizedBy", ref value, true);
+                result = GetChild("Welririx.Resources.Employee", "FinalizedBy", ref component, true);
                 // Code 30 pushes FINBY into the employee. Otherwise a returned employee's ID is
                 // written back to FINBY and a change is raised.
                 if (result[0].Code == 30)
                 {
-                    ((IEmployeeBase)value).EmployeeID = _useApplicationBaseData.FINBY;
+                    ((IEmployeeBase)component).EmployeeID = _useApplicationBaseData.FINBY;
                 }
-                else if (value != null)
+                else if (component != null)
                 {
-                    _useApplicationBaseData.FINBY = ((IEmployeeBase)value).EmployeeID;
+                    _useApplicationBaseData.FINBY = ((IEmployeeBase)component).EmployeeID;
                     InternalOnPropertyChanged("FINBY", _useApplicationBaseData.FINBY);
                 }
 
-                return (IEmployee)value;
+                return (IEmployee)component;
             }
             set
             {
@@ -512,7 +512,7 @@ namespace Welririx.CDR.Use
                 }
             
                 Welririx.Core.Result result = null;
-                Welririx.Core.Business.IComponent value = null;
+                Welririx.Core.Business.IComponent component = null;
             
                 // A getter that writes: a GROUPKEY still at the int null default becomes 1 and is
                 // flagged not-null before the lookup. Reading this property can therefore change
@@ -523,20 +523,20 @@ namespace Welririx.CDR.Use
                     _useApplicationBaseData.SetNotNull("GROUPKEY");
                 }
             
-                result = GetChild("Welririx.Property.PropertyGroup", "GroupKey", ref value, true);
+                result = GetChild("Welririx.Property.PropertyGroup", "GroupKey", ref component, true);
                 // On code 30 the record's GROUPKEY is pushed into the property group. Otherwise a
                 // returned group's key overwrites GROUPKEY and a change is raised.
                 if (result[0].Code == 30)
                 {
-                    ((IPropertyGroupBase)value).GroupKey = _useApplicationBaseData.GROUPKEY;
+                    ((IPropertyGroupBase)component).GroupKey = _useApplicationBaseData.GROUPKEY;
                 }
-                else if (value != null)
+                else if (component != null)
                 {
-                    _useApplicationBaseData.GROUPKEY = ((IPropertyGroupBase)value).GroupKey;
+                    _useApplicationBaseData.GROUPKEY = ((IPropertyGroupBase)component).GroupKey;
                     InternalOnPropertyChanged("GROUPKEY", _useApplicationBaseData.GROUPKEY);
                 }
 
-                return (IPropertyGroup)value;
+                return (IPropertyGroup)component;
             }
             set
             {
@@ -583,15 +583,15 @@ namespace Welririx.CDR.Use
         {
             get
             {
-                Welririx.Core.Business.IComponent value;
+                Welririx.Core.Business.IComponent component;
                 // Only on code 30 are the inspections keyed to this application's APUSEKEY.
-                Welririx.Core.Result result = base.GetChild("Welririx.CDR.Use.InspectionCollection", "Inspections", out value);
+                Welririx.Core.Result result = base.GetChild("Welririx.CDR.Use.InspectionCollection", "Inspections", out component);
                 if (result[0].Code == 30)
                 {
-                    ((IInspectionCollectionBase)value).UseApplication = _useApplicationBaseData.APUSEKEY;
+                    ((IInspectionCollectionBase)component).UseApplication = _useApplicationBaseData.APUSEKEY;
                 }
 
-                return (IInspectionCollection)value;
+                return (IInspectionCollection)component;
             }
         }
 
@@ -877,15 +877,15 @@ namespace Welririx.CDR.Use
         {
             get
             {
-                Welririx.Core.Business.IComponent value;
+                Welririx.Core.Business.IComponent component;
                 // Only on code 30 is the log keyed to this application's APUSEKEY.
-                Welririx.Core.Result result = base.GetChild("Welririx.CDR.Use.LogCollection", "Log", out value);
+                Welririx.Core.Result result = base.GetChild("Welririx.CDR.Use.LogCollection", "Log", out component);
                 if (result[0].Code == 30)
                 {
-                    ((ILogCollectionBase)value).UseApplication = _useApplicationBaseData.APUSEKEY;
+                    ((ILogCollectionBase)component).UseApplication = _useApplicationBaseData.APUSEKEY;
                 }
 
-                return (ILogCollection)value;
+                return (ILogCollection)component;
             }
         }
 
@@ -948,7 +948,7 @@ namespace Welririx.CDR.Use
                 }
             
                 Welririx.Core.Result result = null;
-                Welririx.Core.Business.IComponent value = null;
+                Welririx.Core.Business.IComponent component = null;
             
                 // Write-on-read: an APMODLKEY at the int null default becomes 1 and is flagged
                 // not-null before the lookup.
@@ -958,20 +958,20 @@ namespace Welririx.CDR.Use
                     _useApplicationBaseData.SetNotNull("APMODLKEY");
                 }
             
-                result = GetChild("Welririx.CDR.Planning.PlanningApplication", "ModelHomeProject", ref value, true);
+                result = GetChild("Welririx.CDR.Planning.PlanningApplication", "ModelHomeProject", ref component, true);
                 // Code 30 pushes APMODLKEY into the planning application. Otherwise a returned
                 // application's key is written back and a change is raised.
                 if (result[0].Code == 30)
                 {
-                    ((Welririx.CDR.Planning.IPlanningApplicationBase)value).PlanningApplicationKey = _useApplicationBaseData.APMODLKEY;
+                    ((Welririx.CDR.Planning.IPlanningApplicationBase)component).PlanningApplicationKey = _useApplicationBaseData.APMODLKEY;
                 }
-                else if (value != null)
+                else if (component != null)
                 {
-                    _useApplicationBaseData.APMODLKEY = ((Welririx.CDR.Planning.IPlanningApplicationBase)value).PlanningApplicationKey;
+                    _useApplicationBaseData.APMODLKEY = ((Welririx.CDR.Planning.IPlanningApplicationBase)component).PlanningApplicationKey;
                     InternalOnPropertyChanged("APMODLKEY", _useApplicationBaseData.APMODLKEY);
                 }
 
-                return (Welririx.CDR.Planning.IPlanningApplication)value;
+                return (Welririx.CDR.Planning.IPlanningApplication)component;
             }
             set
             {
@@ -1110,7 +1110,7 @@ namespace Welririx.CDR.Use
                 }
             
                 Welririx.Core.Result result = null;
-                Welririx.Core.Business.IComponent value = null;
+                Welririx.Core.Business.IComponent component = null;
             
                 // Write-on-read: an OCCUPANCYTYPE at the string null default becomes a single
                 // space flagged not-null before the code lookup.
@@ -1120,22 +1120,22 @@ namespace Welririx.CDR.Use
                     _useApplicationBaseData.SetNotNull("OCCUPANCYTYPE");
                 }
             
-                result = GetChild("Welririx.CDR.Use.OccupancyType", "OccupancyType", ref value, true);
+                result = GetChild("Welririx.CDR.Use.OccupancyType", "OccupancyType", ref component, true);
                 // On code 30 the stored code is copied into the occupancy type. Otherwise a
                 // returned type's code overwrites OCCUPANCYTYPE and a change is raised.
                 if (result[0].Code == 30)
                 {
-                    ((IComponentCode)value).Code = _useApplicationBaseData.OCCUPANCYTYPE;
+                    ((IComponentCode)component).Code = _useApplicationBaseData.OCCUPANCYTYPE;
                 }
-                else if (value != null)
+                else if (component != null)
                 {
                     // A code read back from the child replaces the stored code, so the record
                     // follows the resolved type.
-                    _useApplicationBaseData.OCCUPANCYTYPE = ((IComponentCode)value).Code;
+                    _useApplicationBaseData.OCCUPANCYTYPE = ((IComponentCode)component).Code;
                     InternalOnPropertyChanged("OCCUPANCYTYPE", _useApplicationBaseData.OCCUPANCYTYPE);
                 }
 
-                return (IOccupancyType)value;
+                return (IOccupancyType)component;
             }
             set
             {
