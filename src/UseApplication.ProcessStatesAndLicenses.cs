@@ -333,7 +333,7 @@ namespace Welririx.CDR.Use
 	                                            && (oLicenseGroupType.ContractorLicenseType.Code.CompareTo(" ") != 0))
 	                                        {
 	                                            //check to make sure the license doesn't already exist
-	                                            bool bIsCreatable = false;
+	                                            bool bAlreadyExists = false;
 	                                            foreach (IRequiredLicense oReqLic in RequiredLicenses)
 	                                            {
 	                                                // The flag is true when the same type and group
@@ -343,12 +343,12 @@ namespace Welririx.CDR.Use
 	                                                    oReqLic.ContractorLicenseType.Code) &&
 	                                                    (oLicenseGroupType.GroupNumber == oReqLic.GroupNumber))
 	                                                {
-	                                                    bIsCreatable = true;
+	                                                    bAlreadyExists = true;
 	                                                    break;
 	                                                }
 	                                            }
 
-	                                            if (! bIsCreatable)
+	                                            if (! bAlreadyExists)
 	                                            {
 	                                                //Now we can create the required license
 	                                                var reqLic = (IRequiredLicense)ServerApplication.NewComponent("Welririx.CDR.Use.RequiredLicense", null, UserInfo);
