@@ -54,25 +54,25 @@ namespace Welririx.CDR.Use
                 if (appProcessState.ProcessStateKey > 1)
                     whereColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.AddOnProcessState", ComparisonOperator.Equal, appProcessState.ProcessStateKey));
                 whereColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.UseInJobEstimation", ComparisonOperator.Equal, "Y"));
-                DBOperativeCollection whereColl2 = new DBOperativeCollection();
+                DBOperativeCollection effectiveDateColl = new DBOperativeCollection();
                 // Each nested pair tests a library date against the current server date, with a
                 // null date also allowed. Effective and used-from dates must be on or before now;
                 // expire and used-to dates must be after now.
-                whereColl2.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.IsNull, "null"));
-                whereColl2.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
-                whereColl.Add(new IDOpNestCollection(whereColl2, Concatinator.And, Concatinator.None));
-                DBOperativeCollection whereColl3 = new DBOperativeCollection();
-                whereColl3.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.IsNull, "null"));
-                whereColl3.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
-                whereColl.Add(new IDOpNestCollection(whereColl3, Concatinator.And, Concatinator.None));
-                DBOperativeCollection whereColl4 = new DBOperativeCollection();
-                whereColl4.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.IsNull, "null"));
-                whereColl4.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
-                whereColl.Add(new IDOpNestCollection(whereColl4, Concatinator.And, Concatinator.None));
-                DBOperativeCollection whereColl5 = new DBOperativeCollection();
-                whereColl5.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.IsNull, "null"));
-                whereColl5.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
-                whereColl.Add(new IDOpNestCollection(whereColl5, Concatinator.And, Concatinator.None));
+                effectiveDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.IsNull, "null"));
+                effectiveDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(effectiveDateColl, Concatinator.And, Concatinator.None));
+                DBOperativeCollection expireDateColl = new DBOperativeCollection();
+                expireDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.IsNull, "null"));
+                expireDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(expireDateColl, Concatinator.And, Concatinator.None));
+                DBOperativeCollection usedFromDateColl = new DBOperativeCollection();
+                usedFromDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.IsNull, "null"));
+                usedFromDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(usedFromDateColl, Concatinator.And, Concatinator.None));
+                DBOperativeCollection usedToDateColl = new DBOperativeCollection();
+                usedToDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.IsNull, "null"));
+                usedToDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(usedToDateColl, Concatinator.And, Concatinator.None));
 
                 //order by
                 DBOperativeCollection ordColl = new DBOperativeCollection();
@@ -152,22 +152,22 @@ namespace Welririx.CDR.Use
                 if (ApplicationType.ApplicationTypeKey > 1)
                     whereColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.ApplicationType", ComparisonOperator.Equal, ApplicationType.ApplicationTypeKey));
                 whereColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.UseInJobEstimation", ComparisonOperator.Equal, "Y"));
-                DBOperativeCollection whereColl2 = new DBOperativeCollection();
-                whereColl2.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.IsNull, "null"));
-                whereColl2.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
-                whereColl.Add(new IDOpNestCollection(whereColl2, Concatinator.And, Concatinator.None));
-                DBOperativeCollection whereColl3 = new DBOperativeCollection();
-                whereColl3.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.IsNull, "null"));
-                whereColl3.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
-                whereColl.Add(new IDOpNestCollection(whereColl3, Concatinator.And, Concatinator.None));
-                DBOperativeCollection whereColl4 = new DBOperativeCollection();
-                whereColl4.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.IsNull, "null"));
-                whereColl4.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
-                whereColl.Add(new IDOpNestCollection(whereColl4, Concatinator.And, Concatinator.None));
-                DBOperativeCollection whereColl5 = new DBOperativeCollection();
-                whereColl5.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.IsNull, "null"));
-                whereColl5.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
-                whereColl.Add(new IDOpNestCollection(whereColl5, Concatinator.And, Concatinator.None));
+                DBOperativeCollection effectiveDateColl = new DBOperativeCollection();
+                effectiveDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.IsNull, "null"));
+                effectiveDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(effectiveDateColl, Concatinator.And, Concatinator.None));
+                DBOperativeCollection expireDateColl = new DBOperativeCollection();
+                expireDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.IsNull, "null"));
+                expireDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(expireDateColl, Concatinator.And, Concatinator.None));
+                DBOperativeCollection usedFromDateColl = new DBOperativeCollection();
+                usedFromDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.IsNull, "null"));
+                usedFromDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(usedFromDateColl, Concatinator.And, Concatinator.None));
+                DBOperativeCollection usedToDateColl = new DBOperativeCollection();
+                usedToDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.IsNull, "null"));
+                usedToDateColl.Add(new IDOperativeByCommonID("CDR.Use", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
+                whereColl.Add(new IDOpNestCollection(usedToDateColl, Concatinator.And, Concatinator.None));
 
                 //order by
                 DBOperativeCollection ordColl = new DBOperativeCollection();
