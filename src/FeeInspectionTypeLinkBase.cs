@@ -242,24 +242,24 @@ namespace Welririx.CDR.Use
         protected override Result CheckAllRequired()
         {
             Result oResult = Result.Success;
-            Result oResult2 = Result.Success;
+            Result oChildResult = Result.Success;
 
             oResult = base.CheckAllRequired();
             if (FeeType != null)
-                oResult2 = FeeType.CheckRequiredIDs();
+                oChildResult = FeeType.CheckRequiredIDs();
 
-            if (FeeType.IsNullRec || IsNull("APUSEFEETYPEKEY") || (!oResult2.IsSuccess))
+            if (FeeType.IsNullRec || IsNull("APUSEFEETYPEKEY") || (!oChildResult.IsSuccess))
             {
-                oResult = oResult.Add(oResult2);
+                oResult = oResult.Add(oChildResult);
                 oResult = oResult.Add(new Result(6743000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"FeeType","FeeInspectionTypeLink"})));
             }
 
             if (InspectionType != null)
-                oResult2 = InspectionType.CheckRequiredIDs();
+                oChildResult = InspectionType.CheckRequiredIDs();
 
-            if (InspectionType.IsNullRec || IsNull("APUSEINSPTYPEKEY") || (!oResult2.IsSuccess))
+            if (InspectionType.IsNullRec || IsNull("APUSEINSPTYPEKEY") || (!oChildResult.IsSuccess))
             {
-                oResult = oResult.Add(oResult2);
+                oResult = oResult.Add(oChildResult);
                 oResult = oResult.Add(new Result(6743002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"InspectionType","FeeInspectionTypeLink"})));
             }			
 
@@ -269,16 +269,16 @@ namespace Welririx.CDR.Use
         protected override Result CheckChildrenInDatabase()
         {
             Result oResult = Result.Success;
-            Result oResult2 = Result.Success;
+            Result oChildResult = Result.Success;
 
             oResult = base.CheckChildrenInDatabase();
             if (FeeType != null)
             {
-                oResult2 = FeeType.CheckInDatabase();
-                if (!oResult2.IsSuccess)
+                oChildResult = FeeType.CheckInDatabase();
+                if (!oChildResult.IsSuccess)
                 {
                     oResult = oResult.Add(new Result(6743001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"FeeType"})));
-                    oResult = oResult.Add(oResult2);
+                    oResult = oResult.Add(oChildResult);
                 }
                 else if (IsDirty("APUSEFEETYPEKEY") && !FeeType.IsEffective && FeeType.IsLoaded)
                 {
@@ -292,11 +292,11 @@ namespace Welririx.CDR.Use
 
             if (InspectionType != null)
             {
-                oResult2 = InspectionType.CheckInDatabase();
-                if (!oResult2.IsSuccess)
+                oChildResult = InspectionType.CheckInDatabase();
+                if (!oChildResult.IsSuccess)
                 {
                     oResult = oResult.Add(new Result(6743003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"InspectionType"})));
-                    oResult = oResult.Add(oResult2);
+                    oResult = oResult.Add(oChildResult);
                 }
                 else if (IsDirty("APUSEINSPTYPEKEY") && !InspectionType.IsEffective && InspectionType.IsLoaded)
                 {

@@ -250,16 +250,16 @@ namespace Welririx.CDR.Use
     protected override Result  CheckChildrenInDatabase()
     {
       Result oResult = Result.Success;
-      Result oResult2 = Result.Success;
+      Result oChildResults = Result.Success;
       oResult = base.CheckChildrenInDatabase();
 
       if (this.FilterGroup != null)
       {
-        oResult2 = this.FilterGroup.CheckInDatabase();
-        if (!oResult2.IsSuccess)
+        oChildResults = this.FilterGroup.CheckInDatabase();
+        if (!oChildResults.IsSuccess)
         { 
           oResult = oResult.Add(new Result(4630001, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord",(new String[] {"FilterGroup"}))));
-          oResult = oResult.Add(oResult2);
+          oResult = oResult.Add(oChildResults);
         }
         else if (this.IsDirty(ReviewResultGroupLinkBaseSchema.FILTERGRP) && !this.FilterGroup.IsEffective && ((IReadOnlyComponent)this.FilterGroup).IsLoaded)
         {
@@ -272,11 +272,11 @@ namespace Welririx.CDR.Use
       }
       if (this.ReviewResult != null)
       {
-        oResult2 = this.ReviewResult.CheckInDatabase();
-        if (!oResult2.IsSuccess)
+        oChildResults = this.ReviewResult.CheckInDatabase();
+        if (!oChildResults.IsSuccess)
         { 
           oResult = oResult.Add(new Result(4630003, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord",(new String[] {"ReviewResult"}))));
-          oResult = oResult.Add(oResult2);
+          oResult = oResult.Add(oChildResults);
         }
         else if (this.IsDirty(ReviewResultGroupLinkBaseSchema.REVRES) && !this.ReviewResult.IsEffective && ((IReadOnlyComponent)this.ReviewResult).IsLoaded)
         {
