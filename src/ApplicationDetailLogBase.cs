@@ -477,7 +477,7 @@ namespace Welririx.CDR.Use
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
 			Result oRes = Result.Success;
-			Result oRes2 = Result.Success;
+			Result oChildRes = Result.Success;
 			oRes = base.CheckAllRequired();
 			if(IsNull("USEAPPLDETAILLOGKEY") && base.ComponentStatus != (Welririx.Core.Data.ComponentProcessStatus.Insert))
 				oRes = oRes.Add(new Result(4168001, ResultSeverity.Information, base.LoadLocalString("Component_ErrorRequired", new string [] {"ApplicationDetailLogKey", "ApplicationDetailLog"})));
@@ -487,15 +487,15 @@ namespace Welririx.CDR.Use
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result oRes = Result.Success;
-			Result oRes2 = Result.Success;
+			Result oChildRes = Result.Success;
 			oRes = base.CheckChildrenInDatabase();
 			if(this.ApplicationDetail != null)
 			{
-				oRes2 = this.ApplicationDetail.CheckInDatabase();
-				if(!oRes2.IsSuccess)
+				oChildRes = this.ApplicationDetail.CheckInDatabase();
+				if(!oChildRes.IsSuccess)
 				{
 					oRes = oRes.Add(new Result(4168000, ResultSeverity.Information, base.LoadLocalString("Component_ErrorInvalidRecord", new string [] {"ApplicationDetail"})));
-					oRes = oRes.Add(oRes2);
+					oRes = oRes.Add(oChildRes);
 				}
 				else
 				{

@@ -116,7 +116,7 @@ namespace Welririx.CDR.Use
 				//Auto-load if possible
 				if (CanAutoLoad("CAPACITY")) LoadByKey();
 
-				Result res0;
+				Result res;
 				IComponent oIEmployeeCapacity = null;
 
 				// This prevents attempts to get into collection with null key values
@@ -126,10 +126,10 @@ namespace Welririx.CDR.Use
 					_applicationEmployeeBaseData.SetNotNull("CAPACITY");
 				}
 
-				res0 = this.GetChild(@"Welririx.CDR.Use.EmployeeCapacity", @"Capacity", ref oIEmployeeCapacity, true);
+				res = this.GetChild(@"Welririx.CDR.Use.EmployeeCapacity", @"Capacity", ref oIEmployeeCapacity, true);
 
 				//Fix the null record value to be the same as the table.
-				if (res0[0].Code == 30)
+				if (res[0].Code == 30)
 				{
 					((IComponentCode)((IEmployeeCapacity)oIEmployeeCapacity)).Code = _applicationEmployeeBaseData.CAPACITY;
 				}
@@ -239,7 +239,7 @@ namespace Welririx.CDR.Use
 				//Auto-load if possible
 				if (CanAutoLoad("EMPID")) LoadByKey();
 
-				Result res0;
+				Result res;
 				IComponent oIEmployee = null;
 
 				// This prevents attempts to get into collection with null key values
@@ -249,10 +249,10 @@ namespace Welririx.CDR.Use
 					_applicationEmployeeBaseData.SetNotNull("EMPID");
 				}
 
-				res0 = this.GetChild(@"Welririx.Resources.Employee", @"Employee", ref oIEmployee, true);
+				res = this.GetChild(@"Welririx.Resources.Employee", @"Employee", ref oIEmployee, true);
 
 				//Fix the null record value to be the same as the table.
-				if (res0[0].Code == 30)
+				if (res[0].Code == 30)
 				{
 					((IEmployeeBase)((IEmployee)oIEmployee)).EmployeeID = _applicationEmployeeBaseData.EMPID;
 				}
@@ -458,7 +458,7 @@ namespace Welririx.CDR.Use
 				//Auto-load if possible
 				if (CanAutoLoad("APUSEKEY")) LoadByKey();
 
-				Result res0;
+				Result res;
 				IComponent oIUseApplication = null;
 
 				// This prevents attempts to get into collection with null key values
@@ -468,10 +468,10 @@ namespace Welririx.CDR.Use
 					_applicationEmployeeBaseData.SetNotNull("APUSEKEY");
 				}
 
-				res0 = this.GetChild(@"Welririx.CDR.Use.UseApplication", @"UseApplication", ref oIUseApplication, true);
+				res = this.GetChild(@"Welririx.CDR.Use.UseApplication", @"UseApplication", ref oIUseApplication, true);
 
 				//Fix the null record value to be the same as the table.
-				if (res0[0].Code == 30)
+				if (res[0].Code == 30)
 				{
 					((IUseApplicationBase)((IUseApplication)oIUseApplication)).UseApplicationKey = _applicationEmployeeBaseData.APUSEKEY;
 				}
@@ -537,52 +537,52 @@ namespace Welririx.CDR.Use
 
 		protected override Result CheckAllRequired()
 		{
-			Result res0 = Result.Success;
+			Result res = Result.Success;
 			Result childResult = Result.Success;
 
-			res0 = base.CheckAllRequired();
+			res = base.CheckAllRequired();
 
 			if (IsNull("APUSEEMPKEY") && ComponentStatus != ComponentProcessStatus.NullRec)
-				res0 = res0.Add(new Result(4185000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ApplicationEmployeeKey", "ApplicationEmployee")));
+				res = res.Add(new Result(4185000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ApplicationEmployeeKey", "ApplicationEmployee")));
 
 			if (Employee != null)				childResult = Employee.CheckRequiredIDs();
 
 			if (Employee.IsNullRec || IsNull("EMPID") || !childResult.IsSuccess)
 			{
-				res0 = res0.Add(childResult);
-				res0 = res0.Add(new Result(4185004, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Employee", "ApplicationEmployee")));
+				res = res.Add(childResult);
+				res = res.Add(new Result(4185004, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Employee", "ApplicationEmployee")));
 			}
 
 			if (UseApplication != null)				childResult = UseApplication.CheckRequiredIDs();
 
 			if (UseApplication.IsNullRec || IsNull("APUSEKEY") || !childResult.IsSuccess)
 			{
-				res0 = res0.Add(childResult);
-				res0 = res0.Add(new Result(4185001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "UseApplication", "ApplicationEmployee")));
+				res = res.Add(childResult);
+				res = res.Add(new Result(4185001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "UseApplication", "ApplicationEmployee")));
 			}
 
 
-			return res0;
+			return res;
 		}
 
 		protected override Result CheckChildrenInDatabase()
 		{
-			Result res0 = Result.Success;
+			Result res = Result.Success;
 			Result childResult = Result.Success;
 
-			res0 = base.CheckChildrenInDatabase();
+			res = base.CheckChildrenInDatabase();
 
 			if (Capacity != null)
 			{
 				childResult = Capacity.CheckInDatabase();
 				if (!childResult.IsSuccess)
 				{
-					res0 = res0.Add(new Result(4185003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Capacity")));
-					res0 = res0.Add(childResult);
+					res = res.Add(new Result(4185003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Capacity")));
+					res = res.Add(childResult);
 				}
 				else if (IsDirty("CAPACITY") && !Capacity.IsEffective && Capacity.IsLoaded)
 				{
-					res0 = res0.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Capacity")));
+					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Capacity")));
 				}
 				else
 				{
@@ -594,12 +594,12 @@ namespace Welririx.CDR.Use
 				childResult = Employee.CheckInDatabase();
 				if (!childResult.IsSuccess)
 				{
-					res0 = res0.Add(new Result(4185005, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Employee")));
-					res0 = res0.Add(childResult);
+					res = res.Add(new Result(4185005, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Employee")));
+					res = res.Add(childResult);
 				}
 				else if (IsDirty("EMPID") && !Employee.IsEffective && Employee.IsLoaded)
 				{
-					res0 = res0.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Employee")));
+					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Employee")));
 				}
 				else
 				{
@@ -611,12 +611,12 @@ namespace Welririx.CDR.Use
 				childResult = UseApplication.CheckInDatabase();
 				if (!childResult.IsSuccess)
 				{
-					res0 = res0.Add(new Result(4185002, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UseApplication")));
-					res0 = res0.Add(childResult);
+					res = res.Add(new Result(4185002, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UseApplication")));
+					res = res.Add(childResult);
 				}
 				else if (IsDirty("APUSEKEY") && !UseApplication.IsEffective && UseApplication.IsLoaded)
 				{
-					res0 = res0.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UseApplication")));
+					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UseApplication")));
 				}
 				else
 				{
@@ -624,7 +624,7 @@ namespace Welririx.CDR.Use
 				}
 			}
 
-			return res0;
+			return res;
 		}
 
 		public override object GetDataValue(string name)
