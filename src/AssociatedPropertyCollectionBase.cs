@@ -150,15 +150,15 @@ namespace Welririx.CDR.Use
             }
             set
             {
+                bool notifyParent = false;
                 bool propertyChanged = false;
-                bool propertyChanged2 = false;
                 if (_associatedPropertyBaseData.APUSEASSOCPROPKEY != value)
                 {
                     _associatedPropertyBaseData.SetDirty("APUSEASSOCPROPKEY");
-                    propertyChanged2 = true;
+                    propertyChanged = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
-                    propertyChanged = true;
+                    notifyParent = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -170,11 +170,11 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("APUSEASSOCPROPKEY");
                     _associatedPropertyBaseData.APUSEASSOCPROPKEY = value;
                 }
-                if (propertyChanged)
+                if (notifyParent)
                 {
                     this.NotifyParent();
                 }
-                if (propertyChanged2)
+                if (propertyChanged)
                 {
                     this.InternalOnPropertyChanged("APUSEASSOCPROPKEY", _associatedPropertyBaseData.APUSEASSOCPROPKEY);
                 }
