@@ -1441,8 +1441,8 @@ namespace Welririx.CDR.Use
 						if((int)newValue != _applicantBaseData.USEAPLKEY)
 						{
 							_applicantBaseData.SetDirty("USEAPLKEY");
-							IsValid = false;	// Added for 33017
-							IsLoaded = false;	// Added for 33017
+							IsValid = false;
+							IsLoaded = false;
 						_applicantBaseData.USEAPLKEY = newValue;
 							NotifyParent();
 							InternalOnPropertyChanged("USEAPLKEY",_applicantBaseData.USEAPLKEY);
