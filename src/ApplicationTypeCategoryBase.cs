@@ -468,8 +468,7 @@ namespace Welririx.CDR.Use
         public override Result SetDataValue(string name, object value)
         {
             Result result = Result.Success;
-            string str = name.ToUpper();
-            switch (str)
+            switch (name.ToUpper())
             {
                 case "ADDBY":                    
                     if (base.CanAutoLoad(name))

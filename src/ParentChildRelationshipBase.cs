@@ -419,8 +419,7 @@ namespace Welririx.CDR.Use
         public override Result SetDataValue(string name, object value)
         {
             Result result = Result.Success;
-            string str = name.ToUpper();
-            switch (str)
+            switch (name.ToUpper())
             {
                 case "ADDBY":
                     if (this.CanAutoLoad(name))
