@@ -505,8 +505,8 @@ namespace Welririx.CDR.Use
                         result = new Result(0x6d6bL, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                         return result;
                     }
-                    DateTime time = (DateTime)value;
-                    if (time != this._applicationTypeCategoryBaseData.ADDDTTM)
+                    DateTime newDateTime = (DateTime)value;
+                    if (newDateTime != this._applicationTypeCategoryBaseData.ADDDTTM)
                     {
                         this._applicationTypeCategoryBaseData.SetDirty("ADDDTTM");
                         this._applicationTypeCategoryBaseData.ADDDTTM = (DateTime)value;
@@ -609,8 +609,8 @@ namespace Welririx.CDR.Use
                         result = new Result(0x6d6bL, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                         return result;
                     }
-                    time = (DateTime)value;
-                    if (time != this._applicationTypeCategoryBaseData.MODDTTM)
+                    newDateTime = (DateTime)value;
+                    if (newDateTime != this._applicationTypeCategoryBaseData.MODDTTM)
                     {
                         this._applicationTypeCategoryBaseData.SetDirty("MODDTTM");
                         this._applicationTypeCategoryBaseData.MODDTTM = (DateTime)value;
