@@ -69,20 +69,20 @@ namespace Welririx.CDR.Use
 
         protected override Result CheckChildrenInDatabase()
         {
-            Result success = Result.Success;
             Result result = Result.Success;
-            success = base.CheckChildrenInDatabase();
+            Result childResult = Result.Success;
+            result = base.CheckChildrenInDatabase();
             if (this.Capacity != null)
             {
-                result = this.Capacity.CheckInDatabase();
-                if (!result.IsSuccess)
+                childResult = this.Capacity.CheckInDatabase();
+                if (!childResult.IsSuccess)
                 {
-                    success = success.Add(new Result(4209004L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Capacity" })));
-                    success = success.Add(result);
+                    result = result.Add(new Result(4209004L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Capacity" })));
+                    result = result.Add(childResult);
                 }
                 else if ((this.IsDirty("CAPACITY") && !this.Capacity.IsEffective) && this.Capacity.IsLoaded)
                 {
-                    success = success.Add(new Result(2029L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "Capacity" })));
+                    result = result.Add(new Result(2029L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "Capacity" })));
                 }
                 else
                 {
@@ -91,15 +91,15 @@ namespace Welririx.CDR.Use
             }
             if (this.ChildApplication != null)
             {
-                result = this.ChildApplication.CheckInDatabase();
-                if (!result.IsSuccess)
+                childResult = this.ChildApplication.CheckInDatabase();
+                if (!childResult.IsSuccess)
                 {
-                    success = success.Add(new Result(4209001L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "ChildApplication" })));
-                    success = success.Add(result);
+                    result = result.Add(new Result(4209001L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "ChildApplication" })));
+                    result = result.Add(childResult);
                 }
                 else if ((this.IsDirty("CHILDKEY") && !this.ChildApplication.IsEffective) && this.ChildApplication.IsLoaded)
                 {
-                    success = success.Add(new Result(2029L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "ChildApplication" })));
+                    result = result.Add(new Result(2029L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "ChildApplication" })));
                 }
                 else
                 {
@@ -108,22 +108,22 @@ namespace Welririx.CDR.Use
             }
             if (this.ParentApplication != null)
             {
-                result = this.ParentApplication.CheckInDatabase();
-                if (!result.IsSuccess)
+                childResult = this.ParentApplication.CheckInDatabase();
+                if (!childResult.IsSuccess)
                 {
-                    success = success.Add(new Result(4209003L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "ParentApplication" })));
-                    success = success.Add(result);
+                    result = result.Add(new Result(4209003L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "ParentApplication" })));
+                    result = result.Add(childResult);
                 }
                 else if ((this.IsDirty("PARENTKEY") && !this.ParentApplication.IsEffective) && this.ParentApplication.IsLoaded)
                 {
-                    success = success.Add(new Result(2029L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "ParentApplication" })));
+                    result = result.Add(new Result(2029L, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "ParentApplication" })));
                 }
                 else
                 {
                     this.ParentApplication = this.ParentApplication;
                 }
             }
-            return success;
+            return result;
         }
 
         public override object GetDataValue(string name)
@@ -406,14 +406,14 @@ namespace Welririx.CDR.Use
 
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {
-            Result success = Result.Success;
+            Result result = Result.Success;
             oTable = null;
-            success = GetSchemaTable(out oTable);
-            if (success.IsSuccess)
+            result = GetSchemaTable(out oTable);
+            if (result.IsSuccess)
             {
-                success = this.AppendParentClassColumnsToSchema(ref oTable);
+                result = this.AppendParentClassColumnsToSchema(ref oTable);
             }
-            return success;
+            return result;
         }
 
         public override Result SetDataValue(string name, object value)
