@@ -373,7 +373,7 @@ namespace Welririx.CDR.Use
                     LoadByKey();
                 }
                 Result result = null;
-                IComponent collBase = null;
+                IComponent child = null;
 
                 if (_applicationTypeBaseData.APAPPLTYPECATKEY == (Int32)NullDefault.IntDefault)
                 {
@@ -381,19 +381,19 @@ namespace Welririx.CDR.Use
                     _applicationTypeBaseData.SetNotNull("APAPPLTYPECATKEY");
                 }
 
-                result = this.GetChild("Welririx.CDR.Use.ApplicationTypeCategory", "ApplicationTypeCategory", ref collBase, true);
+                result = this.GetChild("Welririx.CDR.Use.ApplicationTypeCategory", "ApplicationTypeCategory", ref child, true);
 
                 if (result[0].Code == 30L)
                 {
-                    ((IApplicationTypeCategoryBase)(IApplicationTypeCategory)collBase).ApplicationTypeCategoryKey = _applicationTypeBaseData.APAPPLTYPECATKEY;
+                    ((IApplicationTypeCategoryBase)(IApplicationTypeCategory)child).ApplicationTypeCategoryKey = _applicationTypeBaseData.APAPPLTYPECATKEY;
                 }
-                else if (collBase != null)
+                else if (child != null)
                 {
-                    _applicationTypeBaseData.APAPPLTYPECATKEY = ((IApplicationTypeCategoryBase)(IApplicationTypeCategory)collBase).ApplicationTypeCategoryKey;
+                    _applicationTypeBaseData.APAPPLTYPECATKEY = ((IApplicationTypeCategoryBase)(IApplicationTypeCategory)child).ApplicationTypeCategoryKey;
                     InternalOnPropertyChanged("APAPPLTYPECATKEY", _applicationTypeBaseData.APAPPLTYPECATKEY);
                 }
 
-                return (IApplicationTypeCategory)collBase;
+                return (IApplicationTypeCategory)child;
             }
             set
             {
@@ -772,7 +772,7 @@ namespace Welririx.CDR.Use
                     LoadByKey();
                 }
                 Result result = null;
-                IComponent collBase = null;
+                IComponent child = null;
 
                 if (_applicationTypeBaseData.EXPDATEFRMLA == (Int32)NullDefault.IntDefault)
                 {
@@ -780,19 +780,19 @@ namespace Welririx.CDR.Use
                     _applicationTypeBaseData.SetNotNull("EXPDATEFRMLA");
                 }
 
-                result = this.GetChild("Welririx.Core.EventHandler", "ExpirationDateFormula", ref collBase, true);
+                result = this.GetChild("Welririx.Core.EventHandler", "ExpirationDateFormula", ref child, true);
 
                 if (result[0].Code == 30L)
                 {
-                    ((IEventHandlerBase)(IEventHandler)collBase).HandlerKey = _applicationTypeBaseData.EXPDATEFRMLA;
+                    ((IEventHandlerBase)(IEventHandler)child).HandlerKey = _applicationTypeBaseData.EXPDATEFRMLA;
                 }
-                else if (collBase != null)
+                else if (child != null)
                 {
-                    _applicationTypeBaseData.EXPDATEFRMLA = ((IEventHandlerBase)(IEventHandler)collBase).HandlerKey;
+                    _applicationTypeBaseData.EXPDATEFRMLA = ((IEventHandlerBase)(IEventHandler)child).HandlerKey;
                     InternalOnPropertyChanged("EXPDATEFRMLA", _applicationTypeBaseData.EXPDATEFRMLA);
                 }
 
-                return (IEventHandler)collBase;
+                return (IEventHandler)child;
             }
             set
             {
