@@ -437,11 +437,11 @@ namespace Welririx.CDR.Use
             }
             set
             {
-                Boolean isChangedOne = false;
+                Boolean notifyParent = false;
                 Boolean raisePropertyChanged = false;
                 if (_applicationTypeBaseData.APUSEDEFNKEY != value)
                 {
-                    isChangedOne = true;
+                    notifyParent = true;
                     _applicationTypeBaseData.SetDirty("APUSEDEFNKEY");
                     raisePropertyChanged = true;
                     IsValid = false;
@@ -460,7 +460,7 @@ namespace Welririx.CDR.Use
                     _applicationTypeBaseData.APUSEDEFNKEY = value;
                 }
 
-                if (isChangedOne)
+                if (notifyParent)
                     NotifyParent();
 
                 if (raisePropertyChanged)
