@@ -85,21 +85,21 @@ namespace Welririx.CDR.Use {
 		/// </summary>
 		public virtual Welririx.Core.Attachments.IAttachment Attachment {
 			get {
-				Result okResult = null;
-				IComponent sChild = null;
+				Result result = null;
+				IComponent child = null;
 				if (_inspectionAttachmentBaseData.ATTCHMTKEY == NullDefault.IntDefault) {
 					_inspectionAttachmentBaseData.ATTCHMTKEY = 1;
 					_inspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
-				okResult = this.GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref sChild, true);
+				result = this.GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref child, true);
 
-				if (okResult[0].Code == 30L) {
-					((global::Welririx.Core.Attachments.IAttachmentBase)(global::Welririx.Core.Attachments.IAttachment)sChild).AttachmentKey = _inspectionAttachmentBaseData.ATTCHMTKEY;
-				} else if (sChild != null) {
-					_inspectionAttachmentBaseData.ATTCHMTKEY = ((global::Welririx.Core.Attachments.IAttachmentBase)(global::Welririx.Core.Attachments.IAttachment)sChild).AttachmentKey;
+				if (result[0].Code == 30L) {
+					((global::Welririx.Core.Attachments.IAttachmentBase)(global::Welririx.Core.Attachments.IAttachment)child).AttachmentKey = _inspectionAttachmentBaseData.ATTCHMTKEY;
+				} else if (child != null) {
+					_inspectionAttachmentBaseData.ATTCHMTKEY = ((global::Welririx.Core.Attachments.IAttachmentBase)(global::Welririx.Core.Attachments.IAttachment)child).AttachmentKey;
 					base.InternalOnPropertyChanged("ATTCHMTKEY", this._inspectionAttachmentBaseData.ATTCHMTKEY);
 				}
-				return (Welririx.Core.Attachments.IAttachment)sChild;
+				return (Welririx.Core.Attachments.IAttachment)child;
 			}
 			set {
 				bool notifyChildParentShouldBeCalled = false;
@@ -135,21 +135,21 @@ namespace Welririx.CDR.Use {
 		/// </summary>
 		public virtual Welririx.CDR.Use.IInspection Inspection {
 			get {
-				Result okResult = null;
-				IComponent sChild = null;
+				Result result = null;
+				IComponent child = null;
 				if (_inspectionAttachmentBaseData.APUSEINSPKEY == NullDefault.IntDefault) {
 					_inspectionAttachmentBaseData.APUSEINSPKEY = 1;
 					_inspectionAttachmentBaseData.SetNotNull("APUSEINSPKEY");
 				}
-				okResult = this.GetChild("Welririx.CDR.Use.Inspection", "Inspection", ref sChild, true);
+				result = this.GetChild("Welririx.CDR.Use.Inspection", "Inspection", ref child, true);
 
-				if (okResult[0].Code == 30L) {
-					((global::Welririx.CDR.Use.IInspectionBase)(global::Welririx.CDR.Use.IInspection)sChild).InspectionKey = _inspectionAttachmentBaseData.APUSEINSPKEY;
-				} else if (sChild != null) {
-					_inspectionAttachmentBaseData.APUSEINSPKEY = ((global::Welririx.CDR.Use.IInspectionBase)(global::Welririx.CDR.Use.IInspection)sChild).InspectionKey;
+				if (result[0].Code == 30L) {
+					((global::Welririx.CDR.Use.IInspectionBase)(global::Welririx.CDR.Use.IInspection)child).InspectionKey = _inspectionAttachmentBaseData.APUSEINSPKEY;
+				} else if (child != null) {
+					_inspectionAttachmentBaseData.APUSEINSPKEY = ((global::Welririx.CDR.Use.IInspectionBase)(global::Welririx.CDR.Use.IInspection)child).InspectionKey;
 					base.InternalOnPropertyChanged("APUSEINSPKEY", this._inspectionAttachmentBaseData.APUSEINSPKEY);
 				}
-				return (Welririx.CDR.Use.IInspection)sChild;
+				return (Welririx.CDR.Use.IInspection)child;
 			}
 			set {
 				bool notifyChildParentShouldBeCalled = false;
