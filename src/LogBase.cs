@@ -1627,7 +1627,7 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
-				Boolean IsAddEdit = false;
+				Boolean notifyParent = false;
 				Boolean IsAddEditPrimaryKey = false;
 
 				if (_logBaseData.APUSELOGKEY != value)
@@ -1637,7 +1637,7 @@ namespace Welririx.CDR.Use
 
 					base.IsValid = false;
 					base.IsLoaded = false;
-					IsAddEdit = true;
+					notifyParent = true;
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -1650,7 +1650,7 @@ namespace Welririx.CDR.Use
 					_logBaseData.SetNotNull("APUSELOGKEY");
 					_logBaseData.APUSELOGKEY = value;
 				}
-				if (IsAddEdit == true)
+				if (notifyParent == true)
 				{
 					NotifyParent();
 				}
