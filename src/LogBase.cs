@@ -1080,7 +1080,7 @@ namespace Welririx.CDR.Use
 		protected override Result CheckAllRequired()
 		{
 			Result oResult = Result.Success;
-			Result oData = Result.Success;
+			Result oChildResult = Result.Success;
 
 			oResult = base.CheckAllRequired();
 
@@ -1088,11 +1088,11 @@ namespace Welririx.CDR.Use
 				oResult = oResult.Add(new Result(4205003L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", "LogKey", "Log")));
 
             if (this.UseApplication != null)
-                oData = ((IComponent)this.UseApplication).CheckRequiredIDs();
+                oChildResult = ((IComponent)this.UseApplication).CheckRequiredIDs();
 
-            if ((((IComponent)this.UseApplication).IsNullRec) || (IsNull("APUSEKEY")) || (oData.IsSuccess == false))
+            if ((((IComponent)this.UseApplication).IsNullRec) || (IsNull("APUSEKEY")) || (oChildResult.IsSuccess == false))
             {
-                oResult = oResult.Add(oData);
+                oResult = oResult.Add(oChildResult);
                 oResult = oResult.Add(new Result(4205001L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", "UseApplication", "Log")));
             }
 
@@ -1102,17 +1102,17 @@ namespace Welririx.CDR.Use
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result oResult = Result.Success;
-			Result oData = Result.Success;
+			Result oChildResult = Result.Success;
 
 			oResult = base.CheckChildrenInDatabase();
 
 			if (this.Inspection != null)
 			{
-				oData = ((IComponent)this.Inspection).CheckInDatabase();
-				if (oData.IsSuccess == false)
+				oChildResult = ((IComponent)this.Inspection).CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(4205000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Inspection")));
-					oResult = oResult.Add(oData);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("APUSEINSPKEY") == true && !((IComponent)this.Inspection).IsEffective && ((IReadOnlyComponent)this.Inspection).IsLoaded)
 				{
@@ -1126,11 +1126,11 @@ namespace Welririx.CDR.Use
 
 			if (this.LogType != null)
 			{
-				oData = ((IComponent)this.LogType).CheckInDatabase();
-				if (oData.IsSuccess == false)
+				oChildResult = ((IComponent)this.LogType).CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(4205005, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "LogType")));
-					oResult = oResult.Add(oData);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("LOGTYPE") == true && !((IComponent)this.LogType).IsEffective && ((IReadOnlyComponent)this.LogType).IsLoaded)
 				{
@@ -1144,11 +1144,11 @@ namespace Welririx.CDR.Use
 
 			if (this.Review != null)
 			{
-				oData = ((IComponent)this.Review).CheckInDatabase();
-				if (oData.IsSuccess == false)
+				oChildResult = ((IComponent)this.Review).CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(4205004, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Review")));
-					oResult = oResult.Add(oData);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("APUSEREVIEWKEY") == true && !((IComponent)this.Review).IsEffective && ((IReadOnlyComponent)this.Review).IsLoaded)
 				{
@@ -1162,11 +1162,11 @@ namespace Welririx.CDR.Use
 
 			if (StartedBy != null)
 			{
-				oData = ((IComponent)StartedBy).CheckInDatabase();
-				if (oData.IsSuccess == false)
+				oChildResult = ((IComponent)StartedBy).CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(4205006, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "StartedBy")));
-					oResult = oResult.Add(oData);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("STARTBY") == true && !((IComponent)StartedBy).IsEffective && ((IReadOnlyComponent)StartedBy).IsLoaded)
 				{
@@ -1180,11 +1180,11 @@ namespace Welririx.CDR.Use
 
 			if (StoppedBy != null)
 			{
-				oData = ((IComponent)StoppedBy).CheckInDatabase();
-				if (oData.IsSuccess == false)
+				oChildResult = ((IComponent)StoppedBy).CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(4205007, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "StoppedBy")));
-					oResult = oResult.Add(oData);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("STOPBY") == true && !((IComponent)StoppedBy).IsEffective && ((IReadOnlyComponent)StoppedBy).IsLoaded)
 				{
@@ -1198,11 +1198,11 @@ namespace Welririx.CDR.Use
 
 			if (this.UseApplication != null)
 			{
-				oData = ((IComponent)this.UseApplication).CheckInDatabase();
-				if (oData.IsSuccess == false)
+				oChildResult = ((IComponent)this.UseApplication).CheckInDatabase();
+				if (oChildResult.IsSuccess == false)
 				{
 					oResult = oResult.Add(new Result(4205002, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "UseApplication")));
-					oResult = oResult.Add(oData);
+					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("APUSEKEY") == true && !((IComponent)this.UseApplication).IsEffective && ((IReadOnlyComponent)this.UseApplication).IsLoaded)
 				{
