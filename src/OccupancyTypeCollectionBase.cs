@@ -114,8 +114,8 @@ namespace Welririx.CDR.Use
         public override object GetDataValue(string name)
         {
             object oValue = null;
-            string mn = name.ToUpper();
-            switch (mn)
+            string propertyName = name.ToUpper();
+            switch (propertyName)
             {
                 case "CODE":
                     oValue = this._occupancyTypeBaseData.CODE;
