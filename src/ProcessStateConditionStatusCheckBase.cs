@@ -39,27 +39,27 @@ namespace Welririx.CDR.Use
                     LoadByKey(); 
 
                 // compile the result parameters
-                Result Params = null;
-                IComponent Value = null;
+                Result result = null;
+                IComponent child = null;
                 // end compile the result parameters
                 if (_processStateConditionStatusCheckBaseData.APRV == NullDefault.StringDefault)
                 {_processStateConditionStatusCheckBaseData.APRV = " "; _processStateConditionStatusCheckBaseData.SetNotNull("APRV");}
-                Params = GetChild("Welririx.CDR.Use.ConditionApproval", "ApprovalCode", ref Value, true);
-                if (Params[0].Code == 30)
+                result = GetChild("Welririx.CDR.Use.ConditionApproval", "ApprovalCode", ref child, true);
+                if (result[0].Code == 30)
                 {
-                    ((IConditionApproval)Value).Code = _processStateConditionStatusCheckBaseData.APRV;
+                    ((IConditionApproval)child).Code = _processStateConditionStatusCheckBaseData.APRV;
                 }
                 else
                 {
-                    if (Value != null)
+                    if (child != null)
                     {
-                        _processStateConditionStatusCheckBaseData.APRV = ((IConditionApproval)Value).Code;
+                        _processStateConditionStatusCheckBaseData.APRV = ((IConditionApproval)child).Code;
                         InternalOnPropertyChanged("APRV", _processStateConditionStatusCheckBaseData.APRV);
                     }
                 }
 
 
-                return (IConditionApproval)Value;
+                return (IConditionApproval)child;
             }
             set
             {
@@ -101,27 +101,27 @@ namespace Welririx.CDR.Use
                     LoadByKey(); 
 
                 // compile the result parameters
-                Result Params = null;
-                IComponent Value = null;
+                Result result = null;
+                IComponent child = null;
                 // end compile the result parameters
                 if (_processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY == NullDefault.IntDefault)
                 {_processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY = 1; _processStateConditionStatusCheckBaseData.SetNotNull("APUSECONDTYPEKEY");}
-                Params = GetChild("Welririx.CDR.Use.ConditionType", "ConditionType", ref Value, true);
-                if (Params[0].Code == 30)
+                result = GetChild("Welririx.CDR.Use.ConditionType", "ConditionType", ref child, true);
+                if (result[0].Code == 30)
                 {
-                    ((IConditionType)Value).ConditionTypeKey = _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY;
+                    ((IConditionType)child).ConditionTypeKey = _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY;
                 }
                 else
                 {
-                    if (Value != null)
+                    if (child != null)
                     {
-                        _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY = ((IConditionType)Value).ConditionTypeKey;
+                        _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY = ((IConditionType)child).ConditionTypeKey;
                         InternalOnPropertyChanged("APUSECONDTYPEKEY", _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY);
                     }
                 }
 
 
-                return (IConditionType)Value;
+                return (IConditionType)child;
             }
             set
             {
@@ -201,27 +201,27 @@ namespace Welririx.CDR.Use
                     LoadByKey(); 
 
                 // compile the result parameters
-                Result Params = null;
-                IComponent Value = null;
+                Result result = null;
+                IComponent child = null;
                 // end compile the result parameters
                 if (_processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY == NullDefault.IntDefault)
                 {_processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY = 1; _processStateConditionStatusCheckBaseData.SetNotNull("APUSEPROCSTATECHKKEY");}
-                Params = GetChild("Welririx.CDR.Use.ProcessStateStatusCheck", "ProcessStateStatusCheck", ref Value, true);
-                if (Params[0].Code == 30)
+                result = GetChild("Welririx.CDR.Use.ProcessStateStatusCheck", "ProcessStateStatusCheck", ref child, true);
+                if (result[0].Code == 30)
                 {
-                    ((IProcessStateStatusCheck)Value).ProcessStateStatusCheckKey = _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY;
+                    ((IProcessStateStatusCheck)child).ProcessStateStatusCheckKey = _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY;
                 }
                 else
                 {
-                    if (Value != null)
+                    if (child != null)
                     {
-                        _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY = ((IProcessStateStatusCheck)Value).ProcessStateStatusCheckKey;
+                        _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY = ((IProcessStateStatusCheck)child).ProcessStateStatusCheckKey;
                         InternalOnPropertyChanged("APUSEPROCSTATECHKKEY", _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY);
                     }
                 }
 
 
-                return (IProcessStateStatusCheck)Value;
+                return (IProcessStateStatusCheck)child;
             }
             set
             {
