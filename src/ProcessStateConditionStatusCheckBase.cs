@@ -66,12 +66,12 @@ namespace Welririx.CDR.Use
 
                 if (this.CanAutoLoad("APRV"))
                     LoadByKey(); 
-                bool OldDirty = false; 
+                bool changed = false; 
 
                 if ((value == null && _processStateConditionStatusCheckBaseData.APRV != NullDefault.StringDefault) ||(value != null && _processStateConditionStatusCheckBaseData.APRV != value.Code))
                 {
                  _processStateConditionStatusCheckBaseData.SetDirty("APRV");
-                 OldDirty = true;
+                 changed = true;
                 }
                 if (value == null || value.Code == "")
                 {
@@ -84,7 +84,7 @@ namespace Welririx.CDR.Use
                     _processStateConditionStatusCheckBaseData.APRV = value.Code;
                 }
                 _processStateConditionStatusCheckBaseData.SetNotNull("APRV");
-                    if (OldDirty)
+                    if (changed)
                     {
                        InternalOnPropertyChanged("APRV", _processStateConditionStatusCheckBaseData.APRV);
                     }
@@ -128,12 +128,12 @@ namespace Welririx.CDR.Use
 
                 if (this.CanAutoLoad("APUSECONDTYPEKEY"))
                     LoadByKey(); 
-                bool OldDirty = false; 
+                bool changed = false; 
 
                 if ((value == null && _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY != NullDefault.IntDefault) ||(value != null && _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY != value.ConditionTypeKey))
                 {
                  _processStateConditionStatusCheckBaseData.SetDirty("APUSECONDTYPEKEY");
-                 OldDirty = true;
+                 changed = true;
                 }
                 if (value == null || value.ConditionTypeKey == 0)
                 {
@@ -146,7 +146,7 @@ namespace Welririx.CDR.Use
                     _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY = value.ConditionTypeKey;
                 }
                 _processStateConditionStatusCheckBaseData.SetNotNull("APUSECONDTYPEKEY");
-                    if (OldDirty)
+                    if (changed)
                     {
                        InternalOnPropertyChanged("APUSECONDTYPEKEY", _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY);
                     }
@@ -163,12 +163,12 @@ namespace Welririx.CDR.Use
             set
             {
                 bool ParentChanged = false; 
-                bool OldDirty = false;
+                bool changed = false;
 
                 if (_processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKCONDKEY != value)
                 {
                     _processStateConditionStatusCheckBaseData.SetDirty("APUSEPROCSTATECHKCONDKEY");
-                    OldDirty = true;
+                    changed = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
                     ParentChanged = true;
@@ -184,7 +184,7 @@ namespace Welririx.CDR.Use
                     _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKCONDKEY = value;
                 }
                     if(ParentChanged) this.NotifyParent();
-                    if (OldDirty)
+                    if (changed)
                     {
                     InternalOnPropertyChanged("APUSEPROCSTATECHKCONDKEY", _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKCONDKEY);
                 }
@@ -228,12 +228,12 @@ namespace Welririx.CDR.Use
 
                 if (this.CanAutoLoad("APUSEPROCSTATECHKKEY"))
                     LoadByKey(); 
-                bool OldDirty = false; 
+                bool changed = false; 
 
                 if ((value == null && _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY != NullDefault.IntDefault) ||(value != null && _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY != value.ProcessStateStatusCheckKey))
                 {
                  _processStateConditionStatusCheckBaseData.SetDirty("APUSEPROCSTATECHKKEY");
-                 OldDirty = true;
+                 changed = true;
                 }
                 if (value == null || value.ProcessStateStatusCheckKey == 0)
                 {
@@ -246,7 +246,7 @@ namespace Welririx.CDR.Use
                     _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY = value.ProcessStateStatusCheckKey;
                 }
                 _processStateConditionStatusCheckBaseData.SetNotNull("APUSEPROCSTATECHKKEY");
-                    if (OldDirty)
+                    if (changed)
                     {
                        InternalOnPropertyChanged("APUSEPROCSTATECHKKEY", _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY);
                     }
