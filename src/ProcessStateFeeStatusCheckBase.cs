@@ -447,8 +447,7 @@ namespace Welririx.CDR.Use
 			Result res = Result.Success;
 			if (m_SchemaTable == null)
 			{
-				object syncObj = m_SchemaTableSync;
-				lock (syncObj)
+				lock (m_SchemaTableSync)
 				{
 					if (m_SchemaTable == null)
 					{
