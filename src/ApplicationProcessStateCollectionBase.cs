@@ -61,11 +61,11 @@ namespace Welririx.CDR.Use
 			{
 				if(CanAutoLoad("APUSEDEFNKEY"))
 					LoadByKey();
-				bool notifyParentOfModification = false;
+				bool changed = false;
 				if (_applicationProcessStateBaseData.APUSEDEFNKEY != value)
 				{
 					_applicationProcessStateBaseData.SetDirty("APUSEDEFNKEY");
-					notifyParentOfModification = true;
+					changed = true;
 					IsValid = false;
 					if (Component.IsEmptyValue(value))
 						ProcessStateKey = NullDefault.IntDefault;
@@ -82,7 +82,7 @@ namespace Welririx.CDR.Use
 					_applicationProcessStateBaseData.SetNotNull("APUSEDEFNKEY");
     				_applicationProcessStateBaseData.APUSEDEFNKEY = value;
 				}
-				if (notifyParentOfModification)
+				if (changed)
 					InternalOnPropertyChanged("APUSEDEFNKEY", _applicationProcessStateBaseData.APUSEDEFNKEY);
 			}
 		}
@@ -99,11 +99,11 @@ namespace Welririx.CDR.Use
 			{
 				if(CanAutoLoad("NEXTSTATEKEY"))
 					LoadByKey();
-				bool notifyParentOfModification = false;
+				bool changed = false;
 				if (_applicationProcessStateBaseData.NEXTSTATEKEY != value)
 				{
 					_applicationProcessStateBaseData.SetDirty("NEXTSTATEKEY");
-					notifyParentOfModification = true;
+					changed = true;
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -116,7 +116,7 @@ namespace Welririx.CDR.Use
 					_applicationProcessStateBaseData.SetNotNull("NEXTSTATEKEY");
     				_applicationProcessStateBaseData.NEXTSTATEKEY = value;
 				}
-				if (notifyParentOfModification)
+				if (changed)
 					InternalOnPropertyChanged("NEXTSTATEKEY", _applicationProcessStateBaseData.NEXTSTATEKEY);
 			}
 		}
@@ -133,11 +133,11 @@ namespace Welririx.CDR.Use
 			{
 				if(CanAutoLoad("NEXTSTATEFRMLA"))
 					LoadByKey();
-				bool notifyParentOfModification = false;
+				bool changed = false;
 				if (_applicationProcessStateBaseData.NEXTSTATEFRMLA != value)
 				{
 					_applicationProcessStateBaseData.SetDirty("NEXTSTATEFRMLA");
-					notifyParentOfModification = true;
+					changed = true;
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -150,7 +150,7 @@ namespace Welririx.CDR.Use
 					_applicationProcessStateBaseData.SetNotNull("NEXTSTATEFRMLA");
     				_applicationProcessStateBaseData.NEXTSTATEFRMLA = value;
 				}
-				if (notifyParentOfModification)
+				if (changed)
 					InternalOnPropertyChanged("NEXTSTATEFRMLA", _applicationProcessStateBaseData.NEXTSTATEFRMLA);
 			}
 		}
@@ -162,15 +162,15 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
-				bool notifyChildren = false;
-				bool notifyParentOfModification = false;
+				bool notifyParent = false;
+				bool changed = false;
 				if (_applicationProcessStateBaseData.APUSEPROCESSSTATEKEY != value)
 				{
 					_applicationProcessStateBaseData.SetDirty("APUSEPROCESSSTATEKEY");
-					notifyParentOfModification = true;
+					changed = true;
 					IsValid = false;
 					IsLoaded = false;
-					notifyChildren = true;
+					notifyParent = true;
 					
 				}
 
@@ -184,8 +184,8 @@ namespace Welririx.CDR.Use
 					_applicationProcessStateBaseData.SetNotNull("APUSEPROCESSSTATEKEY");
     				_applicationProcessStateBaseData.APUSEPROCESSSTATEKEY = value;
 				}
-				if (notifyChildren) NotifyParent();
-				if (notifyParentOfModification)
+				if (notifyParent) NotifyParent();
+				if (changed)
 					InternalOnPropertyChanged("APUSEPROCESSSTATEKEY", _applicationProcessStateBaseData.APUSEPROCESSSTATEKEY);
 			}
 		}
@@ -202,11 +202,11 @@ namespace Welririx.CDR.Use
 			{
 				if(CanAutoLoad("USEAPPLSTATUS"))
 					LoadByKey();
-				bool notifyParentOfModification = false;
+				bool changed = false;
 				if (_applicationProcessStateBaseData.USEAPPLSTATUS != value)
 				{
 					_applicationProcessStateBaseData.SetDirty("USEAPPLSTATUS");
-					notifyParentOfModification = true;
+					changed = true;
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -219,7 +219,7 @@ namespace Welririx.CDR.Use
 					_applicationProcessStateBaseData.SetNotNull("USEAPPLSTATUS");
     				_applicationProcessStateBaseData.USEAPPLSTATUS = value;
 				}
-				if (notifyParentOfModification)
+				if (changed)
 					InternalOnPropertyChanged("USEAPPLSTATUS", _applicationProcessStateBaseData.USEAPPLSTATUS);
 			}
 		}
