@@ -100,10 +100,10 @@ namespace Welririx.CDR.Use
             }
             set {
                 bool sendNotification = false;
-                bool notifyChildren = false;
+                bool propertyChanged = false;
                 if ((this._estimatedValuationBaseData.USEESTVLTNKEY != value)) {
                     this._estimatedValuationBaseData.SetDirty("USEESTVLTNKEY");
-                    notifyChildren = true;
+                    propertyChanged = true;
                     // A key change makes any loaded data stale, so the collection is marked not
                     // loaded and not valid. This forces a reload.
                     this.IsValid = false;
@@ -123,7 +123,7 @@ namespace Welririx.CDR.Use
                     // value, so setting the same key again does nothing.
                     this.NotifyParent();
                 }
-                if (notifyChildren) {
+                if (propertyChanged) {
                     this.InternalOnPropertyChanged("USEESTVLTNKEY", this._estimatedValuationBaseData.USEESTVLTNKEY);
                 }
             }
