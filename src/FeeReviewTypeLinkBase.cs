@@ -99,7 +99,7 @@ namespace Welririx.CDR.Use
 
 			set
 			{
-				bool bOnLinkColumnsPropertyChangedRequired = false;
+				bool bNotifyParent = false;
 				bool bNotifyOnPropertyChanged = false;
 				if (value == null  && this._feeReviewTypeLinkBaseData.APUSEFEETYPEKEY != NullDefault.IntDefault ||
 					value != null  && this._feeReviewTypeLinkBaseData.APUSEFEETYPEKEY != ((IFeeTypeBase)value).FeeTypeKey)
@@ -108,7 +108,7 @@ namespace Welririx.CDR.Use
 					bNotifyOnPropertyChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					bOnLinkColumnsPropertyChangedRequired = true;
+					bNotifyParent = true;
 				}
 
 				if (value == null || ((IFeeTypeBase)value).FeeTypeKey == 0 )
@@ -123,7 +123,7 @@ namespace Welririx.CDR.Use
 				}
 				this._feeReviewTypeLinkBaseData.SetNotNull("APUSEFEETYPEKEY");
 
-				if (bOnLinkColumnsPropertyChangedRequired)
+				if (bNotifyParent)
 				{
 					this.NotifyParent();
 				}
@@ -167,7 +167,7 @@ namespace Welririx.CDR.Use
 
 			set
 			{
-				bool bOnLinkColumnsPropertyChangedRequired = false;
+				bool bNotifyParent = false;
 				bool bNotifyOnPropertyChanged = false;
 				if (value == null  && this._feeReviewTypeLinkBaseData.APUSEREVIEWTYPEKEY != NullDefault.IntDefault ||
 					value != null  && this._feeReviewTypeLinkBaseData.APUSEREVIEWTYPEKEY != ((IReviewTypeBase)value).ReviewTypeKey)
@@ -176,7 +176,7 @@ namespace Welririx.CDR.Use
 					bNotifyOnPropertyChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					bOnLinkColumnsPropertyChangedRequired = true;
+					bNotifyParent = true;
 				}
 
 				if (value == null || ((IReviewTypeBase)value).ReviewTypeKey == 0 )
@@ -191,7 +191,7 @@ namespace Welririx.CDR.Use
 				}
 				this._feeReviewTypeLinkBaseData.SetNotNull("APUSEREVIEWTYPEKEY");
 
-				if (bOnLinkColumnsPropertyChangedRequired)
+				if (bNotifyParent)
 				{
 					this.NotifyParent();
 				}

@@ -48,7 +48,7 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
-				bool bOnPropertyChanged = false;
+				bool bNotifyParent = false;
 				bool bPropertyChanged = false;
 				if(_FeeReviewTypeLinkBaseData.APUSEFEETYPEKEY != value)
 				{
@@ -56,7 +56,7 @@ namespace Welririx.CDR.Use
 					bPropertyChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					bOnPropertyChanged = true;
+					bNotifyParent = true;
 				}
 				if(Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
@@ -68,7 +68,7 @@ namespace Welririx.CDR.Use
 					_FeeReviewTypeLinkBaseData.SetNotNull("APUSEFEETYPEKEY");
 					_FeeReviewTypeLinkBaseData.APUSEFEETYPEKEY = value;
 				}
-				if(bOnPropertyChanged)
+				if(bNotifyParent)
 				{
 					this.NotifyParent();
 				}
@@ -87,7 +87,7 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
-				bool bOnPropertyChanged = false;
+				bool bNotifyParent = false;
 				bool bPropertyChanged = false;
 				if(_FeeReviewTypeLinkBaseData.APUSEREVIEWTYPEKEY != value)
 				{
@@ -95,7 +95,7 @@ namespace Welririx.CDR.Use
 					bPropertyChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					bOnPropertyChanged = true;
+					bNotifyParent = true;
 				}
 				if(Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
@@ -107,7 +107,7 @@ namespace Welririx.CDR.Use
 					_FeeReviewTypeLinkBaseData.SetNotNull("APUSEREVIEWTYPEKEY");
 					_FeeReviewTypeLinkBaseData.APUSEREVIEWTYPEKEY = value;
 				}
-				if(bOnPropertyChanged)
+				if(bNotifyParent)
 				{
 					this.NotifyParent();
 				}
