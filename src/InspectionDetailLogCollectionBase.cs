@@ -87,16 +87,16 @@ namespace Welririx.CDR.Use
             }
             set
             {
+                bool notifyParent = false;
                 bool isdirty = false;
-                bool updateParents = false;
 
                 if (_inspectionDetailLogBaseData.USEINSPDETAILLOGKEY != value)
                 {
                     _inspectionDetailLogBaseData.SetDirty("USEINSPDETAILLOGKEY");
-                    updateParents = true;
+                    isdirty = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
-                    isdirty = true;
+                    notifyParent = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -108,11 +108,11 @@ namespace Welririx.CDR.Use
                     _inspectionDetailLogBaseData.SetNotNull("USEINSPDETAILLOGKEY");
                     _inspectionDetailLogBaseData.USEINSPDETAILLOGKEY = value;
                 }
-                if (isdirty)
+                if (notifyParent)
                 {
                     NotifyParent();
                 }
-                if (updateParents)
+                if (isdirty)
                 {
                     InternalOnPropertyChanged("USEINSPDETAILLOGKEY", _inspectionDetailLogBaseData.USEINSPDETAILLOGKEY);
                 }
