@@ -1444,7 +1444,7 @@ namespace Welririx.CDR.Use
       get { return _processStateStatusCheckBaseData.APUSEPROCSTATECHKKEY; }
       set
       {
-        bool isChild = false;
+        bool notifyParent = false;
         bool isChanged = false;
         if(_processStateStatusCheckBaseData.APUSEPROCSTATECHKKEY != value)
         {
@@ -1452,7 +1452,7 @@ namespace Welririx.CDR.Use
           isChanged = true;
           this.IsValid = false;
           this.IsLoaded = false;
-          isChild = true;
+          notifyParent = true;
         }
         if(Welririx.Core.Business.Component.IsEmptyValue(value))
         {
@@ -1464,7 +1464,7 @@ namespace Welririx.CDR.Use
           _processStateStatusCheckBaseData.SetNotNull("APUSEPROCSTATECHKKEY");
           _processStateStatusCheckBaseData.APUSEPROCSTATECHKKEY = value;
         }
-        if (isChild) NotifyParent();
+        if (notifyParent) NotifyParent();
         if(isChanged) {
         InternalOnPropertyChanged("APUSEPROCSTATECHKKEY", _processStateStatusCheckBaseData.APUSEPROCSTATECHKKEY);
         }
