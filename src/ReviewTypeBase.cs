@@ -905,18 +905,18 @@ namespace Welririx.CDR.Use
                 return _reviewTypeBaseData.APUSEREVIEWTYPEKEY;
             }
             set {
+                bool bNotifyParent = false;
                 bool bCallOnPropertyChanged = false;
-                bool bIsNew = false;
 
                 // Test if the new value is different
                 if (_reviewTypeBaseData.APUSEREVIEWTYPEKEY != value)
                 {
                     // Mark this property as dirty and call OnPropertyChanged
                     _reviewTypeBaseData.SetDirty("APUSEREVIEWTYPEKEY");
-                    bIsNew = true;
+                    bCallOnPropertyChanged = true;
                     IsValid = false;
                     IsLoaded = false;
-                    bCallOnPropertyChanged = true;
+                    bNotifyParent = true;
                 }
 
                 // Set the new value
@@ -932,11 +932,11 @@ namespace Welririx.CDR.Use
                 }
 
                 // Only call NotifyParent if the value changed
-                if (bCallOnPropertyChanged)
+                if (bNotifyParent)
                     NotifyParent();
 
                 // Only call OnPropertyChanged if the value changed
-                if (bIsNew)
+                if (bCallOnPropertyChanged)
                     InternalOnPropertyChanged("APUSEREVIEWTYPEKEY", _reviewTypeBaseData.APUSEREVIEWTYPEKEY);
             }
         }
