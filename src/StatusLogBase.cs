@@ -232,13 +232,13 @@ namespace Welririx.CDR.Use {
 				return _statusLogBaseData.APUSESTATLOGKEY;
 			}
 			set {
-				bool isDirty = false, first_load = false;
+				bool notifyParent = false, isDirty = false;
 				if (_statusLogBaseData.APUSESTATLOGKEY != value) {
 					_statusLogBaseData.SetDirty("APUSESTATLOGKEY");
-					first_load = true;
+					isDirty = true;
 					IsValid = false;
 					IsLoaded = false;
-					isDirty = true;
+					notifyParent = true;
 				}
 				if (IsEmptyValue(value)) {
 					_statusLogBaseData.SetNull("APUSESTATLOGKEY");
@@ -248,8 +248,8 @@ namespace Welririx.CDR.Use {
 					_statusLogBaseData.SetNotNull("APUSESTATLOGKEY");
 					_statusLogBaseData.APUSESTATLOGKEY = value;
 				}
-				if (isDirty) NotifyParent();
-				if (first_load) InternalOnPropertyChanged("APUSESTATLOGKEY", _statusLogBaseData.APUSESTATLOGKEY);
+				if (notifyParent) NotifyParent();
+				if (isDirty) InternalOnPropertyChanged("APUSESTATLOGKEY", _statusLogBaseData.APUSESTATLOGKEY);
 			}
 		}
 
