@@ -128,15 +128,15 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
+				bool blnNotifyParent = false;
 				bool blnHasChanged = false;
-				bool blnWasFound = false;
 				if (_applicationDetailLogBaseData.USEAPPLDETAILLOGKEY != value)
 				{
 					_applicationDetailLogBaseData.SetDirty("USEAPPLDETAILLOGKEY");
-					blnWasFound = true;
+					blnHasChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					blnHasChanged = true;
+					blnNotifyParent = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -148,11 +148,11 @@ namespace Welririx.CDR.Use
 					_applicationDetailLogBaseData.SetNotNull("USEAPPLDETAILLOGKEY");
 					_applicationDetailLogBaseData.USEAPPLDETAILLOGKEY = value;
 				}
-				if (blnHasChanged)
+				if (blnNotifyParent)
 				{
 					NotifyParent();
 				}
-				if (blnWasFound)
+				if (blnHasChanged)
 				{
 					InternalOnPropertyChanged("USEAPPLDETAILLOGKEY", _applicationDetailLogBaseData.USEAPPLDETAILLOGKEY);
 				}
