@@ -90,12 +90,12 @@ namespace Welririx.CDR.Use
 			        this.LoadByKey();
 			    }
 
-				Boolean bNotifyParent = false;
+				Boolean bNotifyChange = false;
 
 				if (_conditionBaseData.APPLDBY != value)
 				{
 					_conditionBaseData.SetDirty("APPLDBY");
-					bNotifyParent = true;
+					bNotifyChange = true;
 				}
 				
 				// If the incoming value to set equals the underlying
@@ -114,7 +114,7 @@ namespace Welririx.CDR.Use
 			     }
 
 				// Invoke the property changed method.
-			    if (bNotifyParent)
+			    if (bNotifyChange)
 					InternalOnPropertyChanged("APPLDBY", this._conditionBaseData.APPLDBY);
 			}
 		}
@@ -139,12 +139,12 @@ namespace Welririx.CDR.Use
 			        this.LoadByKey();
 			    }
 
-				Boolean bNotifyParent = false;
+				Boolean bNotifyChange = false;
 
 				if (_conditionBaseData.APRV != value)
 				{
 					_conditionBaseData.SetDirty("APRV");
-					bNotifyParent = true;
+					bNotifyChange = true;
 				}
 				
 				// If the incoming value to set equals the underlying
@@ -163,7 +163,7 @@ namespace Welririx.CDR.Use
 			     }
 
 				// Invoke the property changed method.
-			    if (bNotifyParent)
+			    if (bNotifyChange)
 					InternalOnPropertyChanged("APRV", this._conditionBaseData.APRV);
 			}
 		}
@@ -188,12 +188,12 @@ namespace Welririx.CDR.Use
 			        this.LoadByKey();
 			    }
 
-				Boolean bNotifyParent = false;
+				Boolean bNotifyChange = false;
 
 				if (_conditionBaseData.APRVBY != value)
 				{
 					_conditionBaseData.SetDirty("APRVBY");
-					bNotifyParent = true;
+					bNotifyChange = true;
 				}
 				
 				// If the incoming value to set equals the underlying
@@ -212,7 +212,7 @@ namespace Welririx.CDR.Use
 			     }
 
 				// Invoke the property changed method.
-			    if (bNotifyParent)
+			    if (bNotifyChange)
 					InternalOnPropertyChanged("APRVBY", this._conditionBaseData.APRVBY);
 			}
 		}
@@ -237,12 +237,12 @@ namespace Welririx.CDR.Use
 			        this.LoadByKey();
 			    }
 
-				Boolean bNotifyParent = false;
+				Boolean bNotifyChange = false;
 
 				if (_conditionBaseData.ASSIGNED != value)
 				{
 					_conditionBaseData.SetDirty("ASSIGNED");
-					bNotifyParent = true;
+					bNotifyChange = true;
 				}
 				
 				// If the incoming value to set equals the underlying
@@ -261,7 +261,7 @@ namespace Welririx.CDR.Use
 			     }
 
 				// Invoke the property changed method.
-			    if (bNotifyParent)
+			    if (bNotifyChange)
 					InternalOnPropertyChanged("ASSIGNED", this._conditionBaseData.ASSIGNED);
 			}
 		}
@@ -341,12 +341,12 @@ namespace Welririx.CDR.Use
 			        this.LoadByKey();
 			    }
 
-				Boolean bNotifyParent = false;
+				Boolean bNotifyChange = false;
 
 				if (_conditionBaseData.APUSECONDTYPEKEY != value)
 				{
 					_conditionBaseData.SetDirty("APUSECONDTYPEKEY");
-					bNotifyParent = true;
+					bNotifyChange = true;
 				}
 				
 				// If the incoming value to set equals the underlying
@@ -365,7 +365,7 @@ namespace Welririx.CDR.Use
 			     }
 
 				// Invoke the property changed method.
-			    if (bNotifyParent)
+			    if (bNotifyChange)
 					InternalOnPropertyChanged("APUSECONDTYPEKEY", this._conditionBaseData.APUSECONDTYPEKEY);
 			}
 		}
@@ -390,12 +390,12 @@ namespace Welririx.CDR.Use
 			        this.LoadByKey();
 			    }
 
-				Boolean bNotifyParent = false;
+				Boolean bNotifyChange = false;
 
 				if (_conditionBaseData.APUSEKEY != value)
 				{
 					_conditionBaseData.SetDirty("APUSEKEY");
-					bNotifyParent = true;
+					bNotifyChange = true;
 				}
 				
 				// If the incoming value to set equals the underlying
@@ -414,7 +414,7 @@ namespace Welririx.CDR.Use
 			     }
 
 				// Invoke the property changed method.
-			    if (bNotifyParent)
+			    if (bNotifyChange)
 					InternalOnPropertyChanged("APUSEKEY", this._conditionBaseData.APUSEKEY);
 			}
 		}
