@@ -97,11 +97,11 @@ namespace Welririx.CDR.Use
 				{
 					LoadByKey();
 				}
-				bool bNotifyParent = false;
+				bool bSendEvent = false;
 				if (_parentChildRelationshipBaseData.CAPACITY != value)
 				{
 					_parentChildRelationshipBaseData.SetDirty("CAPACITY");
-					bNotifyParent = true;
+					bSendEvent = true;
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -114,7 +114,7 @@ namespace Welririx.CDR.Use
 					_parentChildRelationshipBaseData.SetNotNull("CAPACITY");
 					_parentChildRelationshipBaseData.CAPACITY = value;
 				}
-				if (bNotifyParent)
+				if (bSendEvent)
 				{
 					InternalOnPropertyChanged("CAPACITY", _parentChildRelationshipBaseData.CAPACITY);
 				}
@@ -143,11 +143,11 @@ namespace Welririx.CDR.Use
 				{
 					LoadByKey();
 				}
-				bool bNotifyParent = false;
+				bool bSendEvent = false;
 				if (_parentChildRelationshipBaseData.CHILDKEY != value)
 				{
 					_parentChildRelationshipBaseData.SetDirty("CHILDKEY");
-					bNotifyParent = true;
+					bSendEvent = true;
 
 					IsValid = false;
 					if(Component.IsEmptyValue(value))
@@ -166,7 +166,7 @@ namespace Welririx.CDR.Use
 					_parentChildRelationshipBaseData.SetNotNull("CHILDKEY");
 					_parentChildRelationshipBaseData.CHILDKEY = value;
 				}
-				if (bNotifyParent)
+				if (bSendEvent)
 				{
 					InternalOnPropertyChanged("CHILDKEY", _parentChildRelationshipBaseData.CHILDKEY);
 				}
@@ -195,11 +195,11 @@ namespace Welririx.CDR.Use
 				{
 					LoadByKey();
 				}
-				bool bNotifyParent = false;
+				bool bSendEvent = false;
 				if (_parentChildRelationshipBaseData.PARENTKEY != value)
 				{
 					_parentChildRelationshipBaseData.SetDirty("PARENTKEY");
-					bNotifyParent = true;
+					bSendEvent = true;
 
 					IsValid = false;
 					if(Component.IsEmptyValue(value))
@@ -218,7 +218,7 @@ namespace Welririx.CDR.Use
 					_parentChildRelationshipBaseData.SetNotNull("PARENTKEY");
 					_parentChildRelationshipBaseData.PARENTKEY = value;
 				}
-				if (bNotifyParent)
+				if (bSendEvent)
 				{
 					InternalOnPropertyChanged("PARENTKEY", _parentChildRelationshipBaseData.PARENTKEY);
 				}
