@@ -237,7 +237,7 @@ namespace Welririx.CDR.Use {
 
             set {
                 
-                bool propChanged = false;
+                bool notifyParent = false;
                 bool isDirty = false;
                 if (!(_applWorkGroupLinkBaseData.APPLWORKGROUPLINKKEY == value)) {
 
@@ -245,7 +245,7 @@ namespace Welririx.CDR.Use {
                     isDirty = true;
                     IsValid = false;
                     IsLoaded = false;
-                    propChanged = true;
+                    notifyParent = true;
                 }        
 
                 if (IsEmptyValue(value)) {
@@ -257,7 +257,7 @@ namespace Welririx.CDR.Use {
                     _applWorkGroupLinkBaseData.APPLWORKGROUPLINKKEY = value;
                 }            
 
-                if (propChanged) {
+                if (notifyParent) {
                     NotifyParent();
                 }  
 

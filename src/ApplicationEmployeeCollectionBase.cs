@@ -69,8 +69,8 @@ namespace Welririx.CDR.Use
     		}
     		set
     		{
-    			bool bRaiseEvent = false;
-                bool bSetDirty = false;
+    			bool bNotifyParent = false;
+                bool bRaiseEvent = false;
     			
                
     			// Only a real change to the key marks it dirty. A change also clears IsValid and
@@ -78,7 +78,7 @@ namespace Welririx.CDR.Use
     			if (_applicationEmployeeBaseData.APUSEEMPKEY != value)
     			{
     				_applicationEmployeeBaseData.SetDirty(@"APUSEEMPKEY");
-    				bSetDirty = true;
+    				bRaiseEvent = true;
 
     				// Invalidate/Reset LoadOnce column values.
     				IsValid = false;
@@ -86,7 +86,7 @@ namespace Welririx.CDR.Use
     				// Invalidate/Reset the LoadedOnce reference status.
     				IsLoaded = false;
     
-					bRaiseEvent = true;
+					bNotifyParent = true;
     			}
 
 				// Empty values are stored as the integer null default and flagged as null. Zero or
@@ -107,10 +107,10 @@ namespace Welririx.CDR.Use
 
                 // Only the key setter notifies the parent, because a new key changes how this item
                 // is identified within the collection.
-                if (bRaiseEvent)
+                if (bNotifyParent)
                     NotifyParent();
 
-                if (bSetDirty)
+                if (bRaiseEvent)
     				InternalOnPropertyChanged(@"APUSEEMPKEY",_applicationEmployeeBaseData.APUSEEMPKEY);
 
     		}

@@ -177,14 +177,14 @@ namespace Welririx.CDR.Use {
                 return _licenseGroupTypeBaseData.APUSELICGRPTYPEKEY;
             }
             set {
-                bool bPropertyHasChanged = false;
+                bool bNotifyParent = false;
                 bool bPrimaryKeyIsDirty = false;
                 if (_licenseGroupTypeBaseData.APUSELICGRPTYPEKEY != value) {
                     _licenseGroupTypeBaseData.SetDirty("APUSELICGRPTYPEKEY");
                     bPrimaryKeyIsDirty = true;
                     IsValid = false;
                     IsLoaded = false;
-                    bPropertyHasChanged = true;
+                    bNotifyParent = true;
                 }
                 if (IsEmptyValue(value)) {
                     _licenseGroupTypeBaseData.SetNull("APUSELICGRPTYPEKEY");
@@ -193,7 +193,7 @@ namespace Welririx.CDR.Use {
                     _licenseGroupTypeBaseData.SetNotNull("APUSELICGRPTYPEKEY");
                     _licenseGroupTypeBaseData.APUSELICGRPTYPEKEY = value;
                 }
-                if (bPropertyHasChanged) {
+                if (bNotifyParent) {
                     NotifyParent();
                 }
                 if (bPrimaryKeyIsDirty) {

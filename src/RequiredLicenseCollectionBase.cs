@@ -132,16 +132,16 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
+                bool bNotifyParent = false;
                 bool bFireEvent = false;
-                bool bFireLocalEvent = false;
 
                 if (_requiredLicenseBaseData.APUSELICREQKEY != value)
                 {
                     _requiredLicenseBaseData.SetDirty("APUSELICREQKEY");
-                    bFireLocalEvent = true;
+                    bFireEvent = true;
                     IsValid = false;
                     IsLoaded = false;
-                    bFireEvent = true;
+                    bNotifyParent = true;
                 }
 
 				if(IsEmptyValue(value))
@@ -155,12 +155,12 @@ namespace Welririx.CDR.Use
 					_requiredLicenseBaseData.APUSELICREQKEY = value;
 				}
 
-                if (bFireEvent)
+                if (bNotifyParent)
                 {
                     NotifyParent();
                 }
 
-                if (bFireLocalEvent)
+                if (bFireEvent)
                 {
                     InternalOnPropertyChanged("APUSELICREQKEY", _requiredLicenseBaseData.APUSELICREQKEY);
                 }

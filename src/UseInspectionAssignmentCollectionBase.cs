@@ -115,15 +115,15 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
+				bool _notifyParent = false;
 				bool _doEvent = false;
-				bool _doCategoryEvent = false;
 				if (_useInspectionAssignmentBaseData.ASSGNKEY != value)
 				{
 					_useInspectionAssignmentBaseData.SetDirty("ASSGNKEY");
-					_doCategoryEvent = true;
+					_doEvent = true;
 					IsValid = false;
 					IsLoaded = false;
-					_doEvent = true;
+					_notifyParent = true;
 
 				}
 				if (Component.IsEmptyValue(value))
@@ -136,8 +136,8 @@ namespace Welririx.CDR.Use
 					_useInspectionAssignmentBaseData.SetNotNull("ASSGNKEY");
 					_useInspectionAssignmentBaseData.ASSGNKEY = value;
 				}
-				if (_doEvent) NotifyParent();
-				if (_doCategoryEvent) InternalOnPropertyChanged("ASSGNKEY", _useInspectionAssignmentBaseData.ASSGNKEY);
+				if (_notifyParent) NotifyParent();
+				if (_doEvent) InternalOnPropertyChanged("ASSGNKEY", _useInspectionAssignmentBaseData.ASSGNKEY);
 			}
 		}
 
