@@ -78,7 +78,7 @@ namespace Welririx.CDR.Use
             }
             set
             {
-                 bool bNotClean = false;
+                 bool bNotifyParent = false;
                  bool bIsChanged = false;
 
                 if(_applicantLicenseCheckBaseData.APUSELICCHKKEY != value)
@@ -89,7 +89,7 @@ namespace Welririx.CDR.Use
                                 
                     IsLoaded = false;
                                 
-                    bNotClean = true;
+                    bNotifyParent = true;
                 }
 
                 if(IsEmptyValue(value))
@@ -104,7 +104,7 @@ namespace Welririx.CDR.Use
                 }
 
 
-                                if(bNotClean)
+                                if(bNotifyParent)
                 {
                     NotifyParent();
                 }

@@ -115,16 +115,16 @@ namespace Welririx.CDR.Use
 
             set
             {
+                bool notifyParent = false;
                 bool changed = false;
-                bool alreadychanged = false;
 
                 if (_applicationDetailTypeBaseData.APUSEAPPLDTLTYPEKEY != value)
                 {
                     _applicationDetailTypeBaseData.SetDirty("APUSEAPPLDTLTYPEKEY");
-                    alreadychanged = true;
+                    changed = true;
                     IsValid = false;
                     IsLoaded = false;
-                    changed = true;
+                    notifyParent = true;
                 }
 
                 if (IsEmptyValue(value))
@@ -138,8 +138,8 @@ namespace Welririx.CDR.Use
                     _applicationDetailTypeBaseData.APUSEAPPLDTLTYPEKEY = value;
                 }
 
-                if (changed) NotifyParent();
-                if (alreadychanged) InternalOnPropertyChanged("APUSEAPPLDTLTYPEKEY", _applicationDetailTypeBaseData.APUSEAPPLDTLTYPEKEY);
+                if (notifyParent) NotifyParent();
+                if (changed) InternalOnPropertyChanged("APUSEAPPLDTLTYPEKEY", _applicationDetailTypeBaseData.APUSEAPPLDTLTYPEKEY);
             }
         }
 

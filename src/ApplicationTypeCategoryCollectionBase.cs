@@ -62,7 +62,7 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
-				bool _revalidate = false;
+				bool _notifyParent = false;
 				bool _changed = false;
 
 				if( _applicationTypeCategoryBaseData.APUSEAPPLTYPECATKEY != value)
@@ -71,7 +71,7 @@ namespace Welririx.CDR.Use
 					_changed = true;
 					IsValid = false;
 					IsLoaded = false;
-					_revalidate = true;
+					_notifyParent = true;
 				}
 				if( Component.IsEmptyValue( value ))
 				{
@@ -84,7 +84,7 @@ namespace Welririx.CDR.Use
 					_applicationTypeCategoryBaseData.APUSEAPPLTYPECATKEY = value;
 				}
 
-				if(_revalidate)
+				if(_notifyParent)
 					NotifyParent();
 
 				if(_changed)

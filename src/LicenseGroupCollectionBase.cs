@@ -253,12 +253,12 @@ namespace Welririx.CDR.Use
 			{		
 				
 
-				bool	valueChanged=false, isParentChanged = false;
+				bool	valueChanged=false, notifyParent = false;
 
 				if (_licenseGroupBaseData.APUSELICGRPKEY != value)
 				{
 					_licenseGroupBaseData.SetDirty("APUSELICGRPKEY");
-					isParentChanged = true;
+					notifyParent = true;
 					valueChanged = true;
 					// IsValid state check
 					IsValid=false;
@@ -275,7 +275,7 @@ namespace Welririx.CDR.Use
 					_licenseGroupBaseData.SetNotNull("APUSELICGRPKEY");
 					_licenseGroupBaseData.APUSELICGRPKEY = value;
 				}
-				if(isParentChanged)
+				if(notifyParent)
 				{
 					NotifyParent();
 				}

@@ -140,11 +140,11 @@ namespace Welririx.CDR.Use
             set
             {
                 bool bChanged = false;
-                bool bInvalidate = false;
+                bool bNotifyParent = false;
                 if (_reviewResultBaseData.CODE != value)
                 {
                     _reviewResultBaseData.SetDirty("CODE");
-                    bInvalidate = true;
+                    bNotifyParent = true;
                     IsValid = false;
                     IsLoaded = false;
                     bChanged = true;
@@ -160,7 +160,7 @@ namespace Welririx.CDR.Use
     				_reviewResultBaseData.CODE = value;
                 }
 
-                if ( bInvalidate )
+                if ( bNotifyParent )
                    NotifyParent();
 
                 if (bChanged)

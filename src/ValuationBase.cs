@@ -278,7 +278,7 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
-				bool needInvalidate = false;
+				bool notifyParent = false;
 				bool isChanged = false;
 				if (_valuationBaseData.APUSEVLTNKEY != value)
 				{
@@ -286,7 +286,7 @@ namespace Welririx.CDR.Use
 					isChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					needInvalidate = true;
+					notifyParent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -298,7 +298,7 @@ namespace Welririx.CDR.Use
 					_valuationBaseData.SetNotNull("APUSEVLTNKEY");
 					_valuationBaseData.APUSEVLTNKEY = value;
 				}
-				if (needInvalidate)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}
