@@ -82,7 +82,7 @@ namespace Welririx.CDR.Use
             }
             set
             {
-                bool bParentChanged = false;
+                bool bNotifyParent = false;
                 bool bPropertyChanged = false;
 
 // Let's see if we need to notify the parent of a change
@@ -92,7 +92,7 @@ if (_applicantBaseData.USEAPLKEY != value)
     bPropertyChanged = true;
     IsValid = false;
     IsLoaded = false;
-    bParentChanged = true;
+    bNotifyParent = true;
 }
 
 if (Component.IsEmptyValue(value))
@@ -106,7 +106,7 @@ else
     _applicantBaseData.USEAPLKEY = value;
 }
 
-if (bParentChanged)
+if (bNotifyParent)
     NotifyParent();
 
 if (bPropertyChanged)
@@ -321,19 +321,19 @@ if (bPropertyChanged)
                         {
                             bool bPropertyChanged = false;
 
-    bool bParentChanged = false;
+    bool bNotifyParent = false;
     if (_applicantBaseData.USEAPLKEY != (int)value)
     {
         _applicantBaseData.SetDirty("USEAPLKEY");
         bPropertyChanged = true;
         IsValid = false;
         IsLoaded = false;
-        bParentChanged = true;
+        bNotifyParent = true;
     }
 
     _applicantBaseData.USEAPLKEY = (int)value;
 
-    if (bParentChanged)
+    if (bNotifyParent)
                             NotifyParent();
 
 			if (bPropertyChanged)

@@ -490,7 +490,7 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
-				bool changedParent = false;
+				bool notifyParent = false;
 				bool dirty = false;
 				if( this._inspectionBaseData.APUSEINSPKEY != value )
 				{
@@ -498,7 +498,7 @@ namespace Welririx.CDR.Use
 					dirty = true;
 					IsValid = false;
 					IsLoaded = false;
-					changedParent = true;
+					notifyParent = true;
 				}
 				if( IsEmptyValue(value) )
 				{
@@ -510,7 +510,7 @@ namespace Welririx.CDR.Use
           this._inspectionBaseData.SetNotNull("APUSEINSPKEY");
 					this._inspectionBaseData.APUSEINSPKEY = value;
 				}
-				if( changedParent )
+				if( notifyParent )
 					NotifyParent();
 				if( dirty )
 				{

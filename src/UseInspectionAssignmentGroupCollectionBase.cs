@@ -73,7 +73,7 @@ namespace Welririx.CDR.Use
 			}
 			set
 			{
-				bool bParentChange = false;
+				bool bNotifyParent = false;
 				bool bPropertyChanged = false;
 
 				if(_useInspectionAssignmentGroupBaseData.ASSGNGRPKEY != value)
@@ -82,7 +82,7 @@ namespace Welririx.CDR.Use
 					bPropertyChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					bParentChange = true;
+					bNotifyParent = true;
 				}
 				// This is necessary to decide if we throw an error, or use default.
 				if (IsEmptyValue(value))
@@ -95,7 +95,7 @@ namespace Welririx.CDR.Use
 					_useInspectionAssignmentGroupBaseData.SetNotNull("ASSGNGRPKEY");					
 					_useInspectionAssignmentGroupBaseData.ASSGNGRPKEY = value;
 				}
-				if ( bParentChange )
+				if ( bNotifyParent )
 				{
 					this.NotifyParent();
 				}
