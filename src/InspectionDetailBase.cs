@@ -140,7 +140,7 @@ namespace Welririx.CDR.Use
 				oRes = GetChild("Welririx.CDR.Use.Inspection", "Inspection", ref o_Defaulted, true);
 
 				if (oRes[0].Code == 30L)
-					((IInspectionBase)(IInspection)o_Defaulted).InspectionKey = (int)_inspectionDetailBaseData.APUSEINSPKEY;
+					((IInspectionBase)(IInspection)o_Defaulted).InspectionKey = _inspectionDetailBaseData.APUSEINSPKEY;
 				else
 					if (o_Defaulted != null)
 					{
@@ -199,7 +199,7 @@ namespace Welririx.CDR.Use
 				Welririx.Core.Result oRes = GetChild("Welririx.CDR.Use.InspectionDetailLogCollection", "InspectionDetail", out oComp);
 
                 if (oRes[0].Code == 30L)
-					((IInspectionDetailLogCollectionBase)(IInspectionDetailLogCollection)oComp).InspectionDetail = (int)_inspectionDetailBaseData.APUSEINSPDTLKEY;
+					((IInspectionDetailLogCollectionBase)(IInspectionDetailLogCollection)oComp).InspectionDetail = _inspectionDetailBaseData.APUSEINSPDTLKEY;
 
 				return (IInspectionDetailLogCollection)oComp;
 			}
@@ -281,7 +281,7 @@ namespace Welririx.CDR.Use
 				oRes = GetChild("Welririx.CDR.Use.InspectionDetailType", "InspectionDetailType", ref o_Defaulted, true);
 
 				if (oRes[0].Code == 30L)
-					((IInspectionDetailTypeBase)(IInspectionDetailType)o_Defaulted).InspectionDetailTypeKey = (int)_inspectionDetailBaseData.APUSEINSPDTLTYPEKEY;
+					((IInspectionDetailTypeBase)(IInspectionDetailType)o_Defaulted).InspectionDetailTypeKey = _inspectionDetailBaseData.APUSEINSPDTLTYPEKEY;
 				else
 					if (o_Defaulted != null)
 					{
