@@ -130,25 +130,25 @@ namespace Welririx.CDR.Use
 					LoadByKey();
 				
 				Welririx.Core.Result oRes = null;
-				Welririx.Core.Business.IComponent o_Defaulted = null;
+				Welririx.Core.Business.IComponent oChild = null;
 
 				if (_inspectionDetailBaseData.APUSEINSPKEY == NullDefault.IntDefault)
 				{
 					_inspectionDetailBaseData.APUSEINSPKEY = 1;
 					_inspectionDetailBaseData.SetNotNull("APUSEINSPKEY");
 				}
-				oRes = GetChild("Welririx.CDR.Use.Inspection", "Inspection", ref o_Defaulted, true);
+				oRes = GetChild("Welririx.CDR.Use.Inspection", "Inspection", ref oChild, true);
 
 				if (oRes[0].Code == 30L)
-					((IInspectionBase)(IInspection)o_Defaulted).InspectionKey = _inspectionDetailBaseData.APUSEINSPKEY;
+					((IInspectionBase)(IInspection)oChild).InspectionKey = _inspectionDetailBaseData.APUSEINSPKEY;
 				else
-					if (o_Defaulted != null)
+					if (oChild != null)
 					{
-						_inspectionDetailBaseData.APUSEINSPKEY = ((IInspectionBase)(IInspection)o_Defaulted).InspectionKey;
+						_inspectionDetailBaseData.APUSEINSPKEY = ((IInspectionBase)(IInspection)oChild).InspectionKey;
 						InternalOnPropertyChanged("APUSEINSPKEY", _inspectionDetailBaseData.APUSEINSPKEY);
 					}
 
-				return (IInspection)o_Defaulted;
+				return (IInspection)oChild;
 			}
 			set
 			{
@@ -271,25 +271,25 @@ namespace Welririx.CDR.Use
 					LoadByKey();
 				
 				Welririx.Core.Result oRes = null;
-				Welririx.Core.Business.IComponent o_Defaulted = null;
+				Welririx.Core.Business.IComponent oChild = null;
 
 				if (_inspectionDetailBaseData.APUSEINSPDTLTYPEKEY == NullDefault.IntDefault)
 				{
 					_inspectionDetailBaseData.APUSEINSPDTLTYPEKEY = 1;
 					_inspectionDetailBaseData.SetNotNull("APUSEINSPDTLTYPEKEY");
 				}
-				oRes = GetChild("Welririx.CDR.Use.InspectionDetailType", "InspectionDetailType", ref o_Defaulted, true);
+				oRes = GetChild("Welririx.CDR.Use.InspectionDetailType", "InspectionDetailType", ref oChild, true);
 
 				if (oRes[0].Code == 30L)
-					((IInspectionDetailTypeBase)(IInspectionDetailType)o_Defaulted).InspectionDetailTypeKey = _inspectionDetailBaseData.APUSEINSPDTLTYPEKEY;
+					((IInspectionDetailTypeBase)(IInspectionDetailType)oChild).InspectionDetailTypeKey = _inspectionDetailBaseData.APUSEINSPDTLTYPEKEY;
 				else
-					if (o_Defaulted != null)
+					if (oChild != null)
 					{
-						_inspectionDetailBaseData.APUSEINSPDTLTYPEKEY = ((IInspectionDetailTypeBase)(IInspectionDetailType)o_Defaulted).InspectionDetailTypeKey;
+						_inspectionDetailBaseData.APUSEINSPDTLTYPEKEY = ((IInspectionDetailTypeBase)(IInspectionDetailType)oChild).InspectionDetailTypeKey;
 						InternalOnPropertyChanged("APUSEINSPDTLTYPEKEY", _inspectionDetailBaseData.APUSEINSPDTLTYPEKEY);
 					}
 
-				return (IInspectionDetailType)o_Defaulted;
+				return (IInspectionDetailType)oChild;
 			}
 			set
 			{
