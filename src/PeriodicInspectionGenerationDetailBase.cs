@@ -40,25 +40,25 @@ namespace Welririx.CDR.Use
 					LoadByKey();
 				}
 				Result res = null;
-				IComponent m_Component = null;
+				IComponent child = null;
 				if (_periodicInspectionGenerationDetailBaseData.APUSEINSPKEY == NullDefault.IntDefault)
 				{
 					_periodicInspectionGenerationDetailBaseData.APUSEINSPKEY = 1;
 					_periodicInspectionGenerationDetailBaseData.SetNotNull("APUSEINSPKEY");
 				}
-				res = GetChild("Welririx.CDR.Use.Inspection", "Inspection", ref m_Component, true);
+				res = GetChild("Welririx.CDR.Use.Inspection", "Inspection", ref child, true);
 				if (res[0].Code == 30)
 				{
 					//successfully found an empty default class
-					(m_Component as IInspection).InspectionKey = _periodicInspectionGenerationDetailBaseData.APUSEINSPKEY;
+					(child as IInspection).InspectionKey = _periodicInspectionGenerationDetailBaseData.APUSEINSPKEY;
 				}
-				else if (m_Component != null)
+				else if (child != null)
 				{
-					_periodicInspectionGenerationDetailBaseData.APUSEINSPKEY = (m_Component as IInspection).InspectionKey;
+					_periodicInspectionGenerationDetailBaseData.APUSEINSPKEY = (child as IInspection).InspectionKey;
 					InternalOnPropertyChanged("APUSEINSPKEY", _periodicInspectionGenerationDetailBaseData.APUSEINSPKEY);
 				}
 
-				return m_Component as IInspection;
+				return child as IInspection;
 			}
 			set
 			{
@@ -103,25 +103,25 @@ namespace Welririx.CDR.Use
 					LoadByKey();
 				}
 				Result res = null;
-				IComponent m_Component = null;
+				IComponent child = null;
 				if (_periodicInspectionGenerationDetailBaseData.APUSEPERDGENKEY == NullDefault.IntDefault)
 				{
 					_periodicInspectionGenerationDetailBaseData.APUSEPERDGENKEY = 1;
 					_periodicInspectionGenerationDetailBaseData.SetNotNull("APUSEPERDGENKEY");
 				}
-				res = GetChild("Welririx.CDR.Use.PeriodicInspectionGeneration", "PeriodicInspectionGeneration", ref m_Component, true);
+				res = GetChild("Welririx.CDR.Use.PeriodicInspectionGeneration", "PeriodicInspectionGeneration", ref child, true);
 				if (res[0].Code == 30)
 				{
 					//successfully found an empty default class
-					(m_Component as IPeriodicInspectionGeneration).PeriodicInspectionGenerationKey = _periodicInspectionGenerationDetailBaseData.APUSEPERDGENKEY;
+					(child as IPeriodicInspectionGeneration).PeriodicInspectionGenerationKey = _periodicInspectionGenerationDetailBaseData.APUSEPERDGENKEY;
 				}
-				else if (m_Component != null)
+				else if (child != null)
 				{
-					_periodicInspectionGenerationDetailBaseData.APUSEPERDGENKEY = (m_Component as IPeriodicInspectionGeneration).PeriodicInspectionGenerationKey;
+					_periodicInspectionGenerationDetailBaseData.APUSEPERDGENKEY = (child as IPeriodicInspectionGeneration).PeriodicInspectionGenerationKey;
 					InternalOnPropertyChanged("APUSEPERDGENKEY", _periodicInspectionGenerationDetailBaseData.APUSEPERDGENKEY);
 				}
 
-				return m_Component as IPeriodicInspectionGeneration;
+				return child as IPeriodicInspectionGeneration;
 			}
 			set
 			{
@@ -206,25 +206,25 @@ namespace Welririx.CDR.Use
 					LoadByKey();
 				}
 				Result res = null;
-				IComponent m_Component = null;
+				IComponent child = null;
 				if (_periodicInspectionGenerationDetailBaseData.APUSEKEY == NullDefault.IntDefault)
 				{
 					_periodicInspectionGenerationDetailBaseData.APUSEKEY = 1;
 					_periodicInspectionGenerationDetailBaseData.SetNotNull("APUSEKEY");
 				}
-				res = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", ref m_Component, true);
+				res = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", ref child, true);
 				if (res[0].Code == 30)
 				{
 					//successfully found an empty default class
-					(m_Component as IUseApplication).UseApplicationKey = _periodicInspectionGenerationDetailBaseData.APUSEKEY;
+					(child as IUseApplication).UseApplicationKey = _periodicInspectionGenerationDetailBaseData.APUSEKEY;
 				}
-				else if (m_Component != null)
+				else if (child != null)
 				{
-					_periodicInspectionGenerationDetailBaseData.APUSEKEY = (m_Component as IUseApplication).UseApplicationKey;
+					_periodicInspectionGenerationDetailBaseData.APUSEKEY = (child as IUseApplication).UseApplicationKey;
 					InternalOnPropertyChanged("APUSEKEY", _periodicInspectionGenerationDetailBaseData.APUSEKEY);
 				}
 
-				return m_Component as IUseApplication;
+				return child as IUseApplication;
 			}
 			set
 			{
