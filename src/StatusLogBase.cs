@@ -349,14 +349,14 @@ namespace Welririx.CDR.Use {
 		protected override Result CheckAllRequired() {
 			Result result = Result.Success;
 
-			Result aResult = Result.Success;
+			Result childResult = Result.Success;
 			result = base.CheckAllRequired();
 
 			if (IsNull("APUSESTATLOGKEY") && ComponentStatus != ComponentProcessStatus.New) result = result.Add(new Result(404122803, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"StatusLogKey","StatusLog"})));
 			if (UseApplication != null)
-				aResult = UseApplication.CheckRequiredIDs();
-			if (UseApplication == null || IsNull("APUSEKEY") || ! aResult.IsSuccess) {
-				result = result.Add(aResult);
+				childResult = UseApplication.CheckRequiredIDs();
+			if (UseApplication == null || IsNull("APUSEKEY") || ! childResult.IsSuccess) {
+				result = result.Add(childResult);
 				result = result.Add(new Result(404122800, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"UseApplication","StatusLog"})));
 			}
 
@@ -365,15 +365,15 @@ namespace Welririx.CDR.Use {
 
 		protected override Result CheckChildrenInDatabase() {
 			Result result = Result.Success;
-			Result aResult = Result.Success;
+			Result childResult = Result.Success;
 
 			result = base.CheckChildrenInDatabase();
 
 			if (ProcessState != null) {
-				aResult = ProcessState.CheckInDatabase();
-				if (! aResult.IsSuccess) {
+				childResult = ProcessState.CheckInDatabase();
+				if (! childResult.IsSuccess) {
 					result = result.Add(new Result(404122802, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"ProcessState"})));
-					result = result.Add(aResult);
+					result = result.Add(childResult);
 				}
 				else if (IsDirty("APUSEPROCESSSTATEKEY") && ! ProcessState.IsEffective && ProcessState.IsLoaded) {
 					result = result.Add(new Result(14021, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"ProcessState"})));
@@ -383,10 +383,10 @@ namespace Welririx.CDR.Use {
 				}
 			}
 			if (StatusBy != null) {
-				aResult = StatusBy.CheckInDatabase();
-				if (! aResult.IsSuccess) {
+				childResult = StatusBy.CheckInDatabase();
+				if (! childResult.IsSuccess) {
 					result = result.Add(new Result(404122804, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"StatusBy"})));
-					result = result.Add(aResult);
+					result = result.Add(childResult);
 				}
 				else if (IsDirty("STATUSBY") && ! StatusBy.IsEffective && StatusBy.IsLoaded) {
 					result = result.Add(new Result(14021, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"StatusBy"})));
@@ -396,10 +396,10 @@ namespace Welririx.CDR.Use {
 				}
 			}
 			if (UseApplication != null) {
-				aResult = UseApplication.CheckInDatabase();
-				if (! aResult.IsSuccess) {
+				childResult = UseApplication.CheckInDatabase();
+				if (! childResult.IsSuccess) {
 					result = result.Add(new Result(404122801, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"UseApplication"})));
-					result = result.Add(aResult);
+					result = result.Add(childResult);
 				}
 				else if (IsDirty("APUSEKEY") && ! UseApplication.IsEffective && UseApplication.IsLoaded) {
 					result = result.Add(new Result(14021, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"UseApplication"})));
@@ -409,10 +409,10 @@ namespace Welririx.CDR.Use {
 				}
 			}
 			if (UseApplicationStatus != null) {
-				aResult = UseApplicationStatus.CheckInDatabase();
-				if (! aResult.IsSuccess) {
+				childResult = UseApplicationStatus.CheckInDatabase();
+				if (! childResult.IsSuccess) {
 					result = result.Add(new Result(404122805, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"UseApplicationStatus"})));
-					result = result.Add(aResult);
+					result = result.Add(childResult);
 				}
 				else if (IsDirty("USEAPPLSTATUS") && ! UseApplicationStatus.IsEffective && UseApplicationStatus.IsLoaded) {
 					result = result.Add(new Result(14021, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"UseApplicationStatus"})));
