@@ -1056,8 +1056,8 @@ namespace Welririx.CDR.Use
 			get {	
 		
                 IComponent oComponent;
-                Result oParentResult = GetChild("Welririx.CDR.Use.EstimatedValuationDetailCollection", "EstimatedValuationDetails", out oComponent);
-                if (oParentResult[0].Code == 30L) // Null Rec
+                Result oResult = GetChild("Welririx.CDR.Use.EstimatedValuationDetailCollection", "EstimatedValuationDetails", out oComponent);
+                if (oResult[0].Code == 30L) // Null Rec
                 {
                     ((IEstimatedValuationDetailCollectionBase)oComponent).EstimatedValuation = _estimatedValuationBaseData.USEESTVLTNKEY;
                 }
