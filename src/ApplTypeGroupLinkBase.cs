@@ -63,7 +63,7 @@ namespace Welririx.CDR.Use
 
 				roleResult = GetChild("Welririx.CDR.Use.ApplicationType", "ApplicationType", ref applicationType, true);
 			    
-				if (roleResult[0].Code == 30)
+				if (roleResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IApplicationTypeBase)applicationType).ApplicationTypeKey = _applTypeGroupLinkBaseData.APPLTYPEKEY;
 				}
@@ -146,7 +146,7 @@ namespace Welririx.CDR.Use
 
 				roleResult = GetChild("Welririx.CDR.Use.FilterGroup", "FilterGroup", ref filterGroup, true);
 			    
-				if (roleResult[0].Code == 30)
+				if (roleResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IFilterGroupBase)filterGroup).FilterGroupKey = _applTypeGroupLinkBaseData.FILTERGRP;
 				}

@@ -105,7 +105,7 @@ namespace Welririx.CDR.Use {
                 }
 
                 r = GetChild("Welririx.CDR.Use.FilterGroup", "ApplWorkGroup", ref o, true);
-                if (r[0].Code == 30) {
+                if (r[0].Code == (int) ResultCode.SuccessSetObject) {
                     ((IFilterGroupBase)(IFilterGroup)o).FilterGroupKey = _applWorkGroupLinkBaseData.APPLWORKGRP; 
                 } else if (!System.Object.ReferenceEquals(o, null)) {
                     // update the FK field
@@ -177,7 +177,7 @@ namespace Welririx.CDR.Use {
                 }
 
                 r = GetChild("Welririx.CDR.Use.FilterGroup", "WorkOccGroup", ref o, true);
-                if (r[0].Code == 30) {
+                if (r[0].Code == (int) ResultCode.SuccessSetObject) {
                     ((IFilterGroupBase)(IFilterGroup)o).FilterGroupKey = _applWorkGroupLinkBaseData.WORKOCCFILTERGRP; 
                 } else if (!System.Object.ReferenceEquals(o, null)) {
                     // update the FK field
@@ -368,7 +368,7 @@ namespace Welririx.CDR.Use {
                     result = result.Add(childResult);
                 } else if (IsDirty("APPLWORKGRP") && !((IComponent)ApplWorkGroup).IsEffective && ((IReadOnlyComponent)ApplWorkGroup).IsLoaded) {
                     result = result.Add(
-                        new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "ApplWorkGroup" }))
+                        new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "ApplWorkGroup" }))
                         );
                 } else {
                     ApplWorkGroup = ApplWorkGroup;
@@ -384,7 +384,7 @@ namespace Welririx.CDR.Use {
                     result = result.Add(childResult);
                 } else if (IsDirty("WORKOCCFILTERGRP") && !((IComponent)WorkOccGroup).IsEffective && ((IReadOnlyComponent)WorkOccGroup).IsLoaded) {
                     result = result.Add(
-                        new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "WorkOccGroup" }))
+                        new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "WorkOccGroup" }))
                         );
                 } else {
                     WorkOccGroup = WorkOccGroup;
@@ -657,7 +657,7 @@ namespace Welririx.CDR.Use {
                            _applWorkGroupLinkBaseData.SetNotNull("ADDBY");
                        }  
 				   } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", Convert.ToString(value)}));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", Convert.ToString(value)}));
                    }
                   break;
               case "ADDDTTM":
@@ -674,7 +674,7 @@ namespace Welririx.CDR.Use {
                            _applWorkGroupLinkBaseData.SetNotNull("ADDDTTM");
                        }  
 				   } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", Convert.ToString(value)}));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", Convert.ToString(value)}));
                    }
                   break;
               case "APPLWORKGROUPLINKKEY":
@@ -693,7 +693,7 @@ namespace Welririx.CDR.Use {
                            _applWorkGroupLinkBaseData.SetNotNull("APPLWORKGROUPLINKKEY");
                        }  
 				   } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", Convert.ToString(value)}));
                    }
                   break;
               case "APPLWORKGRP":
@@ -715,7 +715,7 @@ namespace Welririx.CDR.Use {
                            _applWorkGroupLinkBaseData.SetNotNull("APPLWORKGRP");
                        }  
 				   } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", Convert.ToString(value)}));
                    }
                   break;
               case "MODBY":
@@ -732,7 +732,7 @@ namespace Welririx.CDR.Use {
                            _applWorkGroupLinkBaseData.SetNotNull("MODBY");
                        }  
 				   } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", Convert.ToString(value)}));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", Convert.ToString(value)}));
                    }
                   break;
               case "MODDTTM":
@@ -749,7 +749,7 @@ namespace Welririx.CDR.Use {
                            _applWorkGroupLinkBaseData.SetNotNull("MODDTTM");
                        }  
 				   } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", Convert.ToString(value)}));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", Convert.ToString(value)}));
                    }
                   break;
               case "WORKOCCFILTERGRP":
@@ -771,7 +771,7 @@ namespace Welririx.CDR.Use {
                            _applWorkGroupLinkBaseData.SetNotNull("WORKOCCFILTERGRP");
                        }  
 				   } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", Convert.ToString(value)}));
                    }
                   break;
            default:

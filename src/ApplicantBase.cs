@@ -525,7 +525,7 @@ namespace Welririx.CDR.Use
 				}
 
 				colResult = GetChild("Welririx.CDR.Use.ApplicantCapacityType","Capacity",ref theComponent, true);
-				if(colResult[0].Code == 30)
+				if(colResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IApplicantCapacityType)theComponent).Code = _applicantBaseData.CAPACITY;
 				}
@@ -609,7 +609,7 @@ namespace Welririx.CDR.Use
 				}
 
 				colResult = GetChild("Welririx.Resources.Contact","Contact",ref theComponent, true);
-				if(colResult[0].Code == 30)
+				if(colResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((Welririx.Resources.IContactBase)theComponent).ContactKey = _applicantBaseData.CNTCTKEY;
 				}
@@ -789,7 +789,7 @@ namespace Welririx.CDR.Use
 				}
 
 				colResult = GetChild("Welririx.CDR.Use.UseApplication","UseApplication",ref theComponent, true);
-				if(colResult[0].Code == 30)
+				if(colResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IUseApplicationBase)theComponent).UseApplicationKey = _applicantBaseData.APUSEKEY;
 				}
@@ -904,7 +904,7 @@ namespace Welririx.CDR.Use
 				}
 				else if(IsDirty("CAPACITY") && !Capacity.IsEffective && ((IReadOnlyComponent)Capacity).IsLoaded)
 				{
-					returnResult = returnResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","Capacity")));
+					returnResult = returnResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","Capacity")));
 				}
 				else
 				{
@@ -922,7 +922,7 @@ namespace Welririx.CDR.Use
 				}
 				else if(IsDirty("CNTCTKEY") && !Contact.IsEffective && ((IReadOnlyComponent)Contact).IsLoaded)
 				{
-					returnResult = returnResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","Contact")));
+					returnResult = returnResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","Contact")));
 				}
 				else
 				{
@@ -939,7 +939,7 @@ namespace Welririx.CDR.Use
 				}
 				else if(IsDirty("APUSEKEY") && !UseApplication.IsEffective && ((IReadOnlyComponent)UseApplication).IsLoaded)
 				{
-					returnResult = returnResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","UseApplication")));
+					returnResult = returnResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","UseApplication")));
 				}
 				else
 				{
@@ -1073,7 +1073,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
@@ -1100,7 +1100,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
@@ -1133,7 +1133,7 @@ namespace Welririx.CDR.Use
 					}
 					else 
 					{						
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
@@ -1160,7 +1160,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
@@ -1187,7 +1187,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
@@ -1214,7 +1214,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
@@ -1241,7 +1241,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
@@ -1267,7 +1267,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
@@ -1294,7 +1294,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
@@ -1321,7 +1321,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
@@ -1348,7 +1348,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
@@ -1375,7 +1375,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
@@ -1402,7 +1402,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
@@ -1429,7 +1429,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
@@ -1458,7 +1458,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						returnValue = new Result(28011, ResultSeverity.Warning, 
+						returnValue = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;

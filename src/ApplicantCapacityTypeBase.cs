@@ -188,7 +188,7 @@ namespace Welririx.CDR.Use
 				        _applicantCapacityTypeBaseData.SetNotNull("ADDBY");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				break;
 			case "ADDDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -207,7 +207,7 @@ namespace Welririx.CDR.Use
 				        _applicantCapacityTypeBaseData.SetNotNull("ADDDTTM");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				break;
 			case "CODE":
 				if (value is String)
@@ -229,7 +229,7 @@ namespace Welririx.CDR.Use
 				        _applicantCapacityTypeBaseData.SetNotNull("CODE");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				break;
 			case "DESCRIPT":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -248,7 +248,7 @@ namespace Welririx.CDR.Use
 				        _applicantCapacityTypeBaseData.SetNotNull("DESCRIPT");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				break;
 			case "EFFDATE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -267,7 +267,7 @@ namespace Welririx.CDR.Use
 				        _applicantCapacityTypeBaseData.SetNotNull("EFFDATE");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				break;
 			case "EXPDATE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -286,7 +286,7 @@ namespace Welririx.CDR.Use
 				        _applicantCapacityTypeBaseData.SetNotNull("EXPDATE");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				break;
 			case "MODBY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -305,7 +305,7 @@ namespace Welririx.CDR.Use
 				        _applicantCapacityTypeBaseData.SetNotNull("MODBY");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				break;
 			case "MODDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -324,7 +324,7 @@ namespace Welririx.CDR.Use
 				        _applicantCapacityTypeBaseData.SetNotNull("MODDTTM");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				break;
 			default :
 				result = base.SetDataValue(name, value);

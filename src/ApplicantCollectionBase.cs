@@ -341,7 +341,7 @@ if (bPropertyChanged)
 
 						}
                             else
-                                oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                                oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                         if (Component.IsEmptyValue(value))
                             _applicantBaseData.SetNull("USEAPLKEY");
@@ -373,7 +373,7 @@ if (bPropertyChanged)
 
 						}
                             else
-                                oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                                oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                         if (Component.IsEmptyValue(value))
                             _applicantBaseData.SetNull("CNTCTKEY");
@@ -405,7 +405,7 @@ if (bPropertyChanged)
 
 						}
                             else
-                                oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                                oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
                         if (Component.IsEmptyValue(value))
                             _applicantBaseData.SetNull("APUSEKEY");
@@ -437,7 +437,7 @@ if (bPropertyChanged)
 
 						}
                             else
-                                oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                                oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 
                         if (Component.IsEmptyValue(value))
                             _applicantBaseData.SetNull("CAPACITY");

@@ -80,7 +80,7 @@ namespace Welririx.CDR.Use
 					_applicantLicenseCheckBaseData.SetNotNull("REQUIREDLICENSE");
 				}
 				r = GetChild("Welririx.Resources.ContractorsLicense", "RequiredContractorLicense", ref theIComponent, true);
-				if (r[0].Code == 30) {
+				if (r[0].Code == (int) ResultCode.SuccessSetObject) {
 					((IContractorsLicense)theIComponent).ContractorsLicenseKey = _applicantLicenseCheckBaseData.REQUIREDLICENSE;
 				} else if (theIComponent!= null) {
 					_applicantLicenseCheckBaseData.REQUIREDLICENSE = ((IContractorsLicense)theIComponent).ContractorsLicenseKey;
@@ -131,7 +131,7 @@ namespace Welririx.CDR.Use
 					_applicantLicenseCheckBaseData.SetNotNull("APTRADEKEY");
 				}
 				r = GetChild("Welririx.CDR.TradeLicense.TradeLicense", "TradeLicense", ref theIComponent, true);
-				if (r[0].Code == 30) {
+				if (r[0].Code == (int) ResultCode.SuccessSetObject) {
 					((ITradeLicense)theIComponent).TradeLicenseKey = _applicantLicenseCheckBaseData.APTRADEKEY;
 				} else if (theIComponent!= null) {
 					_applicantLicenseCheckBaseData.APTRADEKEY = ((ITradeLicense)theIComponent).TradeLicenseKey;
@@ -182,7 +182,7 @@ namespace Welririx.CDR.Use
 					_applicantLicenseCheckBaseData.SetNotNull("APUSEKEY");
 				}
 				r = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", ref theIComponent, true);
-				if (r[0].Code == 30) {
+				if (r[0].Code == (int) ResultCode.SuccessSetObject) {
 					((IUseApplication)theIComponent).UseApplicationKey = _applicantLicenseCheckBaseData.APUSEKEY;
 				} else if (theIComponent!= null) {
 					_applicantLicenseCheckBaseData.APUSEKEY = ((IUseApplication)theIComponent).UseApplicationKey;

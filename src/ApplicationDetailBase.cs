@@ -156,7 +156,7 @@ namespace Welririx.CDR.Use
                 Result loRet;
                 loRet = GetChild("Welririx.CDR.Use.ApplicationDetailLogCollection", "ApplicationDetail", out joCollection);
 
-                if (loRet[0].Code == 30)
+                if (loRet[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IApplicationDetailLogCollectionBase)joCollection).ApplicationDetail = _applicationDetailBaseData.APUSEAPPLDTLKEY;
                 }
@@ -235,7 +235,7 @@ namespace Welririx.CDR.Use
                     _applicationDetailBaseData.SetNotNull("APUSEAPPLDTLTYPEKEY");
                 }
                 loRet = GetChild("Welririx.CDR.Use.ApplicationDetailType", "ApplicationDetailType", ref joCompRet, true);
-                if (loRet[0].Code == 30)
+                if (loRet[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IApplicationDetailTypeBase)joCompRet).ApplicationDetailTypeKey = _applicationDetailBaseData.APUSEAPPLDTLTYPEKEY;
                 }
@@ -350,7 +350,7 @@ namespace Welririx.CDR.Use
                     _applicationDetailBaseData.SetNotNull("APUSEKEY");
                 }
                 loRet = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", ref joCompRet, true);
-                if (loRet[0].Code == 30)
+                if (loRet[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IUseApplicationBase)joCompRet).UseApplicationKey = _applicationDetailBaseData.APUSEKEY;
                 }
@@ -460,7 +460,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("APUSEAPPLDTLTYPEKEY") && !((IComponent)this.ApplicationDetailType).IsEffective && ((IReadOnlyComponent)this.ApplicationDetailType).IsLoaded)
                 {
-                    loRet = loRet.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective" , "ApplicationDetailType")));
+                    loRet = loRet.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective" , "ApplicationDetailType")));
                 }
                 else
                 {
@@ -477,7 +477,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("APUSEKEY") && !((IComponent)this.UseApplication).IsEffective && ((IReadOnlyComponent)this.UseApplication).IsLoaded)
                 {
-                    loRet = loRet.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective" , "UseApplication")));
+                    loRet = loRet.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective" , "UseApplication")));
                 }
                 else
                 {
@@ -843,7 +843,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        loRet = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.String", Convert.ToString(value)));
+                        loRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -870,7 +870,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        loRet = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.DateTime", Convert.ToString(value)));
+                        loRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "APUSEAPPLDTLKEY":
@@ -896,7 +896,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        loRet = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.Int32", Convert.ToString(value)));
+                        loRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "APUSEAPPLDTLTYPEKEY":
@@ -923,7 +923,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        loRet = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.Int32", Convert.ToString(value)));
+                        loRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "APUSEKEY":
@@ -950,7 +950,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        loRet = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.Int32", Convert.ToString(value)));
+                        loRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "COMMENTS":
@@ -977,7 +977,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        loRet = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.String", Convert.ToString(value)));
+                        loRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "COMMENTS_SEARCH":
@@ -1000,7 +1000,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        loRet = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.String", Convert.ToString(value)));
+                        loRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -1027,7 +1027,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        loRet = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.String", Convert.ToString(value)));
+                        loRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -1054,7 +1054,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        loRet = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.DateTime", Convert.ToString(value)));
+                        loRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue" , name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 default:

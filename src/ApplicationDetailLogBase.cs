@@ -105,7 +105,7 @@ namespace Welririx.CDR.Use
 					_applicationDetailLogBaseData.SetNotNull("APUSEAPPLDTLKEY");
 				}
 				oRes = base.GetChild("Welririx.CDR.Use.ApplicationDetail", "ApplicationDetail", out oChild, true);
-				if(oRes[0].Code == 30)
+				if(oRes[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IApplicationDetailBase) oChild).ApplicationDetailKey = _applicationDetailLogBaseData.APUSEAPPLDTLKEY;
 				}
@@ -501,7 +501,7 @@ namespace Welririx.CDR.Use
 				{
 					if(IsDirty("APUSEAPPLDTLKEY") && !this.ApplicationDetail.IsEffective && this.ApplicationDetail.IsLoaded)
 					{
-						oRes = oRes.Add(new Result(2029, ResultSeverity.Information, base.LoadLocalString("Component_ErrorNotEffective", new string [] {"ApplicationDetail"})));
+						oRes = oRes.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Information, base.LoadLocalString("Component_ErrorNotEffective", new string [] {"ApplicationDetail"})));
 					}
 					else
 					{
@@ -546,7 +546,7 @@ namespace Welririx.CDR.Use
 						_applicationDetailLogBaseData.SetNotNull("ADDBY");
 				}
 				else
-					oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", Convert.ToString(value)}));
+					oRes = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", Convert.ToString(value)}));
 				break;
 			}
 			case "ADDDTTM":
@@ -566,7 +566,7 @@ namespace Welririx.CDR.Use
 						_applicationDetailLogBaseData.SetNotNull("ADDDTTM");
 				}
 				else
-					oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", Convert.ToString(value)}));
+					oRes = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", Convert.ToString(value)}));
 				break;
 			}
 			case "APUSEAPPLDTLKEY":
@@ -586,7 +586,7 @@ namespace Welririx.CDR.Use
 						_applicationDetailLogBaseData.SetNotNull("APUSEAPPLDTLKEY");
 				}
 				else
-					oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", Convert.ToString(value)}));
+					oRes = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", Convert.ToString(value)}));
 				break;
 			}
 			case "DTLMODBY":
@@ -606,7 +606,7 @@ namespace Welririx.CDR.Use
 						_applicationDetailLogBaseData.SetNotNull("DTLMODBY");
 				}
 				else
-					oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", Convert.ToString(value)}));
+					oRes = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", Convert.ToString(value)}));
 				break;
 			}
 			case "DTLMODDTTM":
@@ -626,7 +626,7 @@ namespace Welririx.CDR.Use
 						_applicationDetailLogBaseData.SetNotNull("DTLMODDTTM");
 				}
 				else
-					oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", Convert.ToString(value)}));
+					oRes = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", Convert.ToString(value)}));
 				break;
 			}
 			case "MODBY":
@@ -646,7 +646,7 @@ namespace Welririx.CDR.Use
 						_applicationDetailLogBaseData.SetNotNull("MODBY");
 				}
 				else
-					oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", Convert.ToString(value)}));
+					oRes = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", Convert.ToString(value)}));
 				break;
 			}
 			case "MODDTTM":
@@ -666,7 +666,7 @@ namespace Welririx.CDR.Use
 						_applicationDetailLogBaseData.SetNotNull("MODDTTM");
 				}
 				else
-					oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", Convert.ToString(value)}));
+					oRes = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", Convert.ToString(value)}));
 				break;
 			}
 			case "USEAPPLDETAILLOGKEY":
@@ -688,7 +688,7 @@ namespace Welririx.CDR.Use
 						_applicationDetailLogBaseData.SetNotNull("USEAPPLDETAILLOGKEY");
 				}
 				else
-					oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", Convert.ToString(value)}));
+					oRes = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", Convert.ToString(value)}));
 				break;
 			}
 			default:

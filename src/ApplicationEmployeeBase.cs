@@ -129,7 +129,7 @@ namespace Welririx.CDR.Use
 				res = this.GetChild(@"Welririx.CDR.Use.EmployeeCapacity", @"Capacity", ref oIEmployeeCapacity, true);
 
 				//Fix the null record value to be the same as the table.
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IComponentCode)((IEmployeeCapacity)oIEmployeeCapacity)).Code = _applicationEmployeeBaseData.CAPACITY;
 				}
@@ -252,7 +252,7 @@ namespace Welririx.CDR.Use
 				res = this.GetChild(@"Welririx.Resources.Employee", @"Employee", ref oIEmployee, true);
 
 				//Fix the null record value to be the same as the table.
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IEmployeeBase)((IEmployee)oIEmployee)).EmployeeID = _applicationEmployeeBaseData.EMPID;
 				}
@@ -471,7 +471,7 @@ namespace Welririx.CDR.Use
 				res = this.GetChild(@"Welririx.CDR.Use.UseApplication", @"UseApplication", ref oIUseApplication, true);
 
 				//Fix the null record value to be the same as the table.
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IUseApplicationBase)((IUseApplication)oIUseApplication)).UseApplicationKey = _applicationEmployeeBaseData.APUSEKEY;
 				}
@@ -582,7 +582,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("CAPACITY") && !Capacity.IsEffective && Capacity.IsLoaded)
 				{
-					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Capacity")));
+					res = res.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Capacity")));
 				}
 				else
 				{
@@ -599,7 +599,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("EMPID") && !Employee.IsEffective && Employee.IsLoaded)
 				{
-					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Employee")));
+					res = res.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Employee")));
 				}
 				else
 				{
@@ -616,7 +616,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEKEY") && !UseApplication.IsEffective && UseApplication.IsLoaded)
 				{
-					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UseApplication")));
+					res = res.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UseApplication")));
 				}
 				else
 				{
@@ -1007,7 +1007,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -1036,7 +1036,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "APUSEEMPKEY":
@@ -1067,7 +1067,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "APUSEKEY":
@@ -1096,7 +1096,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "CAPACITY":
@@ -1125,7 +1125,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "COMMENTS":
@@ -1154,7 +1154,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "COMMENTS_SEARCH":
@@ -1180,7 +1180,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "EMPID":
@@ -1209,7 +1209,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "FROMDTTM":
@@ -1238,7 +1238,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -1267,7 +1267,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -1296,7 +1296,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "TODTTM":
@@ -1325,7 +1325,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "TOTALHRS":
@@ -1354,7 +1354,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -378,7 +378,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, @"System.Int32", Convert.ToString(value)));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, @"System.Int32", Convert.ToString(value)));
                         }
                     break;
 
@@ -409,7 +409,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, @"System.Int32", Convert.ToString(value)));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, @"System.Int32", Convert.ToString(value)));
                         }
                     break;
 
@@ -442,7 +442,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
                         }
                     break;
 
@@ -472,7 +472,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
                         }
                     break;
 

@@ -135,7 +135,7 @@ namespace Welririx.CDR.Use
 					_applicationProcessStateBaseData.SetNotNull("APUSEDEFNKEY");
 				}
 				result = GetChild("Welririx.CDR.Use.ApplicationType", "ApplicationType", ref oChild, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IApplicationTypeBase)oChild).ApplicationTypeKey = _applicationProcessStateBaseData.APUSEDEFNKEY;
 				}
@@ -265,7 +265,7 @@ namespace Welririx.CDR.Use
 			{ 
 				IComponent oChild;
 				Result result = GetChild("Welririx.CDR.Use.ConstraintCollection", "Constraints", out oChild);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IConstraintCollectionBase)oChild).Milestone = _applicationProcessStateBaseData.APUSEPROCESSSTATEKEY;
 				}					
@@ -290,7 +290,7 @@ namespace Welririx.CDR.Use
 					_applicationProcessStateBaseData.SetNotNull("NEXTSTATEKEY");
 				}
 				result = GetChild("Welririx.CDR.Use.ApplicationProcessState", "DefaultNextState", ref oChild, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IApplicationProcessStateBase)oChild).ProcessStateKey = _applicationProcessStateBaseData.NEXTSTATEKEY;
 				}
@@ -443,7 +443,7 @@ namespace Welririx.CDR.Use
 			{ 
 				IComponent oChild;
 				Result result = GetChild("Welririx.CDR.Use.InspectionTypeCollection", "InspectionTypes", out oChild);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IInspectionTypeCollectionBase)oChild).AddOnProcessState = _applicationProcessStateBaseData.APUSEPROCESSSTATEKEY;
 				}					
@@ -573,7 +573,7 @@ namespace Welririx.CDR.Use
 					_applicationProcessStateBaseData.SetNotNull("NEXTSTATEFRMLA");
 				}
 				result = GetChild("Welririx.Core.EventHandler", "NextStateFormula", ref oChild, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IEventHandlerBase)oChild).HandlerKey = _applicationProcessStateBaseData.NEXTSTATEFRMLA;
 				}
@@ -660,7 +660,7 @@ namespace Welririx.CDR.Use
 			{ 
 				IComponent oChild;
 				Result result = GetChild("Welririx.CDR.Use.ProcessStateStatusCheckCollection", "ProcessStateStatusChecks", out oChild);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IProcessStateStatusCheckCollectionBase)oChild).ProcessState = _applicationProcessStateBaseData.APUSEPROCESSSTATEKEY;
 				}					
@@ -678,7 +678,7 @@ namespace Welririx.CDR.Use
 			{ 
 				IComponent oChild;
 				Result result = GetChild("Welririx.CDR.Use.ReviewTypeCollection", "ReviewTypes", out oChild);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IReviewTypeCollectionBase)oChild).AddOnProcessState = _applicationProcessStateBaseData.APUSEPROCESSSTATEKEY;
 				}					
@@ -738,7 +738,7 @@ namespace Welririx.CDR.Use
 					_applicationProcessStateBaseData.SetNotNull("USEAPPLSTATUS");
 				}
 				result = GetChild("Welririx.CDR.Use.StatusCode", "UseApplicationStatus", ref oChild, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IComponentCode)oChild).Code = _applicationProcessStateBaseData.USEAPPLSTATUS;
 				}
@@ -864,7 +864,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEDEFNKEY") && !this.ApplicationType.IsEffective && ((IReadOnlyComponent)this.ApplicationType).IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "ApplicationType" })));
+					result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "ApplicationType" })));
 				}
 				else
 				{
@@ -882,7 +882,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("NEXTSTATEKEY") && !DefaultNextState.IsEffective && ((IReadOnlyComponent)DefaultNextState).IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "DefaultNextState" })));
+					result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "DefaultNextState" })));
 				}
 				else
 				{
@@ -900,7 +900,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("NEXTSTATEFRMLA") && !NextStateFormula.IsEffective && ((IReadOnlyComponent)NextStateFormula).IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "NextStateFormula" })));
+					result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "NextStateFormula" })));
 				}
 				else
 				{
@@ -918,7 +918,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("USEAPPLSTATUS") && !UseApplicationStatus.IsEffective && ((IReadOnlyComponent)UseApplicationStatus).IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "UseApplicationStatus" })));
+					result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] { "UseApplicationStatus" })));
 				}
 				else
 				{
@@ -1520,7 +1520,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1545,7 +1545,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1570,7 +1570,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1601,7 +1601,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1628,7 +1628,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1659,7 +1659,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1684,7 +1684,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1708,7 +1708,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1733,7 +1733,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1758,7 +1758,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1783,7 +1783,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1808,7 +1808,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1833,7 +1833,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1858,7 +1858,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1883,7 +1883,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1908,7 +1908,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1933,7 +1933,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1958,7 +1958,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -1987,7 +1987,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -2016,7 +2016,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -2041,7 +2041,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 

@@ -1984,7 +1984,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
                     }                
@@ -2018,7 +2018,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int16", Convert.ToString(value) }));
                     }                
@@ -2048,7 +2048,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                
@@ -2078,7 +2078,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value) }));
                     }                
@@ -2108,7 +2108,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
                     }                
@@ -2138,7 +2138,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                
@@ -2168,7 +2168,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                
@@ -2204,7 +2204,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                
@@ -2235,7 +2235,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
                     }                
@@ -2265,7 +2265,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                
@@ -2295,7 +2295,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
                     }                
@@ -2325,7 +2325,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                
@@ -2359,7 +2359,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
                     }                
@@ -2389,7 +2389,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value) }));
                     }                
@@ -2419,7 +2419,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value) }));
                     }                
@@ -2449,7 +2449,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
                     }                
@@ -2479,7 +2479,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                
@@ -2509,7 +2509,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                
@@ -2539,7 +2539,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                
@@ -2569,7 +2569,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                
@@ -2599,7 +2599,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value) }));
                     }                
@@ -2633,7 +2633,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
                     }                
@@ -2663,7 +2663,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                
@@ -2690,7 +2690,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                
@@ -2720,7 +2720,7 @@ namespace Welririx.CDR.Use
                     else
                     {
                         result = new Result(
-                            (Int64)28011, 
+                            (int) ResultCode.Component_ErrorInvalidValue, 
                             ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
                     }                

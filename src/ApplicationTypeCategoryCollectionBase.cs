@@ -230,7 +230,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oReturnResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oReturnResult = new Result((int) ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case("PARENT"):
@@ -263,7 +263,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oReturnResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oReturnResult = new Result((int) ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

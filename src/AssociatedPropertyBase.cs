@@ -179,7 +179,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("ADDRKEY");
                 }
                 oResult = GetChild("Welririx.Property.Address", "Address", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     // if null is specified or Id is 0
                     // this is the case where a related property was nulled out without sending the child relationship, so we need to manually reset / retrigger the related ID
@@ -256,7 +256,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("COMPKEY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     // if null is specified or Id is 0
                     // this is the case where a related property was nulled out without sending the child relationship, so we need to manually reset / retrigger the related ID
@@ -378,7 +378,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("BLDGFLOOR");
                 }
                 oResult = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     // if null is specified or Id is 0
                     // this is the case where a related property was nulled out without sending the child relationship, so we need to manually reset / retrigger the related ID
@@ -455,7 +455,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("BLDGROOM");
                 }
                 oResult = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     // if null is specified or Id is 0
                     // this is the case where a related property was nulled out without sending the child relationship, so we need to manually reset / retrigger the related ID
@@ -897,7 +897,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("PRCLKEY");
                 }
                 oResult = GetChild("Welririx.Property.Parcel", "Parcel", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     // if null is specified or Id is 0
                     // this is the case where a related property was nulled out without sending the child relationship, so we need to manually reset / retrigger the related ID
@@ -974,7 +974,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("PROPKEY");
                 }
                 oResult = GetChild("Welririx.Property.PropertyInformation", "Property", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     // if null is specified or Id is 0
                     // this is the case where a related property was nulled out without sending the child relationship, so we need to manually reset / retrigger the related ID
@@ -1051,7 +1051,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("GROUPKEY");
                 }
                 oResult = GetChild("Welririx.Property.PropertyGroup", "PropertyGroup", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     // if null is specified or Id is 0
                     // this is the case where a related property was nulled out without sending the child relationship, so we need to manually reset / retrigger the related ID
@@ -1128,7 +1128,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("PROPOCCUPKEY");
                 }
                 oResult = GetChild("Welririx.Property.PropertyOccupancy", "PropertyOccupancy", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     // if null is specified or Id is 0
                     // this is the case where a related property was nulled out without sending the child relationship, so we need to manually reset / retrigger the related ID
@@ -1205,7 +1205,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("SITERELATIONSHIP");
                 }
                 oResult = GetChild("Welririx.CDR.SiteRelationship", "SiteRelationship", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     // if null is specified or Id is 0
                     // this is the case where a related property was nulled out without sending the child relationship, so we need to manually reset / retrigger the related ID
@@ -1282,7 +1282,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("SITESTATUS");
                 }
                 oResult = GetChild("Welririx.CDR.SiteStatus", "SiteStatus", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     // if null is specified or Id is 0
                     // this is the case where a related property was nulled out without sending the child relationship, so we need to manually reset / retrigger the related ID
@@ -1461,7 +1461,7 @@ namespace Welririx.CDR.Use
                     _associatedPropertyBaseData.SetNotNull("APUSEKEY");
                 }
                 oResult = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     // if null is specified or Id is 0
                     // this is the case where a related property was nulled out without sending the child relationship, so we need to manually reset / retrigger the related ID
@@ -1571,7 +1571,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("ADDRKEY") && !Address.IsEffective && ((IReadOnlyComponent)Address).IsLoaded)
                 {
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "Address" }))); //Does not reference a valid effective record in the database
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "Address" }))); //Does not reference a valid effective record in the database
                 }
                 else
                 {
@@ -1590,7 +1590,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("COMPKEY") && !Asset.IsEffective && ((IReadOnlyComponent)Asset).IsLoaded)
                 {
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "Asset" }))); //Does not reference a valid effective record in the database
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "Asset" }))); //Does not reference a valid effective record in the database
                 }
                 else
                 {
@@ -1609,7 +1609,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("BLDGFLOOR") && !BuildingFloor.IsEffective && ((IReadOnlyComponent)BuildingFloor).IsLoaded)
                 {
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "BuildingFloor" }))); //Does not reference a valid effective record in the database
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "BuildingFloor" }))); //Does not reference a valid effective record in the database
                 }
                 else
                 {
@@ -1628,7 +1628,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("BLDGROOM") && !BuildingRoom.IsEffective && ((IReadOnlyComponent)BuildingRoom).IsLoaded)
                 {
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "BuildingRoom" }))); //Does not reference a valid effective record in the database
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "BuildingRoom" }))); //Does not reference a valid effective record in the database
                 }
                 else
                 {
@@ -1647,7 +1647,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("PRCLKEY") && !Parcel.IsEffective && ((IReadOnlyComponent)Parcel).IsLoaded)
                 {
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "Parcel" }))); //Does not reference a valid effective record in the database
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "Parcel" }))); //Does not reference a valid effective record in the database
                 }
                 else
                 {
@@ -1666,7 +1666,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("PROPKEY") && !Property.IsEffective && ((IReadOnlyComponent)Property).IsLoaded)
                 {
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "Property" }))); //Does not reference a valid effective record in the database
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "Property" }))); //Does not reference a valid effective record in the database
                 }
                 else
                 {
@@ -1685,7 +1685,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("GROUPKEY") && !PropertyGroup.IsEffective && ((IReadOnlyComponent)PropertyGroup).IsLoaded)
                 {
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "PropertyGroup" }))); //Does not reference a valid effective record in the database
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "PropertyGroup" }))); //Does not reference a valid effective record in the database
                 }
                 else
                 {
@@ -1704,7 +1704,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("PROPOCCUPKEY") && !PropertyOccupancy.IsEffective && ((IReadOnlyComponent)PropertyOccupancy).IsLoaded)
                 {
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "PropertyOccupancy" }))); //Does not reference a valid effective record in the database
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "PropertyOccupancy" }))); //Does not reference a valid effective record in the database
                 }
                 else
                 {
@@ -1723,7 +1723,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("SITERELATIONSHIP") && !SiteRelationship.IsEffective && ((IReadOnlyComponent)SiteRelationship).IsLoaded)
                 {
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "SiteRelationship" }))); //Does not reference a valid effective record in the database
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "SiteRelationship" }))); //Does not reference a valid effective record in the database
                 }
                 else
                 {
@@ -1742,7 +1742,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("SITESTATUS") && !SiteStatus.IsEffective && ((IReadOnlyComponent)SiteStatus).IsLoaded)
                 {
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "SiteStatus" }))); //Does not reference a valid effective record in the database
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "SiteStatus" }))); //Does not reference a valid effective record in the database
                 }
                 else
                 {
@@ -1761,7 +1761,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("APUSEKEY") && !UseApplication.IsEffective && ((IReadOnlyComponent)UseApplication).IsLoaded)
                 {
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "UseApplication" }))); //Does not reference a valid effective record in the database
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "UseApplication" }))); //Does not reference a valid effective record in the database
                 }
                 else
                 {
@@ -2582,7 +2582,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2612,7 +2612,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2642,7 +2642,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2671,7 +2671,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2701,7 +2701,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2731,7 +2731,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2761,7 +2761,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2791,7 +2791,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2821,7 +2821,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2851,7 +2851,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2881,7 +2881,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2911,7 +2911,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2941,7 +2941,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -2971,7 +2971,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -3001,7 +3001,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -3031,7 +3031,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -3061,7 +3061,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -3091,7 +3091,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -3121,7 +3121,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -3151,7 +3151,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -3181,7 +3181,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -3211,7 +3211,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -3241,7 +3241,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -3271,7 +3271,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                         }
                         break;
                     }
@@ -3308,7 +3308,7 @@ namespace Welririx.CDR.Use
                         }
                         else
                         {
-                            oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                            oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                         }
                         break;
                     }

@@ -126,7 +126,7 @@ namespace Welririx.CDR.Use
                     else _codeViolationBaseData.SetNotNull("CODE");
                 }
                 else
-                    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                    result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                 break;
             case "CODEVIOLGROUP":
                 if (CanAutoLoad(name)) this.LoadByKey();
@@ -143,7 +143,7 @@ namespace Welririx.CDR.Use
                     else _codeViolationBaseData.SetNotNull("CODEVIOLGROUP");
                 }
                 else
-                    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                    result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                 break;
                 default:
                     result = base.SetDataValue(name, value);

@@ -96,7 +96,7 @@ namespace Welririx.CDR.Use
                    _conditionBaseData.SetNotNull("APPLDBY");
                 }
                 oResult = GetChild("Welririx.Resources.Employee", "AppliedBy", ref oChild, true);
-                if ( oResult[0].Code == 30 )
+                if ( oResult[0].Code == (int) ResultCode.SuccessSetObject )
                 {
                     ((Welririx.Resources.IEmployee) oChild).EmployeeID = _conditionBaseData.APPLDBY;
                 }else if ( oChild != null ) 
@@ -218,7 +218,7 @@ namespace Welririx.CDR.Use
                    _conditionBaseData.SetNotNull("APRV");
                 }
                 oResult = GetChild("Welririx.CDR.Use.ConditionApproval", "ApprovalCode", ref oChild, true);
-                if ( oResult[0].Code == 30 )
+                if ( oResult[0].Code == (int) ResultCode.SuccessSetObject )
                 {
                     ((Welririx.CDR.Use.IConditionApproval) oChild).Code = _conditionBaseData.APRV;
                 }else if ( oChild != null ) 
@@ -292,7 +292,7 @@ namespace Welririx.CDR.Use
                    _conditionBaseData.SetNotNull("APRVBY");
                 }
                 oResult = GetChild("Welririx.Resources.Employee", "ApprovedBy", ref oChild, true);
-                if ( oResult[0].Code == 30 )
+                if ( oResult[0].Code == (int) ResultCode.SuccessSetObject )
                 {
                     ((Welririx.Resources.IEmployee) oChild).EmployeeID = _conditionBaseData.APRVBY;
                 }else if ( oChild != null ) 
@@ -414,7 +414,7 @@ namespace Welririx.CDR.Use
                    _conditionBaseData.SetNotNull("ASSIGNED");
                 }
                 oResult = GetChild("Welririx.Resources.Employee", "AssignedTo", ref oChild, true);
-                if ( oResult[0].Code == 30 )
+                if ( oResult[0].Code == (int) ResultCode.SuccessSetObject )
                 {
                     ((Welririx.Resources.IEmployee) oChild).EmployeeID = _conditionBaseData.ASSIGNED;
                 }else if ( oChild != null ) 
@@ -604,7 +604,7 @@ namespace Welririx.CDR.Use
                    _conditionBaseData.SetNotNull("APUSECONDTYPEKEY");
                 }
                 oResult = GetChild("Welririx.CDR.Use.ConditionType", "ConditionType", ref oChild, true);
-                if (oResult[0].Code == 30 )
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject )
                 {
                     ((Welririx.CDR.Use.IConditionType) oChild).ConditionTypeKey = _conditionBaseData.APUSECONDTYPEKEY;
                 }
@@ -853,7 +853,7 @@ namespace Welririx.CDR.Use
                    _conditionBaseData.SetNotNull("APUSEKEY");
                 }
                 oResult = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", ref oChild, true);
-                if (oResult[0].Code == 30 )
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject )
                 {
                     ((Welririx.CDR.Use.IUseApplication) oChild).UseApplicationKey = _conditionBaseData.APUSEKEY;
                 }
@@ -958,7 +958,7 @@ namespace Welririx.CDR.Use
                 {
                     oResult = oResult.Add
                     ( 
-                        new Welririx.Core.Result(2029, 
+                        new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, 
                             Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AppliedBy"))
                     ); 
                 }
@@ -983,7 +983,7 @@ namespace Welririx.CDR.Use
                 {
                     oResult = oResult.Add
                     ( 
-                        new Welririx.Core.Result(2029, 
+                        new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, 
                             Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ApprovalCode"))
                     ); 
                 }
@@ -1008,7 +1008,7 @@ namespace Welririx.CDR.Use
                 {
                     oResult = oResult.Add
                     ( 
-                        new Welririx.Core.Result(2029, 
+                        new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, 
                             Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ApprovedBy"))
                     ); 
                 }
@@ -1033,7 +1033,7 @@ namespace Welririx.CDR.Use
                 {
                     oResult = oResult.Add
                     ( 
-                        new Welririx.Core.Result(2029, 
+                        new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, 
                             Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssignedTo"))
                     ); 
                 }
@@ -1058,7 +1058,7 @@ namespace Welririx.CDR.Use
                 {
                     oResult = oResult.Add
                     ( 
-                        new Welririx.Core.Result(2029, 
+                        new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, 
                             Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ConditionType"))
                     ); 
                 }
@@ -1083,7 +1083,7 @@ namespace Welririx.CDR.Use
                 {
                     oResult = oResult.Add
                     ( 
-                        new Welririx.Core.Result(2029, 
+                        new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, 
                             Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UseApplication"))
                     ); 
                 }
@@ -1558,7 +1558,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "ADDDTTM":
                     if (CanAutoLoad(name))
@@ -1581,7 +1581,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "APPLDBY":
                     if (CanAutoLoad(name))
@@ -1604,7 +1604,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "APPLDDTTM":
                     if (CanAutoLoad(name))
@@ -1627,7 +1627,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "APRV":
                     if (CanAutoLoad(name))
@@ -1650,7 +1650,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "APRVBY":
                     if (CanAutoLoad(name))
@@ -1673,7 +1673,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "APRVDTTM":
                     if (CanAutoLoad(name))
@@ -1696,7 +1696,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "APRVED":
                     if (CanAutoLoad(name))
@@ -1719,7 +1719,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "APUSECONDKEY":
                     if ( value is System.Int32 )
@@ -1743,7 +1743,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "APUSECONDTYPEKEY":
                     if (CanAutoLoad(name))
@@ -1766,7 +1766,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "APUSEKEY":
                     if (CanAutoLoad(name))
@@ -1789,7 +1789,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "ASSIGNED":
                     if (CanAutoLoad(name))
@@ -1812,7 +1812,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "CMPTRGEN":
                     if (CanAutoLoad(name))
@@ -1835,7 +1835,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "COMMENTS":
                     if (CanAutoLoad(name))
@@ -1858,7 +1858,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "COMMENTS_SEARCH":
                     if ( value is System.String )
@@ -1879,7 +1879,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "MODBY":
                     if (CanAutoLoad(name))
@@ -1902,7 +1902,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "MODDTTM":
                     if (CanAutoLoad(name))
@@ -1925,7 +1925,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 case "SUPREQD":
                     if (CanAutoLoad(name))
@@ -1948,7 +1948,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value))); //This is an invalid datatype, 
                     break;
                 default:
                     result = base.SetDataValue(name, value);

@@ -498,7 +498,7 @@ namespace Welririx.CDR.Use
 							{
 								// Otherwise, set the result
 								// because we have an invalid value type
-								oR = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+								oR = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 							}
 						}
 					#endregion
@@ -531,7 +531,7 @@ namespace Welririx.CDR.Use
 							{
 								// Otherwise, set the result
 								// because we have an invalid value type
-								oR = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+								oR = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 							}
 						}
 					#endregion
@@ -564,7 +564,7 @@ namespace Welririx.CDR.Use
 							{
 								// Otherwise, set the result
 								// because we have an invalid value type
-								oR = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+								oR = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 							}
 						}
 					#endregion
@@ -599,7 +599,7 @@ namespace Welririx.CDR.Use
 							{
 								// Otherwise, set the result
 								// because we have an invalid value type
-								oR = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+								oR = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 							}
 						}
 					#endregion
@@ -632,7 +632,7 @@ namespace Welririx.CDR.Use
 							{
 								// Otherwise, set the result
 								// because we have an invalid value type
-								oR = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+								oR = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 							}
 						}
 					#endregion
@@ -665,7 +665,7 @@ namespace Welririx.CDR.Use
 							{
 								// Otherwise, set the result
 								// because we have an invalid value type
-								oR = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+								oR = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 							}
 						}
 					#endregion
@@ -698,7 +698,7 @@ namespace Welririx.CDR.Use
 							{
 								// Otherwise, set the result
 								// because we have an invalid value type
-								oR = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+								oR = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 							}
 						}
 					#endregion

@@ -298,7 +298,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				}				
 					break;
@@ -322,7 +322,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				}				
 					break;
@@ -352,7 +352,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				}				
 					break;
@@ -377,7 +377,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oRet = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				}				
 					break;

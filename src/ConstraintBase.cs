@@ -39,7 +39,7 @@ namespace Welririx.CDR.Use
 					_constraintBaseData.SetNotNull("APTYPEKEY");
 				}
 				oResult = GetChild("Welririx.CDR.Use.ApplicationType","ApplicationTypeKey",ref oChild, true);
-				if (oResult[0].Code == 30) //CREATENEW
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject) //CREATENEW
 				{
 					((IApplicationTypeBase)(IApplicationType)oChild).ApplicationTypeKey = _constraintBaseData.APTYPEKEY;
 				}
@@ -252,7 +252,7 @@ namespace Welririx.CDR.Use
 					_constraintBaseData.SetNotNull("MILESTONE");
 				}
 				oResult = GetChild("Welririx.CDR.Use.ApplicationProcessState","Milestone",ref oChild, true);
-				if (oResult[0].Code == 30) //CREATENEW
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject) //CREATENEW
 				{
 					((IApplicationProcessStateBase)(IApplicationProcessState)oChild).ProcessStateKey = _constraintBaseData.MILESTONE;
 				}
@@ -408,7 +408,7 @@ namespace Welririx.CDR.Use
 				}
 				else if(IsDirty("APTYPEKEY") && !((IComponent)(IApplicationType)ApplicationTypeKey).IsEffective && ((IReadOnlyComponent)ApplicationTypeKey).IsLoaded)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "ApplicationTypeKey")));
+					oResult = oResult.Add(new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "ApplicationTypeKey")));
 				}
 				else
 				{
@@ -426,7 +426,7 @@ namespace Welririx.CDR.Use
 				}
 				else if(IsDirty("MILESTONE") && !((IComponent)(IApplicationProcessState)Milestone).IsEffective && ((IReadOnlyComponent)Milestone).IsLoaded)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Milestone")));
+					oResult = oResult.Add(new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Milestone")));
 				}
 				else
 				{
@@ -784,7 +784,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -811,7 +811,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",System.Convert.ToString(value)));
 					}
 					break;
 				case "APTYPEKEY":
@@ -838,7 +838,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
 					}
 					break;
 				case "CONSTRAINTCONTORLTYPE":
@@ -869,7 +869,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
 					}
 					break;
 				case "USECONSTRAINTSKEY":
@@ -895,7 +895,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
 					}
 					break;
 				case "CONSTRAINTNAME":
@@ -922,7 +922,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 					break;
 				case "MILESTONE":
@@ -949,7 +949,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -976,7 +976,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -1003,7 +1003,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",System.Convert.ToString(value)));
 					}
 					break;
 				case "SETTING":
@@ -1034,7 +1034,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -302,7 +302,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            theResult = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
 					break;
 
@@ -329,7 +329,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            theResult = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
 					break;
 
@@ -355,7 +355,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            theResult = new Result(28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
 					break;
 

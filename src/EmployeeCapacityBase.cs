@@ -345,7 +345,7 @@ namespace Welririx.CDR.Use
                     }
                     else 
                     {
-                        oResult = new Result(28011, 
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, 
                                              ResultSeverity.Error, 
                                              LoadLocalString("Component_ErrorInvalidValue", 
                                                             new string[3] {name, 
@@ -377,7 +377,7 @@ namespace Welririx.CDR.Use
                     }
                     else 
                     {
-                        oResult = new Result(28011, 
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, 
                                              ResultSeverity.Error, 
                                              LoadLocalString("Component_ErrorInvalidValue", 
                                                             new string[3] {name, 
@@ -409,7 +409,7 @@ namespace Welririx.CDR.Use
                     }
                     else 
                     {
-                        oResult = new Result(28011, 
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, 
                                              ResultSeverity.Error, 
                                              LoadLocalString("Component_ErrorInvalidValue", 
                                                             new string[3] {name, 
@@ -441,7 +441,7 @@ namespace Welririx.CDR.Use
                     }
                     else 
                     {
-                        oResult = new Result(28011, 
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, 
                                              ResultSeverity.Error, 
                                              LoadLocalString("Component_ErrorInvalidValue", 
                                                             new string[3] {name, 
@@ -473,7 +473,7 @@ namespace Welririx.CDR.Use
                     }
                     else 
                     {
-                        oResult = new Result(28011, 
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, 
                                              ResultSeverity.Error, 
                                              LoadLocalString("Component_ErrorInvalidValue", 
                                                             new string[3] {name, 
@@ -505,7 +505,7 @@ namespace Welririx.CDR.Use
                     }
                     else 
                     {
-                        oResult = new Result(28011, 
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, 
                                              ResultSeverity.Error, 
                                              LoadLocalString("Component_ErrorInvalidValue", 
                                                             new string[3] {name, 
@@ -537,7 +537,7 @@ namespace Welririx.CDR.Use
                     }
                     else 
                     {
-                        oResult = new Result(28011, 
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, 
                                              ResultSeverity.Error, 
                                              LoadLocalString("Component_ErrorInvalidValue", 
                                                             new string[3] {name, 
@@ -569,7 +569,7 @@ namespace Welririx.CDR.Use
                     }
                     else 
                     {
-                        oResult = new Result(28011, 
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, 
                                              ResultSeverity.Error, 
                                              LoadLocalString("Component_ErrorInvalidValue", 
                                                             new string[3] {name, 

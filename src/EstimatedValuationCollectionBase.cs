@@ -211,7 +211,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else {
-                        r = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Int32",
                                     System.Convert.ToString(value)}));
@@ -237,7 +237,7 @@ namespace Welririx.CDR.Use
                         }
                     }
                     else {
-                        r = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Int32",
                                     System.Convert.ToString(value)}));

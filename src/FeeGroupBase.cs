@@ -338,7 +338,7 @@ namespace Welririx.CDR.Use
 							this._feeGroupBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value) }));
+						oResult = new Welririx.Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value) }));
 					break;
 				case "ADDDTTM":
 					if(this.CanAutoLoad(name))
@@ -357,7 +357,7 @@ namespace Welririx.CDR.Use
 							this._feeGroupBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value) }));
+						oResult = new Welririx.Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value) }));
 					break;
 				case "CODE":
 					if (value is System.String)
@@ -377,7 +377,7 @@ namespace Welririx.CDR.Use
 							this._feeGroupBaseData.SetNotNull("CODE");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value) }));
+						oResult = new Welririx.Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value) }));
 					break;
 				case "DESCRIPT":
 					if(this.CanAutoLoad(name))
@@ -396,7 +396,7 @@ namespace Welririx.CDR.Use
 							this._feeGroupBaseData.SetNotNull("DESCRIPT");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value) }));
+						oResult = new Welririx.Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value) }));
 					break;
 				case "EFFDATE":
 					if(this.CanAutoLoad(name))
@@ -415,7 +415,7 @@ namespace Welririx.CDR.Use
 							this._feeGroupBaseData.SetNotNull("EFFDATE");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value) }));
+						oResult = new Welririx.Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value) }));
 					break;
 				case "EXPDATE":
 					if(this.CanAutoLoad(name))
@@ -434,7 +434,7 @@ namespace Welririx.CDR.Use
 							this._feeGroupBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value) }));
+						oResult = new Welririx.Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value) }));
 					break;
 				case "MODBY":
 					if(this.CanAutoLoad(name))
@@ -453,7 +453,7 @@ namespace Welririx.CDR.Use
 							this._feeGroupBaseData.SetNotNull("MODBY");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value) }));
+						oResult = new Welririx.Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value) }));
 					break;
 				case "MODDTTM":
 					if(this.CanAutoLoad(name))
@@ -472,7 +472,7 @@ namespace Welririx.CDR.Use
 							this._feeGroupBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value) }));
+						oResult = new Welririx.Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value) }));
 					break;
 				default:
 					oResult = base.SetDataValue(name, value);

@@ -111,7 +111,7 @@ namespace Welririx.CDR.Use
                     _feeInspectionTypeLinkBaseData.SetNotNull("APUSEFEETYPEKEY");
                 }
                  oResult = GetChild("Welririx.CDR.Use.FeeType", "FeeType",  ref o, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IFeeTypeBase)((IFeeType)o)).FeeTypeKey = _feeInspectionTypeLinkBaseData.APUSEFEETYPEKEY;
                 } 
@@ -175,7 +175,7 @@ namespace Welririx.CDR.Use
                     _feeInspectionTypeLinkBaseData.SetNotNull("APUSEINSPTYPEKEY");
                 }
                  oResult = GetChild("Welririx.CDR.Use.InspectionType", "InspectionType",  ref o, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IInspectionTypeBase)((IInspectionType)o)).InspectionTypeKey = _feeInspectionTypeLinkBaseData.APUSEINSPTYPEKEY;
                 } 
@@ -282,7 +282,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("APUSEFEETYPEKEY") && !FeeType.IsEffective && FeeType.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "FeeType" })));
+                    oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "FeeType" })));
                 } 
                 else
                 {
@@ -300,7 +300,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("APUSEINSPTYPEKEY") && !InspectionType.IsEffective && InspectionType.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionType" })));
+                    oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionType" })));
                 } 
                 else
                 {
@@ -532,7 +532,7 @@ namespace Welririx.CDR.Use
                             _feeInspectionTypeLinkBaseData.SetNotNull("ADDBY");
                     } 
                     else 
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     break; 
                 case "ADDDTTM":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -551,7 +551,7 @@ namespace Welririx.CDR.Use
                             _feeInspectionTypeLinkBaseData.SetNotNull("ADDDTTM");
                     } 
                     else 
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     break; 
                 case "APUSEFEETYPEKEY":
                     if (value is Int32)
@@ -572,7 +572,7 @@ namespace Welririx.CDR.Use
                             _feeInspectionTypeLinkBaseData.SetNotNull("APUSEFEETYPEKEY");
                     } 
                     else 
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     break; 
                 case "APUSEINSPTYPEKEY":
                     if (value is Int32)
@@ -593,7 +593,7 @@ namespace Welririx.CDR.Use
                             _feeInspectionTypeLinkBaseData.SetNotNull("APUSEINSPTYPEKEY");
                     } 
                     else 
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     break; 
                 case "MODBY":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -612,7 +612,7 @@ namespace Welririx.CDR.Use
                             _feeInspectionTypeLinkBaseData.SetNotNull("MODBY");
                     } 
                     else 
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     break; 
                 case "MODDTTM":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -631,7 +631,7 @@ namespace Welririx.CDR.Use
                             _feeInspectionTypeLinkBaseData.SetNotNull("MODDTTM");
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                        oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     break;
 
                 default:

@@ -290,7 +290,7 @@ namespace Welririx.CDR.Use
 					} // true
 					else
 					{
-						objResult = new Result(28011, ResultSeverity.Error,
+						objResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", new object[] { name, "System.Int32", Convert.ToString(value) }));
 					} // else
 					break;
@@ -319,7 +319,7 @@ namespace Welririx.CDR.Use
 					} // true
 					else
 					{
-						objResult = new Result(28011, ResultSeverity.Error,
+						objResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", new object[] { name, "System.Int32", Convert.ToString(value) }));
 					} // else
 					break;

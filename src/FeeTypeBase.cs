@@ -100,7 +100,7 @@ namespace Welririx.CDR
 					               ref obj,
 					               true);
 
-					if(res[0].Code == 30)
+					if(res[0].Code == (int) ResultCode.SuccessSetObject)
 					{
 						((IApplicationProcessState)obj).ProcessStateKey = _feeTypeBaseData.ADDDEPPROCESSSTATEKEY;
 					}
@@ -177,7 +177,7 @@ namespace Welririx.CDR
 					               ref obj,
 					               true);
 
-					if(res[0].Code == 30)
+					if(res[0].Code == (int) ResultCode.SuccessSetObject)
 					{
 						((IEventHandler)obj).HandlerKey = _feeTypeBaseData.ADDCONDFRMLA;
 					}
@@ -254,7 +254,7 @@ namespace Welririx.CDR
 					               ref obj,
 					               true);
 
-					if(res[0].Code == 30)
+					if(res[0].Code == (int) ResultCode.SuccessSetObject)
 					{
 						((IApplicationProcessState)obj).ProcessStateKey = _feeTypeBaseData.APUSEPROCESSSTATEKEY;
 					}
@@ -331,7 +331,7 @@ namespace Welririx.CDR
 					               ref obj,
 					               true);
 
-					if(res[0].Code == 30)
+					if(res[0].Code == (int) ResultCode.SuccessSetObject)
 					{
 						((IApplicationType)obj).ApplicationTypeKey = _feeTypeBaseData.APUSEDEFNKEY;
 					}
@@ -414,7 +414,7 @@ namespace Welririx.CDR
 					               ref obj,
 					               true);
 
-					if(res[0].Code == 30)
+					if(res[0].Code == (int) ResultCode.SuccessSetObject)
 					{
 						((Welririx.CDR.FeeType)obj).FeeTypeKey = _feeTypeBaseData.FEETYPEKEY;
 					}
@@ -626,7 +626,7 @@ namespace Welririx.CDR
 					                      "InspectionTypes",
 					                      out tempObject);
 
-					if(res[0].Code == 30)
+					if(res[0].Code == (int) ResultCode.SuccessSetObject)
 					{
 						((IFeeInspectionTypeLinkCollection)tempObject).FeeType = _feeTypeBaseData.APUSEFEETYPEKEY;
 					}
@@ -708,7 +708,7 @@ namespace Welririx.CDR
 					               ref obj,
 					               true);
 
-					if(res[0].Code == 30)
+					if(res[0].Code == (int) ResultCode.SuccessSetObject)
 					{
 						((IApplicationProcessState)obj).ProcessStateKey = _feeTypeBaseData.PAYFEEPROCESSSTATEKEY;
 					}
@@ -773,7 +773,7 @@ namespace Welririx.CDR
 					                      "ReviewTypes",
 					                      out tempObject);
 
-					if(res[0].Code == 30)
+					if(res[0].Code == (int) ResultCode.SuccessSetObject)
 					{
 						((IFeeReviewTypeLinkCollection)tempObject).FeeType = _feeTypeBaseData.APUSEFEETYPEKEY;
 					}
@@ -867,7 +867,7 @@ namespace Welririx.CDR
           }
           else if(this.IsDirty( @"ADDDEPPROCESSSTATEKEY" ) && !(this.AdditionalDepositMilestone.IsEffective) && ((IComponent)this.AdditionalDepositMilestone).IsLoaded)
           {
-            result = result.Add(new Result(2029, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {@"AdditionalDepositMilestone"})));
+            result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {@"AdditionalDepositMilestone"})));
           }
           else
             this.AdditionalDepositMilestone = this.AdditionalDepositMilestone;
@@ -885,7 +885,7 @@ namespace Welririx.CDR
           }
           else if(this.IsDirty( @"ADDCONDFRMLA" ) && !(this.AddOnConditionFormula.IsEffective) && ((IComponent)this.AddOnConditionFormula).IsLoaded)
           {
-            result = result.Add(new Result(2029, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {@"AddOnConditionFormula"})));
+            result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {@"AddOnConditionFormula"})));
           }
           else
             this.AddOnConditionFormula = this.AddOnConditionFormula;
@@ -903,7 +903,7 @@ namespace Welririx.CDR
           }
           else if(this.IsDirty( @"APUSEPROCESSSTATEKEY" ) && !(this.AddOnProcessState.IsEffective) && ((IComponent)this.AddOnProcessState).IsLoaded)
           {
-            result = result.Add(new Result(2029, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {@"AddOnProcessState"})));
+            result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {@"AddOnProcessState"})));
           }
           else
             this.AddOnProcessState = this.AddOnProcessState;
@@ -921,7 +921,7 @@ namespace Welririx.CDR
           }
           else if(this.IsDirty( @"APUSEDEFNKEY" ) && !(this.ApplicationType.IsEffective) && ((IComponent)this.ApplicationType).IsLoaded)
           {
-            result = result.Add(new Result(2029, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {@"ApplicationType"})));
+            result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {@"ApplicationType"})));
           }
           else
             this.ApplicationType = this.ApplicationType;
@@ -939,7 +939,7 @@ namespace Welririx.CDR
           }
           else if(this.IsDirty( @"FEETYPEKEY" ) && !(this.FeeLibraryType.IsEffective) && ((IComponent)this.FeeLibraryType).IsLoaded)
           {
-            result = result.Add(new Result(2029, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {@"FeeLibraryType"})));
+            result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {@"FeeLibraryType"})));
           }
           else
             this.FeeLibraryType = this.FeeLibraryType;
@@ -957,7 +957,7 @@ namespace Welririx.CDR
           }
           else if(this.IsDirty( @"PAYFEEPROCESSSTATEKEY" ) && !(this.PayFeeMilestone.IsEffective) && ((IComponent)this.PayFeeMilestone).IsLoaded)
           {
-            result = result.Add(new Result(2029, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {@"PayFeeMilestone"})));
+            result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", new string[] {@"PayFeeMilestone"})));
           }
           else
             this.PayFeeMilestone = this.PayFeeMilestone;
@@ -1573,7 +1573,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
               }
               break;
             }
@@ -1600,7 +1600,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
               }
               break;
             }
@@ -1627,7 +1627,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
               }
               break;
             }
@@ -1654,7 +1654,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
               }
               break;
             }
@@ -1685,7 +1685,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
               }
               break;
             }
@@ -1710,7 +1710,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
               }
               break;
             }
@@ -1737,7 +1737,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
               }
               break;
             }
@@ -1764,7 +1764,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
               }
               break;
             }
@@ -1791,7 +1791,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
               }
               break;
             }
@@ -1822,7 +1822,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
               }
               break;
             }
@@ -1849,7 +1849,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
               }
               break;
             }
@@ -1876,7 +1876,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
               }
               break;
             }
@@ -1903,7 +1903,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
               }
               break;
             }
@@ -1930,7 +1930,7 @@ namespace Welririx.CDR
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
               }
               break;
             }

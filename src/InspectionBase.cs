@@ -1739,7 +1739,7 @@ namespace Welririx.CDR.Use
 				else if( IsDirty( "ACTVDBY" ) && !((IComponent)ActivatedBy).IsEffective
 					&& ((IReadOnlyComponent)ActivatedBy).IsLoaded )
 				{
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "ActivatedBy" } ) ) );
+					result = result.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "ActivatedBy" } ) ) );
 				}
                 else
 			        ActivatedBy = ActivatedBy;
@@ -1755,7 +1755,7 @@ namespace Welririx.CDR.Use
 				else if( IsDirty( "ASSIGNTO" ) && !((IComponent)AssignedTo).IsEffective
 					&& ((IReadOnlyComponent)AssignedTo).IsLoaded )
 				{
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "AssignedTo" } ) ) );
+					result = result.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "AssignedTo" } ) ) );
 				}
                 else
 			        AssignedTo = AssignedTo;
@@ -1771,7 +1771,7 @@ namespace Welririx.CDR.Use
 				else if( IsDirty( "INSPBY" ) && !((IComponent)InspectedBy).IsEffective
 					&& ((IReadOnlyComponent)InspectedBy).IsLoaded )
 				{
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "InspectedBy" } ) ) );
+					result = result.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "InspectedBy" } ) ) );
 				}
                 else
 			        InspectedBy = InspectedBy;
@@ -1787,7 +1787,7 @@ namespace Welririx.CDR.Use
 				else if( IsDirty( "RESULT" ) && !((IComponent)this.InspectionResult).IsEffective
 					&& ((IReadOnlyComponent)this.InspectionResult).IsLoaded )
 				{
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "InspectionResult" } ) ) );
+					result = result.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "InspectionResult" } ) ) );
 				}
                 else
 			        this.InspectionResult = this.InspectionResult;
@@ -1803,7 +1803,7 @@ namespace Welririx.CDR.Use
 				else if( IsDirty( "APUSEINSPTYPEKEY" ) && !((IComponent)this.InspectionType).IsEffective
 					&& ((IReadOnlyComponent)this.InspectionType).IsLoaded )
 				{
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "InspectionType" } ) ) );
+					result = result.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "InspectionType" } ) ) );
 				}
                 else
 			        this.InspectionType = this.InspectionType;
@@ -1819,7 +1819,7 @@ namespace Welririx.CDR.Use
 				else if( IsDirty( "RESULTBY" ) && !((IComponent)ResultBy).IsEffective
 					&& ((IReadOnlyComponent)ResultBy).IsLoaded )
 				{
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "ResultBy" } ) ) );
+					result = result.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "ResultBy" } ) ) );
 				}
                 else
 			        ResultBy = ResultBy;
@@ -1835,7 +1835,7 @@ namespace Welririx.CDR.Use
 				else if( IsDirty( "INSTRIPKEY" ) && !((IComponent)SameTripInspection).IsEffective
 					&& ((IReadOnlyComponent)SameTripInspection).IsLoaded )
 				{
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "SameTripInspection" } ) ) );
+					result = result.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "SameTripInspection" } ) ) );
 				}
                 else
 			        SameTripInspection = SameTripInspection;
@@ -1851,7 +1851,7 @@ namespace Welririx.CDR.Use
 				else if( IsDirty( "SCHEDBY" ) && !((IComponent)ScheduledBy).IsEffective
 					&& ((IReadOnlyComponent)ScheduledBy).IsLoaded )
 				{
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "ScheduledBy" } ) ) );
+					result = result.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "ScheduledBy" } ) ) );
 				}
                 else
 			        ScheduledBy = ScheduledBy;
@@ -1867,7 +1867,7 @@ namespace Welririx.CDR.Use
 				else if( IsDirty( "CALLBY" ) && !((IComponent)TakenBy).IsEffective
 					&& ((IReadOnlyComponent)TakenBy).IsLoaded )
 				{
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "TakenBy" } ) ) );
+					result = result.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "TakenBy" } ) ) );
 				}
                 else
 			        TakenBy = TakenBy;
@@ -1883,7 +1883,7 @@ namespace Welririx.CDR.Use
 				else if( IsDirty( "PREFERENCE" ) && !((IComponent)this.TimePreference).IsEffective
 					&& ((IReadOnlyComponent)this.TimePreference).IsLoaded )
 				{
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "TimePreference" } ) ) );
+					result = result.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "TimePreference" } ) ) );
 				}
                 else
 			        this.TimePreference = this.TimePreference;
@@ -1899,7 +1899,7 @@ namespace Welririx.CDR.Use
 				else if( IsDirty( "APUSEKEY" ) && !((IComponent)this.UseApplication).IsEffective
 					&& ((IReadOnlyComponent)this.UseApplication).IsLoaded )
 				{
-					result = result.Add( new Result( 2029, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "UseApplication" } ) ) );
+					result = result.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "UseApplication" } ) ) );
 				}
                 else
 			        this.UseApplication = this.UseApplication;
@@ -2888,7 +2888,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "ACTVDBY":
 					if ( CanAutoLoad( name ) )
@@ -2911,7 +2911,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "ACTVDDTTM":
 					if ( CanAutoLoad( name ) )
@@ -2934,7 +2934,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
 					break;
 				case "ADDBY":
 					if ( CanAutoLoad( name ) )
@@ -2957,7 +2957,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "ADDDTTM":
 					if ( CanAutoLoad( name ) )
@@ -2980,7 +2980,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
 					break;
 				case "APUSEINSPKEY":
 					if( value is int )
@@ -3004,7 +3004,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString( value ) } ) );
 					break;
 				case "APUSEINSPTYPEKEY":
 					if ( CanAutoLoad( name ) )
@@ -3027,7 +3027,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString( value ) } ) );
 					break;
 				case "APUSEKEY":
 					if ( CanAutoLoad( name ) )
@@ -3050,7 +3050,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString( value ) } ) );
 					break;
 				case "ASSIGNED":
 					if ( CanAutoLoad( name ) )
@@ -3073,7 +3073,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "ASSIGNTO":
 					if ( CanAutoLoad( name ) )
@@ -3096,7 +3096,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "CALLBY":
 					if ( CanAutoLoad( name ) )
@@ -3119,7 +3119,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "CALLDTTM":
 					if ( CanAutoLoad( name ) )
@@ -3142,7 +3142,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
 					break;
 				case "CMPTRGEN":
 					if ( CanAutoLoad( name ) )
@@ -3165,7 +3165,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "COMMENTS":
 					if ( CanAutoLoad( name ) )
@@ -3188,7 +3188,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "COMMENTS_SEARCH":
 					if( value is string )
@@ -3209,7 +3209,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "COMPDTTM":
 					if ( CanAutoLoad( name ) )
@@ -3232,7 +3232,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
 					break;
 				case "INSPBY":
 					if ( CanAutoLoad( name ) )
@@ -3255,7 +3255,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "INSPGEN":
 					if ( CanAutoLoad( name ) )
@@ -3278,7 +3278,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "INSPHOURS":
 					if ( CanAutoLoad( name ) )
@@ -3301,7 +3301,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Double", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Double", Convert.ToString( value ) } ) );
 					break;
 				case "INSTRIPKEY":
 					if ( CanAutoLoad( name ) )
@@ -3324,7 +3324,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString( value ) } ) );
 					break;
 				case "ISPARTIAL":
 					if ( CanAutoLoad( name ) )
@@ -3347,7 +3347,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "LOC":
 					if ( CanAutoLoad( name ) )
@@ -3370,7 +3370,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "MODBY":
 					if ( CanAutoLoad( name ) )
@@ -3393,7 +3393,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "MODDTTM":
 					if ( CanAutoLoad( name ) )
@@ -3416,7 +3416,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
 					break;
 				case "ODOMSTART":
 					if ( CanAutoLoad( name ) )
@@ -3439,7 +3439,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString( value ) } ) );
 					break;
 				case "ODOMSTOP":
 					if ( CanAutoLoad( name ) )
@@ -3462,7 +3462,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString( value ) } ) );
 					break;
 				case "ORD":
 					if ( CanAutoLoad( name ) )
@@ -3485,7 +3485,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int16", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int16", Convert.ToString( value ) } ) );
 					break;
 				case "PREFERENCE":
 					if ( CanAutoLoad( name ) )
@@ -3508,7 +3508,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "RELEVANTINSP":
 					if ( CanAutoLoad( name ) )
@@ -3531,7 +3531,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "RESULT":
 					if ( CanAutoLoad( name ) )
@@ -3554,7 +3554,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "RESULTBY":
 					if ( CanAutoLoad( name ) )
@@ -3577,7 +3577,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "RESULTDTTM":
 					if ( CanAutoLoad( name ) )
@@ -3600,7 +3600,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
 					break;
 				case "SCHED":
 					if ( CanAutoLoad( name ) )
@@ -3623,7 +3623,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "SCHEDBY":
 					if ( CanAutoLoad( name ) )
@@ -3646,7 +3646,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString( value ) } ) );
 					break;
 				case "SCHEDDTTM":
 					if ( CanAutoLoad( name ) )
@@ -3669,7 +3669,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
 					break;
 				case "STARTDTTM":
 					if ( CanAutoLoad( name ) )
@@ -3692,7 +3692,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString( value ) } ) );
 					break;
 				case "STAT":
 					if ( CanAutoLoad( name ) )
@@ -3717,7 +3717,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int16", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int16", Convert.ToString( value ) } ) );
 					break;
 				case "TYPENO":
 					if ( CanAutoLoad( name ) )
@@ -3740,7 +3740,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						result = new Result( 28011, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int16", Convert.ToString( value ) } ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString( "Component_ErrorInvalidValue", new string[]{ name, "System.Int16", Convert.ToString( value ) } ) );
 					break;
 				default:
 					result = base.SetDataValue(name, value);

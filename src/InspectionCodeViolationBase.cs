@@ -57,7 +57,7 @@ namespace Welririx.CDR.Use
                 if (_inspectionCodeViolationBaseData.FAILED == NullDefault.StringDefault)
                 {  _inspectionCodeViolationBaseData.FAILED = " "; _inspectionCodeViolationBaseData.SetNotNull("FAILED");}
                 res = GetChild("Welririx.CDR.Use.CodeViolation", "CodeViolation", ref comp, true);
-                if (res[0].Code == 30)
+                if (res[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((ICodeViolation)comp).Code = _inspectionCodeViolationBaseData.FAILED;
                 }
@@ -126,7 +126,7 @@ namespace Welririx.CDR.Use
                 if (_inspectionCodeViolationBaseData.APUSEINSPKEY == NullDefault.IntDefault)
                 {  _inspectionCodeViolationBaseData.APUSEINSPKEY = 1; _inspectionCodeViolationBaseData.SetNotNull("APUSEINSPKEY");}
                 res = GetChild("Welririx.CDR.Use.Inspection", "Inspection", ref comp, true);
-                if (res[0].Code == 30)
+                if (res[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IInspection)comp).InspectionKey = _inspectionCodeViolationBaseData.APUSEINSPKEY;
                 }
@@ -282,7 +282,7 @@ namespace Welririx.CDR.Use
                 if (_inspectionCodeViolationBaseData.STATUS == NullDefault.StringDefault)
                 {  _inspectionCodeViolationBaseData.STATUS = " "; _inspectionCodeViolationBaseData.SetNotNull("STATUS");}
                 res = GetChild("Welririx.CDR.Use.CodeViolationStatus", "ViolationStatus", ref comp, true);
-                if (res[0].Code == 30)
+                if (res[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((ICodeViolationStatus)comp).Code = _inspectionCodeViolationBaseData.STATUS;
                 }

@@ -625,7 +625,7 @@ namespace Welririx.CDR.Use
 							_inspectionBaseData.SetNotNull("ACTVDBY");
 						}
 						else
-							res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+							res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						break;
 					case "ASSIGNTO":
 						if (CanAutoLoad(name))
@@ -644,7 +644,7 @@ namespace Welririx.CDR.Use
 							_inspectionBaseData.SetNotNull("ASSIGNTO");
 						}
 						else
-							res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+							res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						break;
 					case "INSPBY":
 						if (CanAutoLoad(name))
@@ -663,7 +663,7 @@ namespace Welririx.CDR.Use
 							_inspectionBaseData.SetNotNull("INSPBY");
 						}
 						else
-							res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+							res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						break;
 					case "APUSEINSPKEY":
 						if (value is System.Int32)
@@ -683,7 +683,7 @@ namespace Welririx.CDR.Use
 							_inspectionBaseData.SetNotNull("APUSEINSPKEY");
 						}
 						else
-							res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+							res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						break;
 					case "RESULT":
 						if (CanAutoLoad(name))
@@ -702,7 +702,7 @@ namespace Welririx.CDR.Use
 							_inspectionBaseData.SetNotNull("RESULT");
 						}
 						else
-							res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+							res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						break;
 					case "APUSEINSPTYPEKEY":
 						if (CanAutoLoad(name))
@@ -721,7 +721,7 @@ namespace Welririx.CDR.Use
 							_inspectionBaseData.SetNotNull("APUSEINSPTYPEKEY");
 						}
 						else
-							res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+							res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						break;
 					case "RESULTBY":
 						if (CanAutoLoad(name))
@@ -740,7 +740,7 @@ namespace Welririx.CDR.Use
 							_inspectionBaseData.SetNotNull("RESULTBY");
 						}
 						else
-							res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+							res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						break;
 					case "INSTRIPKEY":
 						if (CanAutoLoad(name))
@@ -759,7 +759,7 @@ namespace Welririx.CDR.Use
 							_inspectionBaseData.SetNotNull("INSTRIPKEY");
 						}
 						else
-							res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+							res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						break;
 					case "SCHEDBY":
 						if (CanAutoLoad(name))
@@ -778,7 +778,7 @@ namespace Welririx.CDR.Use
 							_inspectionBaseData.SetNotNull("SCHEDBY");
 						}
 						else
-							res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+							res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						break;
 					case "CALLBY":
 						if (CanAutoLoad(name))
@@ -797,7 +797,7 @@ namespace Welririx.CDR.Use
 							_inspectionBaseData.SetNotNull("CALLBY");
 						}
 						else
-							res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+							res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						break;
 					case "PREFERENCE":
 						if (CanAutoLoad(name))
@@ -816,7 +816,7 @@ namespace Welririx.CDR.Use
 							_inspectionBaseData.SetNotNull("PREFERENCE");
 						}
 						else
-							res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+							res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						break;
 					case "APUSEKEY":
 						if (CanAutoLoad(name))
@@ -835,7 +835,7 @@ namespace Welririx.CDR.Use
 							_inspectionBaseData.SetNotNull("APUSEKEY");
 						}
 						else
-							res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+							res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						break;
 			default:
 				res = base.SetDataValue(name,value);

@@ -710,7 +710,7 @@ namespace Welririx.CDR.Use
 						_inspectionDetailBaseData.SetNotNull("ADDBY");
 						break;
 					}
-					oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					break;
 				case "ADDDTTM": // T
 					if (CanAutoLoad(name)) { LoadByKey(); }
@@ -733,7 +733,7 @@ namespace Welririx.CDR.Use
 						_inspectionDetailBaseData.SetNotNull("ADDDTTM");
 						break;
 					}
-					oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+					oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					break;
 				case "APUSEINSPDTLKEY": // I
 					if (value is int)
@@ -759,7 +759,7 @@ namespace Welririx.CDR.Use
 						_inspectionDetailBaseData.SetNotNull("APUSEINSPDTLKEY");
 						break;
 					}
-					oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+					oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					break;
 				case "APUSEINSPDTLTYPEKEY": // I
 					if (CanAutoLoad(name)) { LoadByKey(); }
@@ -782,7 +782,7 @@ namespace Welririx.CDR.Use
 						_inspectionDetailBaseData.SetNotNull("APUSEINSPDTLTYPEKEY");
 						break;
 					}
-					oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+					oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					break;
 				case "APUSEINSPKEY": // I
 					if (CanAutoLoad(name)) { LoadByKey(); }
@@ -805,7 +805,7 @@ namespace Welririx.CDR.Use
 						_inspectionDetailBaseData.SetNotNull("APUSEINSPKEY");
 						break;
 					}
-					oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+					oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					break;
 				case "COMMENTS": // L
 					if (CanAutoLoad(name)) { LoadByKey(); }
@@ -828,7 +828,7 @@ namespace Welririx.CDR.Use
 						_inspectionDetailBaseData.SetNotNull("COMMENTS");
 						break;
 					}
-					oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					break;
 				case "COMMENTS_SEARCH": // V2000
 					if (value is string)
@@ -850,7 +850,7 @@ namespace Welririx.CDR.Use
 						_inspectionDetailBaseData.SetNotNull("COMMENTS_SEARCH");
 						break;
 					}
-					oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					break;
 				case "MODBY": // V30
 					if (CanAutoLoad(name)) { LoadByKey(); }
@@ -873,7 +873,7 @@ namespace Welririx.CDR.Use
 						_inspectionDetailBaseData.SetNotNull("MODBY");
 						break;
 					}
-					oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					break;
 				case "MODDTTM": // T
 					if (CanAutoLoad(name)) { LoadByKey(); }
@@ -896,7 +896,7 @@ namespace Welririx.CDR.Use
 						_inspectionDetailBaseData.SetNotNull("MODDTTM");
 						break;
 					}
-					oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+					oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					break;
 				default:
 					oResult = base.SetDataValue(name, value);

@@ -263,7 +263,7 @@ namespace Welririx.CDR.Use
                 // Result code 30 from GetChild means the child was just created, so the child
                 // takes this entry's key. On any other result the child's key is copied back here
                 // and announced as a change.
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
 					((IInspectionDetailBase)(IInspectionDetail)child).InspectionDetailKey = _inspectionDetailLogBaseData.APUSEINSPDTLKEY;
 				else if (child != null) 
 				{
@@ -431,7 +431,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEINSPDTLKEY") && !((IComponent)this.InspectionDetail).IsEffective && ((IReadOnlyComponent)this.InspectionDetail).IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionDetail"})));
+					result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionDetail"})));
 				} 
 				else 
 				{
@@ -757,7 +757,7 @@ namespace Welririx.CDR.Use
 						    _inspectionDetailLogBaseData.SetNotNull("ADDBY");
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value)}));
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value)}));
 
 					break;
 
@@ -780,7 +780,7 @@ namespace Welririx.CDR.Use
 						    _inspectionDetailLogBaseData.SetNotNull("ADDDTTM");
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value)}));
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value)}));
 
 					break;
 
@@ -803,7 +803,7 @@ namespace Welririx.CDR.Use
 						    _inspectionDetailLogBaseData.SetNotNull("APUSEINSPDTLKEY");
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", System.Convert.ToString(value)}));
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", System.Convert.ToString(value)}));
 
 					break;
 
@@ -826,7 +826,7 @@ namespace Welririx.CDR.Use
 						    _inspectionDetailLogBaseData.SetNotNull("DTLMODBY");
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value)}));
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value)}));
 
 					break;
 
@@ -849,7 +849,7 @@ namespace Welririx.CDR.Use
 						    _inspectionDetailLogBaseData.SetNotNull("DTLMODDTTM");
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value)}));
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value)}));
 
 					break;
 
@@ -872,7 +872,7 @@ namespace Welririx.CDR.Use
 						    _inspectionDetailLogBaseData.SetNotNull("MODBY");
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value)}));
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", System.Convert.ToString(value)}));
 
 					break;
 
@@ -895,7 +895,7 @@ namespace Welririx.CDR.Use
 						    _inspectionDetailLogBaseData.SetNotNull("MODDTTM");
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value)}));
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", System.Convert.ToString(value)}));
 
 					break;
 
@@ -920,7 +920,7 @@ namespace Welririx.CDR.Use
 						    _inspectionDetailLogBaseData.SetNotNull("USEINSPDETAILLOGKEY");
                     }
                     else
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", System.Convert.ToString(value)}));
+                        result = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", System.Convert.ToString(value)}));
 
 					break;
 

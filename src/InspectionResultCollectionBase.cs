@@ -232,7 +232,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oResult = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String",Convert.ToString(value)}));
+					oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String",Convert.ToString(value)}));
 				}
 					break;
 					case "CODE":
@@ -259,7 +259,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oResult = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String",Convert.ToString(value)}));
+					oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String",Convert.ToString(value)}));
 				}
 					break;
 				default:

@@ -84,7 +84,7 @@ namespace Welririx.CDR.Use
 				oResult = this.GetChild("Welririx.CDR.Use.FilterGroup", "FilterGroup"
 					, ref oFilterGroup, /*bAutoLoad*/ true);
 
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					// If the child record does not exist in the database, then just set 
 					// the foreign key to this object
@@ -163,7 +163,7 @@ namespace Welririx.CDR.Use
 				oResult = this.GetChild("Welririx.CDR.Use.InspectionResult", "InspectionResult"
 					, ref oInspectionResult, /*bAutoLoad*/ true);
 
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					// If the child record does not exist in the database, then just set 
 					// the foreign key to this object

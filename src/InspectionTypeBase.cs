@@ -307,7 +307,7 @@ namespace Welririx.CDR.Use
 					&& ! this.AddOnConditionFormula.IsEffective 
 					&& this.AddOnConditionFormula.IsLoaded  )
 				{
-					rslt = rslt.Add( new Result( 2029, ResultSeverity.Error, 
+					rslt = rslt.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, 
 						this.LoadLocalString( "Component_ErrorNotEffective", 
 						new string[] { "AddOnConditionFormula" } ) ) );
 				}
@@ -331,7 +331,7 @@ namespace Welririx.CDR.Use
 					&& ! this.AddOnProcessState.IsEffective 
 					&& this.AddOnProcessState.IsLoaded  )
 				{
-					rslt = rslt.Add( new Result( 2029, ResultSeverity.Error, 
+					rslt = rslt.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, 
 						this.LoadLocalString( "Component_ErrorNotEffective", 
 						new string[] { "AddOnProcessState" } ) ) );
 				}
@@ -355,7 +355,7 @@ namespace Welririx.CDR.Use
 					&& ! this.ApplicationType.IsEffective 
 					&& this.ApplicationType.IsLoaded  )
 				{
-					rslt = rslt.Add( new Result( 2029, ResultSeverity.Error, 
+					rslt = rslt.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, 
 						this.LoadLocalString( "Component_ErrorNotEffective", 
 						new string[] { "ApplicationType" } ) ) );
 				}
@@ -379,7 +379,7 @@ namespace Welririx.CDR.Use
 					&& ! this.AssignmentGroupFormula.IsEffective 
 					&& this.AssignmentGroupFormula.IsLoaded  )
 				{
-					rslt = rslt.Add( new Result( 2029, ResultSeverity.Error, 
+					rslt = rslt.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, 
 						this.LoadLocalString( "Component_ErrorNotEffective", 
 						new string[] { "AssignmentGroupFormula" } ) ) );
 				}
@@ -403,7 +403,7 @@ namespace Welririx.CDR.Use
 					&& ! this.MaximumInspectionFee.IsEffective 
 					&& this.MaximumInspectionFee.IsLoaded  )
 				{
-					rslt = rslt.Add( new Result( 2029, ResultSeverity.Error, 
+					rslt = rslt.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, 
 						this.LoadLocalString( "Component_ErrorNotEffective", 
 						new string[] { "MaximumInspectionFee" } ) ) );
 				}
@@ -427,7 +427,7 @@ namespace Welririx.CDR.Use
 					&& ! this.MaximumInspectionFormula.IsEffective 
 					&& this.MaximumInspectionFormula.IsLoaded  )
 				{
-					rslt = rslt.Add( new Result( 2029, ResultSeverity.Error, 
+					rslt = rslt.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, 
 						this.LoadLocalString( "Component_ErrorNotEffective", 
 						new string[] { "MaximumInspectionFormula" } ) ) );
 				}
@@ -451,7 +451,7 @@ namespace Welririx.CDR.Use
 					&& ! this.ReInspectionFee.IsEffective 
 					&& this.ReInspectionFee.IsLoaded  )
 				{
-					rslt = rslt.Add( new Result( 2029, ResultSeverity.Error, 
+					rslt = rslt.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, 
 						this.LoadLocalString( "Component_ErrorNotEffective", 
 						new string[] { "ReInspectionFee" } ) ) );
 				}
@@ -475,7 +475,7 @@ namespace Welririx.CDR.Use
 					&& ! this.ReInspectionFeeFormula.IsEffective 
 					&& this.ReInspectionFeeFormula.IsLoaded  )
 				{
-					rslt = rslt.Add( new Result( 2029, ResultSeverity.Error, 
+					rslt = rslt.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, 
 						this.LoadLocalString( "Component_ErrorNotEffective", 
 						new string[] { "ReInspectionFeeFormula" } ) ) );
 				}
@@ -499,7 +499,7 @@ namespace Welririx.CDR.Use
 					&& ! this.ScheduleConditionFormula.IsEffective 
 					&& this.ScheduleConditionFormula.IsLoaded  )
 				{
-					rslt = rslt.Add( new Result( 2029, ResultSeverity.Error, 
+					rslt = rslt.Add( new Result( (int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, 
 						this.LoadLocalString( "Component_ErrorNotEffective", 
 						new string[] { "ScheduleConditionFormula" } ) ) );
 				}
@@ -763,7 +763,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", 
 									Convert.ToString(value) }));
@@ -793,7 +793,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", 
 									Convert.ToString(value) }));
@@ -823,7 +823,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", 
 									Convert.ToString(value) }));
@@ -858,7 +858,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", 
 									Convert.ToString(value) }));
@@ -891,7 +891,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", 
 									Convert.ToString(value) }));
@@ -921,7 +921,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", 
 									Convert.ToString(value) }));
@@ -951,7 +951,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", 
 									Convert.ToString(value) }));
@@ -981,7 +981,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", 
 									Convert.ToString(value) }));
@@ -1009,7 +1009,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", 
 									Convert.ToString(value) }));
@@ -1044,7 +1044,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", 
 									Convert.ToString(value) }));
@@ -1074,7 +1074,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", 
 									Convert.ToString(value) }));
@@ -1104,7 +1104,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", 
 									Convert.ToString(value) }));
@@ -1134,7 +1134,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", 
 									Convert.ToString(value) }));
@@ -1164,7 +1164,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", 
 									Convert.ToString(value) }));
@@ -1199,7 +1199,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", 
 									Convert.ToString(value) }));
@@ -1229,7 +1229,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", 
 									Convert.ToString(value) }));
@@ -1259,7 +1259,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", 
 									Convert.ToString(value) }));
@@ -1289,7 +1289,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", 
 									Convert.ToString(value) }));
@@ -1319,7 +1319,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", 
 									Convert.ToString(value) }));
@@ -1349,7 +1349,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", 
 									Convert.ToString(value) }));
@@ -1379,7 +1379,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int16", 
 									Convert.ToString(value) }));
@@ -1409,7 +1409,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", 
 									Convert.ToString(value) }));
@@ -1439,7 +1439,7 @@ namespace Welririx.CDR.Use
 						}
 						else
 							rslt = new Result(
-								28011,
+								(int) ResultCode.Component_ErrorInvalidValue,
 								ResultSeverity.Error,
 								this.LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", 
 									Convert.ToString(value) }));

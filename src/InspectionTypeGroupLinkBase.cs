@@ -85,7 +85,7 @@ namespace Welririx.CDR.Use
 					ref oFilterGroup,
 					true );
 
-				if( oResult[ 0 ].Code == 30 ) //FK Nulling key value
+				if( oResult[ 0 ].Code == (int) ResultCode.SuccessSetObject ) //FK Nulling key value
 				{
 					( ( IFilterGroupBase ) oFilterGroup ).FilterGroupKey = _inspectionTypeGroupLinkBaseData.FILTERGRP;
 				}
@@ -170,7 +170,7 @@ namespace Welririx.CDR.Use
 					ref oInspectionType,
 					true );
 
-				if( oResult[ 0 ].Code == 30 ) //FK Nulling key value
+				if( oResult[ 0 ].Code == (int) ResultCode.SuccessSetObject ) //FK Nulling key value
 				{
 					( ( IInspectionTypeBase ) oInspectionType ).InspectionTypeKey = _inspectionTypeGroupLinkBaseData.INSPTYPE;
 				}
@@ -695,7 +695,7 @@ namespace Welririx.CDR.Use
 							else
 							{
 								oResult = new Result( 
-									28011,
+									(int) ResultCode.Component_ErrorInvalidValue,
 									ResultSeverity.Error,
 									LoadLocalString(
 										"Component_ErrorInvalidValue",
@@ -730,7 +730,7 @@ namespace Welririx.CDR.Use
 							else
 							{
 								oResult = new Result( 
-									28011,
+									(int) ResultCode.Component_ErrorInvalidValue,
 									ResultSeverity.Error,
 									LoadLocalString(
 										"Component_ErrorInvalidValue",
@@ -768,7 +768,7 @@ namespace Welririx.CDR.Use
 							else
 							{
 								oResult = new Result( 
-									28011,
+									(int) ResultCode.Component_ErrorInvalidValue,
 									ResultSeverity.Error,
 									LoadLocalString(
 										"Component_ErrorInvalidValue",
@@ -806,7 +806,7 @@ namespace Welririx.CDR.Use
 							else
 							{
 								oResult = new Result( 
-									28011,
+									(int) ResultCode.Component_ErrorInvalidValue,
 									ResultSeverity.Error,
 									LoadLocalString(
 										"Component_ErrorInvalidValue",
@@ -841,7 +841,7 @@ namespace Welririx.CDR.Use
 							else
 							{
 								oResult = new Result( 
-									28011,
+									(int) ResultCode.Component_ErrorInvalidValue,
 									ResultSeverity.Error,
 									LoadLocalString(
 										"Component_ErrorInvalidValue",
@@ -876,7 +876,7 @@ namespace Welririx.CDR.Use
 							else
 							{
 								oResult = new Result( 
-									28011,
+									(int) ResultCode.Component_ErrorInvalidValue,
 									ResultSeverity.Error,
 									LoadLocalString(
 										"Component_ErrorInvalidValue",

@@ -242,7 +242,7 @@ namespace Welririx.CDR.Use
         }
         
         sResult  = GetChild("Welririx.Core.EventHandler", "AddOnConditionFormula", ref iValue, true);
-        if (sResult[0].Code == 30)
+        if (sResult[0].Code == (int) ResultCode.SuccessSetObject)
         {
           ((IEventHandlerBase)iValue).HandlerKey = _licenseGroupBaseData.ADDCONDFRMLA;
         }
@@ -312,7 +312,7 @@ namespace Welririx.CDR.Use
         }
         
         sResult  = GetChild("Welririx.CDR.Use.ApplicationProcessState", "AddOnProcessState", ref iValue, true);
-        if (sResult[0].Code == 30)
+        if (sResult[0].Code == (int) ResultCode.SuccessSetObject)
         {
           ((IApplicationProcessStateBase)iValue).ProcessStateKey = _licenseGroupBaseData.APUSEPROCESSSTATEKEY;
         }
@@ -382,7 +382,7 @@ namespace Welririx.CDR.Use
         }
         
         sResult  = GetChild("Welririx.CDR.Use.ApplicationType", "ApplicationType", ref iValue, true);
-        if (sResult[0].Code == 30)
+        if (sResult[0].Code == (int) ResultCode.SuccessSetObject)
         {
           ((IApplicationTypeBase)iValue).ApplicationTypeKey = _licenseGroupBaseData.APUSEDEFNKEY;
         }
@@ -676,7 +676,7 @@ namespace Welririx.CDR.Use
         // Check to see if the object exists in the child pool
         IComponent iCollection;
         Result sResult = GetChild("Welririx.CDR.Use.LicenseGroupTypeCollection", "LicenseGroupTypes", out iCollection);
-        if (sResult[0].Code == 30)
+        if (sResult[0].Code == (int) ResultCode.SuccessSetObject)
         {
           ((ILicenseGroupTypeCollectionBase)iCollection).LicenseGroup = _licenseGroupBaseData.APUSELICGRPKEY;
         }
@@ -765,7 +765,7 @@ namespace Welririx.CDR.Use
         {
           if (IsDirty("ADDCONDFRMLA") && AddOnConditionFormula.IsEffective == false && ((IReadOnlyComponent)AddOnConditionFormula).IsLoaded)
           {
-              sResult = sResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "AddOnConditionFormula" })));
+              sResult = sResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "AddOnConditionFormula" })));
           }
           else
           {
@@ -788,7 +788,7 @@ namespace Welririx.CDR.Use
         {
           if (IsDirty("APUSEPROCESSSTATEKEY") && AddOnProcessState.IsEffective == false && ((IReadOnlyComponent)AddOnProcessState).IsLoaded)
           {
-              sResult = sResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "AddOnProcessState" })));
+              sResult = sResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "AddOnProcessState" })));
           }
           else
           {
@@ -811,7 +811,7 @@ namespace Welririx.CDR.Use
         {
           if (IsDirty("APUSEDEFNKEY") && ApplicationType.IsEffective == false && ((IReadOnlyComponent)ApplicationType).IsLoaded)
           {
-              sResult = sResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "ApplicationType" })));
+              sResult = sResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new String[] { "ApplicationType" })));
           }
           else
           {
@@ -1327,7 +1327,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
           }
 
           break;
@@ -1359,7 +1359,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
           }
 
           break;
@@ -1391,7 +1391,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value) }));
           }
 
           break;
@@ -1428,7 +1428,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
           }
 
           break;
@@ -1459,7 +1459,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
           }
 
           break;
@@ -1491,7 +1491,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.Int32", Convert.ToString(value) }));
           }
 
           break;
@@ -1523,7 +1523,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
           }
 
           break;
@@ -1551,7 +1551,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
           }
 
           break;
@@ -1588,7 +1588,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
           }
 
           break;
@@ -1620,7 +1620,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value) }));
           }
 
           break;
@@ -1652,7 +1652,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value) }));
           }
 
           break;
@@ -1684,7 +1684,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.String", Convert.ToString(value) }));
           }
 
           break;
@@ -1716,7 +1716,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            sResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value) }));
+            sResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] { name, "System.DateTime", Convert.ToString(value) }));
           }
 
           break;

@@ -61,7 +61,7 @@ namespace Welririx.CDR.Use {
                     _licenseGroupTypeBaseData.SetNotNull("LICTYPE");
                 }
                 oResult = GetChild("Welririx.Resources.ContractorLicenseType", "ContractorLicenseType", ref oComponent, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == (int) Welririx.Core.ResultCode.SuccessSetObject) {
                     ((Welririx.Core.Business.IComponentCode)((Welririx.Resources.IContractorLicenseType)oComponent)).Code = _licenseGroupTypeBaseData.LICTYPE;
                 } else if (oComponent != null) {
                     _licenseGroupTypeBaseData.LICTYPE = ((Welririx.Core.Business.IComponentCode)((Welririx.Resources.IContractorLicenseType)oComponent)).Code;
@@ -138,7 +138,7 @@ namespace Welririx.CDR.Use {
                     _licenseGroupTypeBaseData.SetNotNull("APUSELICGRPKEY");
                 }
                 oResult = GetChild("Welririx.CDR.Use.LicenseGroup", "LicenseGroup", ref oComponent, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == (int) Welririx.Core.ResultCode.SuccessSetObject) {
                     ((Welririx.CDR.Use.ILicenseGroupBase)((Welririx.CDR.Use.ILicenseGroup)oComponent)).LicenseGroupKey = _licenseGroupTypeBaseData.APUSELICGRPKEY;
                 } else if (oComponent != null) {
                     _licenseGroupTypeBaseData.APUSELICGRPKEY = ((Welririx.CDR.Use.ILicenseGroupBase)((Welririx.CDR.Use.ILicenseGroup)oComponent)).LicenseGroupKey;
@@ -274,7 +274,7 @@ namespace Welririx.CDR.Use {
                     oResult = oResult.Add(new Welririx.Core.Result(4203004, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ContractorLicenseType"})));
                     oResult = oResult.Add(oChildResult);
                 } else if (IsDirty("LICTYPE") && ContractorLicenseType.IsEffective == false && ContractorLicenseType.IsLoaded == true) {
-                    oResult = oResult.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"ContractorLicenseType"})));
+                    oResult = oResult.Add(new Welririx.Core.Result((int) Welririx.Core.ReturnCode.ComponentNotEffective, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"ContractorLicenseType"})));
                 } else {
                     ContractorLicenseType = ContractorLicenseType;
                 }
@@ -286,7 +286,7 @@ namespace Welririx.CDR.Use {
                     oResult = oResult.Add(new Welririx.Core.Result(4203001, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"LicenseGroup"})));
                     oResult = oResult.Add(oChildResult);
                 } else if (IsDirty("APUSELICGRPKEY") && this.LicenseGroup.IsEffective == false && this.LicenseGroup.IsLoaded == true) {
-                    oResult = oResult.Add(new Welririx.Core.Result(2029, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"LicenseGroup"})));
+                    oResult = oResult.Add(new Welririx.Core.Result((int) Welririx.Core.ReturnCode.ComponentNotEffective, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"LicenseGroup"})));
                 } else {
                     this.LicenseGroup = this.LicenseGroup;
                 }
@@ -570,7 +570,7 @@ namespace Welririx.CDR.Use {
 							_licenseGroupTypeBaseData.SetNotNull("ADDBY");
 						}
 					} else {
-						oResult = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						oResult = new Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case "ADDDTTM":
@@ -589,7 +589,7 @@ namespace Welririx.CDR.Use {
 							_licenseGroupTypeBaseData.SetNotNull("ADDDTTM");
 						}
 					} else {
-						oResult = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
+						oResult = new Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
 					}
 					break;
 				case "APUSELICGRPKEY":
@@ -608,7 +608,7 @@ namespace Welririx.CDR.Use {
 							_licenseGroupTypeBaseData.SetNotNull("APUSELICGRPKEY");
 						}
 					} else {
-						oResult = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						oResult = new Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case "APUSELICGRPTYPEKEY":
@@ -628,7 +628,7 @@ namespace Welririx.CDR.Use {
 						}
 					}
 					else {
-						oResult = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						oResult = new Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case "GROUPNO":
@@ -647,7 +647,7 @@ namespace Welririx.CDR.Use {
 							_licenseGroupTypeBaseData.SetNotNull("GROUPNO");
 						}
 					} else {
-						oResult = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int16", System.Convert.ToString(value) }));
+						oResult = new Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int16", System.Convert.ToString(value) }));
 					}
 					break;
 				case "LICTYPE":
@@ -666,7 +666,7 @@ namespace Welririx.CDR.Use {
 							_licenseGroupTypeBaseData.SetNotNull("LICTYPE");
 						}
 					} else {
-						oResult = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						oResult = new Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case "MODBY":
@@ -685,7 +685,7 @@ namespace Welririx.CDR.Use {
 							_licenseGroupTypeBaseData.SetNotNull("MODBY");
 						}
 					} else {
-						oResult = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						oResult = new Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case "MODDTTM":
@@ -704,7 +704,7 @@ namespace Welririx.CDR.Use {
 							_licenseGroupTypeBaseData.SetNotNull("MODDTTM");
 						}
 					} else {
-						oResult = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
+						oResult = new Core.Result((int) Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
 					}
 					break;
 				default:

@@ -452,7 +452,7 @@ namespace Welririx.CDR.Use
 						_occupancyTypeBaseData.SetNotNull("ADDBY");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 				break;
 			case "ADDDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -470,7 +470,7 @@ namespace Welririx.CDR.Use
 						_occupancyTypeBaseData.SetNotNull("ADDDTTM");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
 				break;
 			case "CODE":
 				if (value is String)
@@ -491,7 +491,7 @@ namespace Welririx.CDR.Use
 						_occupancyTypeBaseData.SetNotNull("CODE");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 				break;
 			case "DESCRIPT":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -509,7 +509,7 @@ namespace Welririx.CDR.Use
 						_occupancyTypeBaseData.SetNotNull("DESCRIPT");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 				break;
 			case "EFFDATE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -527,7 +527,7 @@ namespace Welririx.CDR.Use
 						_occupancyTypeBaseData.SetNotNull("EFFDATE");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
 				break;
 			case "EXPDATE":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -545,7 +545,7 @@ namespace Welririx.CDR.Use
 						_occupancyTypeBaseData.SetNotNull("EXPDATE");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
 				break;
 			case "MODBY":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -563,7 +563,7 @@ namespace Welririx.CDR.Use
 						_occupancyTypeBaseData.SetNotNull("MODBY");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 				break;
 			case "MODDTTM":
 				if (CanAutoLoad(name)) LoadByKey();
@@ -581,7 +581,7 @@ namespace Welririx.CDR.Use
 						_occupancyTypeBaseData.SetNotNull("MODDTTM");
 				}
 				else
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.DateTime", Convert.ToString(value)}));
 				break;
 			default:
 				result = base.SetDataValue(name, value);

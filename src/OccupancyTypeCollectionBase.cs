@@ -173,7 +173,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        status = new Result((long) 28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+                        status = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 default:

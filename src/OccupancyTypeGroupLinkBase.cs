@@ -113,7 +113,7 @@ namespace Welririx.CDR.Use
 					_occupancyTypeGroupLinkBaseData.SetNotNull("FILTERGRP");
 				}
 				childResult = GetChild("Welririx.CDR.Use.FilterGroup", "FilterGroup", ref theComponent, true);
-				if (childResult[0].Code == 30)
+				if (childResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IFilterGroupBase)theComponent).FilterGroupKey = _occupancyTypeGroupLinkBaseData.FILTERGRP;
 				}
@@ -166,7 +166,7 @@ namespace Welririx.CDR.Use
 					_occupancyTypeGroupLinkBaseData.SetNotNull("OCCTYPE");
 				}
 				childResult = GetChild("Welririx.CDR.Use.OccupancyType", "OccupancyType", ref theComponent, true);
-				if (childResult[0].Code == 30)
+				if (childResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IComponentCode)theComponent).Code = _occupancyTypeGroupLinkBaseData.OCCTYPE;
 				}
@@ -513,7 +513,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -533,7 +533,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "FILTERGRP":
@@ -555,7 +555,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -575,7 +575,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -595,7 +595,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "OCCTYPE":
@@ -617,7 +617,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				default:

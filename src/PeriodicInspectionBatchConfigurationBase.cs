@@ -174,7 +174,7 @@ namespace Welririx.CDR.Use
 					// record's key. With any other code and a child present, the key is pulled
 					// back from the child and a change is raised, so after the getter the stored
 					// key and the child's key match.
-					if (retVal[0].Code == 30)
+					if (retVal[0].Code == (int) ResultCode.SuccessSetObject)
 						((IApplicationTypeBase)(oReturn)).ApplicationTypeKey = _periodicInspectionBatchConfigurationBaseData.APUSEDEFNKEY;
 		    		else if( oReturn != null )
 			        {
@@ -439,7 +439,7 @@ namespace Welririx.CDR.Use
 					
 					// Code 30 pushes this record's key into the child. Otherwise the child's key
 					// is copied back and a change is raised.
-					if (retVal[0].Code == 30)
+					if (retVal[0].Code == (int) ResultCode.SuccessSetObject)
 						((IInspectionTypeBase)(oReturn)).InspectionTypeKey = _periodicInspectionBatchConfigurationBaseData.APUSEINSPTYPEKEY;
 		    		else if( oReturn != null )
 			        {
@@ -555,7 +555,7 @@ namespace Welririx.CDR.Use
 					
 					// Code 30 pushes this record's key into the child. Otherwise the child's key
 					// is copied back and a change is raised.
-					if (retVal[0].Code == 30)
+					if (retVal[0].Code == (int) ResultCode.SuccessSetObject)
 						((Welririx.Resources.ITimeScheduleBase)(oReturn)).TimeScheduleKey = _periodicInspectionBatchConfigurationBaseData.TIMESCHEDKEY;
 		    		else if( oReturn != null )
 			        {
@@ -660,7 +660,7 @@ namespace Welririx.CDR.Use
                 else if (IsDirty("APUSEDEFNKEY") && !((IComponent) ApplicationType).IsEffective &&
                     ((IComponent) ApplicationType).IsLoaded)
                 {
-                    retval = retval.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "ApplicationType"})));
+                    retval = retval.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "ApplicationType"})));
                 }
                 else
                     ApplicationType = ApplicationType;
@@ -679,7 +679,7 @@ namespace Welririx.CDR.Use
                 else if (IsDirty("APUSEINSPTYPEKEY") && !((IComponent) InspectionType).IsEffective &&
                     ((IComponent) InspectionType).IsLoaded)
                 {
-                    retval = retval.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionType"})));
+                    retval = retval.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionType"})));
                 }
                 else
                     InspectionType = InspectionType;
@@ -698,7 +698,7 @@ namespace Welririx.CDR.Use
                 else if (IsDirty("TIMESCHEDKEY") && !((IComponent) TimeSchedule).IsEffective &&
                     ((IComponent) TimeSchedule).IsLoaded)
                 {
-                    retval = retval.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "TimeSchedule"})));
+                    retval = retval.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "TimeSchedule"})));
                 }
                 else
                     TimeSchedule = TimeSchedule;
@@ -1050,19 +1050,19 @@ namespace Welririx.CDR.Use
                                                                 // IsEmptyValue.
                                                                 if (value is string) { if ((string)value != _periodicInspectionBatchConfigurationBaseData.ADDBY) { _periodicInspectionBatchConfigurationBaseData.SetDirty("ADDBY"); _periodicInspectionBatchConfigurationBaseData.ADDBY = (string)value; InternalOnPropertyChanged("ADDBY", _periodicInspectionBatchConfigurationBaseData.ADDBY); }
                                                                                           if (IsEmptyValue(value))_periodicInspectionBatchConfigurationBaseData.SetNull("ADDBY"); else _periodicInspectionBatchConfigurationBaseData.SetNotNull("ADDBY");}
-                                                                else res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                                                                else res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                                                                 break;
                 case "ADDDTTM":                                 if (CanAutoLoad(name)) LoadByKey();
                                                                 if (value is DateTime) { if ((DateTime)value != _periodicInspectionBatchConfigurationBaseData.ADDDTTM) { _periodicInspectionBatchConfigurationBaseData.SetDirty("ADDDTTM"); _periodicInspectionBatchConfigurationBaseData.ADDDTTM = (DateTime)value; InternalOnPropertyChanged("ADDDTTM", _periodicInspectionBatchConfigurationBaseData.ADDDTTM); }
                                                                                           if (IsEmptyValue(value))_periodicInspectionBatchConfigurationBaseData.SetNull("ADDDTTM"); else _periodicInspectionBatchConfigurationBaseData.SetNotNull("ADDDTTM");}
-                                                                else res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                                                                else res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                                                                 break;
                 // Changing the primary key through the indexer resets valid and loaded state and
                 // notifies the parent, as the property setter does. It does not auto-load first.
                 case "APUSEBATCHCONFIGKEY":                               if (value is int) { if ((int)value != _periodicInspectionBatchConfigurationBaseData.APUSEBATCHCONFIGKEY) { _periodicInspectionBatchConfigurationBaseData.SetDirty("APUSEBATCHCONFIGKEY"); IsValid = false; IsLoaded = false;
 ; _periodicInspectionBatchConfigurationBaseData.APUSEBATCHCONFIGKEY = (int)value; NotifyParent(); InternalOnPropertyChanged("APUSEBATCHCONFIGKEY", _periodicInspectionBatchConfigurationBaseData.APUSEBATCHCONFIGKEY); }
                                                                                           if (IsEmptyValue(value))_periodicInspectionBatchConfigurationBaseData.SetNull("APUSEBATCHCONFIGKEY"); else _periodicInspectionBatchConfigurationBaseData.SetNotNull("APUSEBATCHCONFIGKEY");}
-                                                                else res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                                                                else res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                                                                 break;
                 case "APUSEDEFNKEY":                                  if (CanAutoLoad(name)) LoadByKey();
                                                                 // Only the raw key is set here. No child object is
@@ -1070,51 +1070,51 @@ namespace Welririx.CDR.Use
                                                                 // resolves the child from this key later.
                                                                 if (value is int) { if ((int)value != _periodicInspectionBatchConfigurationBaseData.APUSEDEFNKEY) { _periodicInspectionBatchConfigurationBaseData.SetDirty("APUSEDEFNKEY"); _periodicInspectionBatchConfigurationBaseData.APUSEDEFNKEY = (int)value; InternalOnPropertyChanged("APUSEDEFNKEY", _periodicInspectionBatchConfigurationBaseData.APUSEDEFNKEY); }
                                                                                           if (IsEmptyValue(value))_periodicInspectionBatchConfigurationBaseData.SetNull("APUSEDEFNKEY"); else _periodicInspectionBatchConfigurationBaseData.SetNotNull("APUSEDEFNKEY");}
-                                                                else res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                                                                else res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                                                                 break;
                 case "APUSEINSPTYPEKEY":                                      if (CanAutoLoad(name)) LoadByKey();
                                                                 // Only the raw key is set. The InspectionType child
                                                                 // is resolved from it on the next read.
                                                                 if (value is int) { if ((int)value != _periodicInspectionBatchConfigurationBaseData.APUSEINSPTYPEKEY) { _periodicInspectionBatchConfigurationBaseData.SetDirty("APUSEINSPTYPEKEY"); _periodicInspectionBatchConfigurationBaseData.APUSEINSPTYPEKEY = (int)value; InternalOnPropertyChanged("APUSEINSPTYPEKEY", _periodicInspectionBatchConfigurationBaseData.APUSEINSPTYPEKEY); }
                                                                                           if (IsEmptyValue(value))_periodicInspectionBatchConfigurationBaseData.SetNull("APUSEINSPTYPEKEY"); else _periodicInspectionBatchConfigurationBaseData.SetNotNull("APUSEINSPTYPEKEY");}
-                                                                else res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                                                                else res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                                                                 break;
                 case "EMAIL":                                    if (CanAutoLoad(name)) LoadByKey();
                                                                 if (value is string) { if ((string)value != _periodicInspectionBatchConfigurationBaseData.EMAIL) { _periodicInspectionBatchConfigurationBaseData.SetDirty("EMAIL"); _periodicInspectionBatchConfigurationBaseData.EMAIL = (string)value; InternalOnPropertyChanged("EMAIL", _periodicInspectionBatchConfigurationBaseData.EMAIL); }
                                                                                           if (IsEmptyValue(value))_periodicInspectionBatchConfigurationBaseData.SetNull("EMAIL"); else _periodicInspectionBatchConfigurationBaseData.SetNotNull("EMAIL");}
-                                                                else res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                                                                else res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                                                                 break;
                 case "ERRORPATH":                              if (CanAutoLoad(name)) LoadByKey();
                                                                 if (value is string) { if ((string)value != _periodicInspectionBatchConfigurationBaseData.ERRORPATH) { _periodicInspectionBatchConfigurationBaseData.SetDirty("ERRORPATH"); _periodicInspectionBatchConfigurationBaseData.ERRORPATH = (string)value; InternalOnPropertyChanged("ERRORPATH", _periodicInspectionBatchConfigurationBaseData.ERRORPATH); }
                                                                                           if (IsEmptyValue(value))_periodicInspectionBatchConfigurationBaseData.SetNull("ERRORPATH"); else _periodicInspectionBatchConfigurationBaseData.SetNotNull("ERRORPATH");}
-                                                                else res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                                                                else res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                                                                 break;
                 case "GENTHRUDATE":                             if (CanAutoLoad(name)) LoadByKey();
                                                                 if (value is DateTime) { if ((DateTime)value != _periodicInspectionBatchConfigurationBaseData.GENTHRUDATE) { _periodicInspectionBatchConfigurationBaseData.SetDirty("GENTHRUDATE"); _periodicInspectionBatchConfigurationBaseData.GENTHRUDATE = (DateTime)value; InternalOnPropertyChanged("GENTHRUDATE", _periodicInspectionBatchConfigurationBaseData.GENTHRUDATE); }
                                                                                           if (IsEmptyValue(value))_periodicInspectionBatchConfigurationBaseData.SetNull("GENTHRUDATE"); else _periodicInspectionBatchConfigurationBaseData.SetNotNull("GENTHRUDATE");}
-                                                                else res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                                                                else res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                                                                 break;
                 case "MODBY":                                   if (CanAutoLoad(name)) LoadByKey();
                                                                 if (value is string) { if ((string)value != _periodicInspectionBatchConfigurationBaseData.MODBY) { _periodicInspectionBatchConfigurationBaseData.SetDirty("MODBY"); _periodicInspectionBatchConfigurationBaseData.MODBY = (string)value; InternalOnPropertyChanged("MODBY", _periodicInspectionBatchConfigurationBaseData.MODBY); }
                                                                                           if (IsEmptyValue(value))_periodicInspectionBatchConfigurationBaseData.SetNull("MODBY"); else _periodicInspectionBatchConfigurationBaseData.SetNotNull("MODBY");}
-                                                                else res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                                                                else res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                                                                 break;
                 case "MODDTTM":                                 if (CanAutoLoad(name)) LoadByKey();
                                                                 if (value is DateTime) { if ((DateTime)value != _periodicInspectionBatchConfigurationBaseData.MODDTTM) { _periodicInspectionBatchConfigurationBaseData.SetDirty("MODDTTM"); _periodicInspectionBatchConfigurationBaseData.MODDTTM = (DateTime)value; InternalOnPropertyChanged("MODDTTM", _periodicInspectionBatchConfigurationBaseData.MODDTTM); }
                                                                                           if (IsEmptyValue(value))_periodicInspectionBatchConfigurationBaseData.SetNull("MODDTTM"); else _periodicInspectionBatchConfigurationBaseData.SetNotNull("MODDTTM");}
-                                                                else res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                                                                else res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                                                                 break;
                 case "SERVERNAME":                                if (CanAutoLoad(name)) LoadByKey();
                                                                 if (value is string) { if ((string)value != _periodicInspectionBatchConfigurationBaseData.SERVERNAME) { _periodicInspectionBatchConfigurationBaseData.SetDirty("SERVERNAME"); _periodicInspectionBatchConfigurationBaseData.SERVERNAME = (string)value; InternalOnPropertyChanged("SERVERNAME", _periodicInspectionBatchConfigurationBaseData.SERVERNAME); }
                                                                                           if (IsEmptyValue(value))_periodicInspectionBatchConfigurationBaseData.SetNull("SERVERNAME"); else _periodicInspectionBatchConfigurationBaseData.SetNotNull("SERVERNAME");}
-                                                                else res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                                                                else res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                                                                 break;
                 case "TIMESCHEDKEY":                                       if (CanAutoLoad(name)) LoadByKey();
                                                                 // Only the raw key is set. The TimeSchedule child is
                                                                 // resolved from it on the next read.
                                                                 if (value is int) { if ((int)value != _periodicInspectionBatchConfigurationBaseData.TIMESCHEDKEY) { _periodicInspectionBatchConfigurationBaseData.SetDirty("TIMESCHEDKEY"); _periodicInspectionBatchConfigurationBaseData.TIMESCHEDKEY = (int)value; InternalOnPropertyChanged("TIMESCHEDKEY", _periodicInspectionBatchConfigurationBaseData.TIMESCHEDKEY); }
                                                                                           if (IsEmptyValue(value))_periodicInspectionBatchConfigurationBaseData.SetNull("TIMESCHEDKEY"); else _periodicInspectionBatchConfigurationBaseData.SetNotNull("TIMESCHEDKEY");}
-                                                                else res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                                                                else res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                                                                 break;
 
                 default:                                        res = base.SetDataValue(name, value); break;

@@ -241,7 +241,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        oRes = new Result(28011, ResultSeverity.Error, 
+                        oRes = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
                             LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;

@@ -47,7 +47,7 @@ namespace Welririx.CDR.Use
 					_periodicInspectionGenerationDetailBaseData.SetNotNull("APUSEINSPKEY");
 				}
 				res = GetChild("Welririx.CDR.Use.Inspection", "Inspection", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					//successfully found an empty default class
 					(child as IInspection).InspectionKey = _periodicInspectionGenerationDetailBaseData.APUSEINSPKEY;
@@ -110,7 +110,7 @@ namespace Welririx.CDR.Use
 					_periodicInspectionGenerationDetailBaseData.SetNotNull("APUSEPERDGENKEY");
 				}
 				res = GetChild("Welririx.CDR.Use.PeriodicInspectionGeneration", "PeriodicInspectionGeneration", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					//successfully found an empty default class
 					(child as IPeriodicInspectionGeneration).PeriodicInspectionGenerationKey = _periodicInspectionGenerationDetailBaseData.APUSEPERDGENKEY;
@@ -213,7 +213,7 @@ namespace Welririx.CDR.Use
 					_periodicInspectionGenerationDetailBaseData.SetNotNull("APUSEKEY");
 				}
 				res = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					//successfully found an empty default class
 					(child as IUseApplication).UseApplicationKey = _periodicInspectionGenerationDetailBaseData.APUSEKEY;
@@ -318,7 +318,7 @@ namespace Welririx.CDR.Use
 					res = res.Add(checkChildResult);
 				}
 				else if ((IsDirty("APUSEINSPKEY")) && !(this.Inspection.IsEffective) && (this.Inspection.IsLoaded))
-					res = res.Add(new Result(2029, ResultSeverity.Error,
+					res = res.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error,
                         LoadLocalString("Component_ErrorNotEffective", "Inspection")));
 				else
 					this.Inspection = this.Inspection;
@@ -333,7 +333,7 @@ namespace Welririx.CDR.Use
 					res = res.Add(checkChildResult);
 				}
 				else if ((IsDirty("APUSEPERDGENKEY")) && !(this.PeriodicInspectionGeneration.IsEffective) && (this.PeriodicInspectionGeneration.IsLoaded))
-					res = res.Add(new Result(2029, ResultSeverity.Error,
+					res = res.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error,
                         LoadLocalString("Component_ErrorNotEffective", "PeriodicInspectionGeneration")));
 				else
 					this.PeriodicInspectionGeneration = this.PeriodicInspectionGeneration;
@@ -348,7 +348,7 @@ namespace Welririx.CDR.Use
 					res = res.Add(checkChildResult);
 				}
 				else if ((IsDirty("APUSEKEY")) && !(this.UseApplication.IsEffective) && (this.UseApplication.IsLoaded))
-					res = res.Add(new Result(2029, ResultSeverity.Error,
+					res = res.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error,
                         LoadLocalString("Component_ErrorNotEffective", "UseApplication")));
 				else
 					this.UseApplication = this.UseApplication;
@@ -664,7 +664,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
@@ -690,7 +690,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
@@ -716,7 +716,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
@@ -742,7 +742,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
@@ -769,7 +769,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
@@ -795,7 +795,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
@@ -821,7 +821,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
@@ -847,7 +847,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;

@@ -167,7 +167,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.Resources.Employee", "AssignTo", ref oChild, true);
-                if(oResult[0].Code == 30)
+                if(oResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((Welririx.Resources.IEmployee)oChild).EmployeeID = _periodicInspectionScheduleBaseData.ASSIGNTO;
                 else if( oChild != null )
                 {
@@ -334,7 +334,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.CDR.Use.InspectionType", "InspectionType", ref oChild, true);
-                if(oResult[0].Code == 30)
+                if(oResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((Welririx.CDR.Use.IInspectionType)oChild).InspectionTypeKey = _periodicInspectionScheduleBaseData.APUSEINSPTYPEKEY;
                 else if( oChild != null )
                 {
@@ -616,7 +616,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.CDR.Use.PeriodicInspectionScheduleSetup", "PeriodicInspectionScheduleSetup", ref oChild, true);
-                if(oResult[0].Code == 30)
+                if(oResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((Welririx.CDR.Use.IPeriodicInspectionScheduleSetup)oChild).PeriodicInspectionScheduleSetupKey = _periodicInspectionScheduleBaseData.APUSEPERDINSPSUKEY;
                 else if( oChild != null )
                 {
@@ -671,7 +671,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.Resources.TimeSchedule", "TimeSchedule", ref oChild, true);
-                if(oResult[0].Code == 30)
+                if(oResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((Welririx.Resources.ITimeSchedule)oChild).TimeScheduleKey = _periodicInspectionScheduleBaseData.TIMESCHEDKEY;
                 else if( oChild != null )
                 {
@@ -726,7 +726,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", ref oChild, true);
-                if(oResult[0].Code == 30)
+                if(oResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((Welririx.CDR.Use.IUseApplication)oChild).UseApplicationKey = _periodicInspectionScheduleBaseData.APUSEKEY;
                 else if( oChild != null )
                 {
@@ -832,7 +832,7 @@ namespace Welririx.CDR.Use
 				{
 					// check the :child effective
 					if(IsDirty( "ASSIGNTO" ) && !((IComponent)AssignTo).IsEffective && ((IReadOnlyComponent)AssignTo).IsLoaded)
-						oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"AssignTo"})));
+						oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"AssignTo"})));
 					else
 						AssignTo = AssignTo; // reset parent object
 				}
@@ -852,7 +852,7 @@ namespace Welririx.CDR.Use
 				{
 					// check the :child effective
 					if(IsDirty( "APUSEINSPTYPEKEY" ) && !((IComponent)this.InspectionType).IsEffective && ((IReadOnlyComponent)this.InspectionType).IsLoaded)
-						oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionType"})));
+						oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"InspectionType"})));
 					else
 						this.InspectionType = this.InspectionType; // reset parent object
 				}
@@ -872,7 +872,7 @@ namespace Welririx.CDR.Use
 				{
 					// check the :child effective
 					if(IsDirty( "APUSEPERDINSPSUKEY" ) && !((IComponent)this.PeriodicInspectionScheduleSetup).IsEffective && ((IReadOnlyComponent)this.PeriodicInspectionScheduleSetup).IsLoaded)
-						oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"PeriodicInspectionScheduleSetup"})));
+						oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"PeriodicInspectionScheduleSetup"})));
 					else
 						this.PeriodicInspectionScheduleSetup = this.PeriodicInspectionScheduleSetup; // reset parent object
 				}
@@ -892,7 +892,7 @@ namespace Welririx.CDR.Use
 				{
 					// check the :child effective
 					if(IsDirty( "TIMESCHEDKEY" ) && !((IComponent)TimeSchedule).IsEffective && ((IReadOnlyComponent)TimeSchedule).IsLoaded)
-						oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"TimeSchedule"})));
+						oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"TimeSchedule"})));
 					else
 						TimeSchedule = TimeSchedule; // reset parent object
 				}
@@ -912,7 +912,7 @@ namespace Welririx.CDR.Use
 				{
 					// check the :child effective
 					if(IsDirty( "APUSEKEY" ) && !((IComponent)this.UseApplication).IsEffective && ((IReadOnlyComponent)this.UseApplication).IsLoaded)
-						oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"UseApplication"})));
+						oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", new string[] {"UseApplication"})));
 					else
 						this.UseApplication = this.UseApplication; // reset parent object
 				}
@@ -1346,7 +1346,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 
 					break;
 			  	case "ADDDTTM":
@@ -1367,7 +1367,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 
 					break;
 			  	case "APUSEINSPKEY":
@@ -1388,7 +1388,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("APUSEINSPKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 
 					break;
 			  	case "APUSEINSPTYPEKEY":
@@ -1409,7 +1409,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("APUSEINSPTYPEKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 
 					break;
 			  	case "APUSEKEY":
@@ -1430,7 +1430,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("APUSEKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 
 					break;
 			  	case "APUSEPERDINSPKEY":
@@ -1451,7 +1451,7 @@ namespace Welririx.CDR.Use
 								_periodicInspectionScheduleBaseData.SetNotNull("APUSEPERDINSPKEY");
 						}
 						else
-							oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+							oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 
 					break;
 			  	case "APUSEPERDINSPSUKEY":
@@ -1472,7 +1472,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("APUSEPERDINSPSUKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 
 					break;
 			  	case "ASSIGNTO":
@@ -1493,7 +1493,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("ASSIGNTO");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 
 					break;
 			  	case "AUTOASSIGNED":
@@ -1514,7 +1514,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("AUTOASSIGNED");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 
 					break;
 			  	case "COMMENTS":
@@ -1535,7 +1535,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("COMMENTS");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 
 					break;
 			  	case "EFFDATE":
@@ -1556,7 +1556,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("EFFDATE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 
 					break;
 			  	case "EXPDATE":
@@ -1577,7 +1577,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 
 					break;
 			  	case "HOLD":
@@ -1598,7 +1598,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("HOLD");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 
 					break;
 			  	case "LASTSCHEDULED":
@@ -1619,7 +1619,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("LASTSCHEDULED");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 
 					break;
 			  	case "MODBY":
@@ -1640,7 +1640,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("MODBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 
 					break;
 			  	case "MODDTTM":
@@ -1661,7 +1661,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 
 					break;
 			  	case "NEXTSCHEDULED":
@@ -1682,7 +1682,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("NEXTSCHEDULED");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 
 					break;
 			  	case "TIMESCHEDKEY":
@@ -1703,7 +1703,7 @@ namespace Welririx.CDR.Use
 							_periodicInspectionScheduleBaseData.SetNotNull("TIMESCHEDKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 
 					break;
 

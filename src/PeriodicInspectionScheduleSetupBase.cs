@@ -146,7 +146,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "ADDBY":
@@ -171,7 +171,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "ADDCONDFRMLA":
@@ -196,7 +196,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "ADDDTTM":
@@ -221,7 +221,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "APUSEDEFNKEY":
@@ -246,7 +246,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "APUSEINSPTYPEKEY":
@@ -271,7 +271,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "APUSEPERDINSPSUKEY":
@@ -297,7 +297,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "APUSEPROCESSSTATEKEY":
@@ -322,7 +322,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "ASSIGNTO":
@@ -347,7 +347,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "AUTOASSIGNED":
@@ -372,7 +372,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "COMMENTS":
@@ -397,7 +397,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "EFFDATE":
@@ -422,7 +422,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "EXPDATE":
@@ -447,7 +447,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "HOLD":
@@ -472,7 +472,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "MODBY":
@@ -497,7 +497,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "MODDTTM":
@@ -522,7 +522,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "TIMESCHEDKEY":
@@ -547,7 +547,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					oRtnVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					oRtnVal = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			default:
@@ -625,7 +625,7 @@ namespace Welririx.CDR.Use
 					_periodicInspectionScheduleSetupBaseData.SetNotNull("ADDCONDFRMLA");
 				}
 				res = GetChild("Welririx.Core.EventHandler", "AddOnConditionFormula", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IEventHandlerBase)child).HandlerKey = _periodicInspectionScheduleSetupBaseData.ADDCONDFRMLA;
 				}
@@ -687,7 +687,7 @@ namespace Welririx.CDR.Use
 					_periodicInspectionScheduleSetupBaseData.SetNotNull("APUSEPROCESSSTATEKEY");
 				}
 				res = GetChild("Welririx.CDR.Use.ApplicationProcessState", "AddOnProcessState", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IApplicationProcessStateBase)child).ProcessStateKey = _periodicInspectionScheduleSetupBaseData.APUSEPROCESSSTATEKEY;
 				}
@@ -749,7 +749,7 @@ namespace Welririx.CDR.Use
 					_periodicInspectionScheduleSetupBaseData.SetNotNull("APUSEDEFNKEY");
 				}
 				res = GetChild("Welririx.CDR.Use.ApplicationType", "ApplicationType", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IApplicationTypeBase)child).ApplicationTypeKey = _periodicInspectionScheduleSetupBaseData.APUSEDEFNKEY;
 				}
@@ -811,7 +811,7 @@ namespace Welririx.CDR.Use
 					_periodicInspectionScheduleSetupBaseData.SetNotNull("ASSIGNTO");
 				}
 				res = GetChild("Welririx.Resources.Employee", "AssignTo", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IEmployeeBase)child).EmployeeID = _periodicInspectionScheduleSetupBaseData.ASSIGNTO;
 				}
@@ -1005,7 +1005,7 @@ namespace Welririx.CDR.Use
 					_periodicInspectionScheduleSetupBaseData.SetNotNull("APUSEINSPTYPEKEY");
 				}
 				res = GetChild("Welririx.CDR.Use.InspectionType", "InspectionType", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IInspectionTypeBase)child).InspectionTypeKey = _periodicInspectionScheduleSetupBaseData.APUSEINSPTYPEKEY;
 				}
@@ -1203,7 +1203,7 @@ namespace Welririx.CDR.Use
 					_periodicInspectionScheduleSetupBaseData.SetNotNull("TIMESCHEDKEY");
 				}
 				res = GetChild("Welririx.Resources.TimeSchedule", "TimeSchedule", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((ITimeScheduleBase)child).TimeScheduleKey = _periodicInspectionScheduleSetupBaseData.TIMESCHEDKEY;
 				}
@@ -1732,7 +1732,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("ADDCONDFRMLA") && !AddOnConditionFormula.IsEffective && ((IReadOnlyComponent)AddOnConditionFormula).IsLoaded)
 				{
-					Result = Result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AddOnConditionFormula")));
+					Result = Result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AddOnConditionFormula")));
 				}
 				else
 				{
@@ -1750,7 +1750,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEPROCESSSTATEKEY") && !AddOnProcessState.IsEffective && ((IReadOnlyComponent)AddOnProcessState).IsLoaded)
 				{
-					Result = Result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AddOnProcessState")));
+					Result = Result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AddOnProcessState")));
 				}
 				else
 				{
@@ -1768,7 +1768,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEDEFNKEY") && !ApplicationType.IsEffective && ((IReadOnlyComponent)ApplicationType).IsLoaded)
 				{
-					Result = Result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ApplicationType")));
+					Result = Result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ApplicationType")));
 				}
 				else
 				{
@@ -1786,7 +1786,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("ASSIGNTO") && !AssignTo.IsEffective && ((IReadOnlyComponent)AssignTo).IsLoaded)
 				{
-					Result = Result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssignTo")));
+					Result = Result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssignTo")));
 				}
 				else
 				{
@@ -1804,7 +1804,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEINSPTYPEKEY") && !InspectionType.IsEffective && ((IReadOnlyComponent)InspectionType).IsLoaded)
 				{
-					Result = Result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
+					Result = Result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
 				}
 				else
 				{
@@ -1822,7 +1822,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("TIMESCHEDKEY") && !TimeSchedule.IsEffective && ((IReadOnlyComponent)TimeSchedule).IsLoaded)
 				{
-					Result = Result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "TimeSchedule")));
+					Result = Result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "TimeSchedule")));
 				}
 				else
 				{

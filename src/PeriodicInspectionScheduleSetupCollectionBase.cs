@@ -389,7 +389,7 @@ namespace Welririx.CDR.Use
               }
               else
               {
-            	  iResult = new Result(28011, ResultSeverity.ServerError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            	  iResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ServerError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
               }
             break;
           case "APUSEDEFNKEY":
@@ -419,7 +419,7 @@ namespace Welririx.CDR.Use
               }
               else
               {
-            	  iResult = new Result(28011, ResultSeverity.ServerError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            	  iResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ServerError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
               }
             break;
           case "APUSEINSPTYPEKEY":
@@ -449,7 +449,7 @@ namespace Welririx.CDR.Use
               }
               else
               {
-            	  iResult = new Result(28011, ResultSeverity.ServerError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            	  iResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ServerError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
               }
             break;
           case "APUSEPERDINSPSUKEY":
@@ -477,7 +477,7 @@ namespace Welririx.CDR.Use
               }
               else 
               {
-            	  iResult = new Result(28011, ResultSeverity.ServerError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));  
+            	  iResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ServerError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));  
               }
             break;
           default:

@@ -155,7 +155,7 @@ namespace Welririx.CDR.Use
         }
         res = GetChild("Welririx.CDR.Use.ProcessStateStatusCheck", "ProcessStateStatusCheckKey", ref childValue, true);
 
-        if( res[0].Code == 30 )
+        if( res[0].Code == (int) ResultCode.SuccessSetObject )
         {
           ((IProcessStateStatusCheckBase) (IProcessStateStatusCheck)childValue).ProcessStateStatusCheckKey = _processStateCaseStatusCheckBaseData.APUSEPROCSTATECHKKEY;
         }

@@ -506,7 +506,7 @@ namespace Welririx.CDR.Use
 					else
 					{
 						// Wrong Datatype Passed
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
 					}
 					break;
 
@@ -543,7 +543,7 @@ namespace Welririx.CDR.Use
 					else
 					{
 						// Wrong Datatype Passed
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
+						result = new Result( (int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
 					}
 					break;
 

@@ -45,7 +45,7 @@ namespace Welririx.CDR.Use
                 if (_processStateConditionStatusCheckBaseData.APRV == NullDefault.StringDefault)
                 {_processStateConditionStatusCheckBaseData.APRV = " "; _processStateConditionStatusCheckBaseData.SetNotNull("APRV");}
                 result = GetChild("Welririx.CDR.Use.ConditionApproval", "ApprovalCode", ref child, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IConditionApproval)child).Code = _processStateConditionStatusCheckBaseData.APRV;
                 }
@@ -107,7 +107,7 @@ namespace Welririx.CDR.Use
                 if (_processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY == NullDefault.IntDefault)
                 {_processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY = 1; _processStateConditionStatusCheckBaseData.SetNotNull("APUSECONDTYPEKEY");}
                 result = GetChild("Welririx.CDR.Use.ConditionType", "ConditionType", ref child, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IConditionType)child).ConditionTypeKey = _processStateConditionStatusCheckBaseData.APUSECONDTYPEKEY;
                 }
@@ -207,7 +207,7 @@ namespace Welririx.CDR.Use
                 if (_processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY == NullDefault.IntDefault)
                 {_processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY = 1; _processStateConditionStatusCheckBaseData.SetNotNull("APUSEPROCSTATECHKKEY");}
                 result = GetChild("Welririx.CDR.Use.ProcessStateStatusCheck", "ProcessStateStatusCheck", ref child, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IProcessStateStatusCheck)child).ProcessStateStatusCheckKey = _processStateConditionStatusCheckBaseData.APUSEPROCSTATECHKKEY;
                 }
@@ -423,7 +423,7 @@ namespace Welririx.CDR.Use
                 }
                 else if(this.IsDirty("APRV") &&!this.ApprovalCode.IsEffective && ((IReadOnlyComponent)this.ApprovalCode).IsLoaded)
                 {
-                    retVal = retVal.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ApprovalCode")));
+                    retVal = retVal.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ApprovalCode")));
                 }
 				else
 				{
@@ -441,7 +441,7 @@ namespace Welririx.CDR.Use
                 }
                 else if(this.IsDirty("APUSECONDTYPEKEY") &&!this.ConditionType.IsEffective && ((IReadOnlyComponent)this.ConditionType).IsLoaded)
                 {
-                    retVal = retVal.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ConditionType")));
+                    retVal = retVal.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ConditionType")));
                 }
 				else
 				{
@@ -459,7 +459,7 @@ namespace Welririx.CDR.Use
                 }
                 else if(this.IsDirty("APUSEPROCSTATECHKKEY") &&!this.ProcessStateStatusCheck.IsEffective && ((IReadOnlyComponent)this.ProcessStateStatusCheck).IsLoaded)
                 {
-                    retVal = retVal.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ProcessStateStatusCheck")));
+                    retVal = retVal.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ProcessStateStatusCheck")));
                 }
 				else
 				{
@@ -755,7 +755,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else 
-                        retVal = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
+                        retVal = new Result((int) ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
                     break;
                 case "ADDDTTM":
                     if (CanAutoLoad(name))
@@ -780,7 +780,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else 
-                        retVal = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value)));
+                        retVal = new Result((int) ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value)));
                     break;
                 case "APRV":
                     if (CanAutoLoad(name))
@@ -805,7 +805,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else 
-                        retVal = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
+                        retVal = new Result((int) ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
                     break;
                 case "APUSECONDTYPEKEY":
                     if (CanAutoLoad(name))
@@ -830,7 +830,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else 
-                        retVal = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
+                        retVal = new Result((int) ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
                     break;
                 case "APUSEPROCSTATECHKCONDKEY":
                     if (value is int)
@@ -855,7 +855,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else 
-                        retVal = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
+                        retVal = new Result((int) ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
                     break;
                 case "APUSEPROCSTATECHKKEY":
                     if (CanAutoLoad(name))
@@ -880,7 +880,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else 
-                        retVal = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
+                        retVal = new Result((int) ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value)));
                     break;
                 case "MODBY":
                     if (CanAutoLoad(name))
@@ -905,7 +905,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else 
-                        retVal = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
+                        retVal = new Result((int) ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value)));
                     break;
                 case "MODDTTM":
                     if (CanAutoLoad(name))
@@ -930,7 +930,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else 
-                        retVal = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value)));
+                        retVal = new Result((int) ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value)));
                     break;
                 default:
                     retVal = base.SetDataValue(name, value); 

@@ -109,7 +109,7 @@ namespace Welririx.CDR.Use
 					_processStateFeeStatusCheckBaseData.SetNotNull("APUSEFEETYPEKEY");
 				}
 				res = GetChild("Welririx.CDR.Use.FeeType","FeeType",ref obj,true);
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					 ((IFeeTypeBase) (IFeeType) obj).FeeTypeKey = _processStateFeeStatusCheckBaseData.APUSEFEETYPEKEY;
 				}
@@ -214,7 +214,7 @@ namespace Welririx.CDR.Use
 					_processStateFeeStatusCheckBaseData.SetNotNull("APUSEPROCSTATECHKKEY");
 				}
 				res = GetChild("Welririx.CDR.Use.ProcessStateStatusCheck","ProcessStateStatusCheck",ref obj,true);
-				if (res[0].Code == 30)
+				if (res[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					 ((IProcessStateStatusCheckBase) (IProcessStateStatusCheck) obj).ProcessStateStatusCheckKey = _processStateFeeStatusCheckBaseData.APUSEPROCSTATECHKKEY;
 				}
@@ -316,7 +316,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEFEETYPEKEY") && !((IFeeTypeBase) this.FeeType).IsEffective && ((IFeeTypeBase) this.FeeType).IsLoaded)
 				{
-					res = res.Add(new Result(2029, (ResultSeverity)64, base.LoadLocalString("Component_ErrorNotEffective",new string[]{"FeeType"})));
+					res = res.Add(new Result((int) ReturnCode.ComponentNotEffective, (ResultSeverity)64, base.LoadLocalString("Component_ErrorNotEffective",new string[]{"FeeType"})));
 				}
 				else
 				{
@@ -333,7 +333,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEPROCSTATECHKKEY") && !((IProcessStateStatusCheckBase) this.ProcessStateStatusCheck).IsEffective && ((IProcessStateStatusCheckBase) this.ProcessStateStatusCheck).IsLoaded)
 				{
-					res = res.Add(new Result(2029, (ResultSeverity)64, base.LoadLocalString("Component_ErrorNotEffective",new string[]{"ProcessStateStatusCheck"})));
+					res = res.Add(new Result((int) ReturnCode.ComponentNotEffective, (ResultSeverity)64, base.LoadLocalString("Component_ErrorNotEffective",new string[]{"ProcessStateStatusCheck"})));
 				}
 				else
 				{
@@ -615,7 +615,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",System.Convert.ToString(value)}));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -643,7 +643,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",System.Convert.ToString(value)}));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",System.Convert.ToString(value)}));
 					}
 					break;
 				case "APUSEFEETYPEKEY":
@@ -671,7 +671,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.Int32",System.Convert.ToString(value)}));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.Int32",System.Convert.ToString(value)}));
 					}
 					break;
 				case "APUSEPROCSTATECHKFEEKEY":
@@ -697,7 +697,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.Int32",System.Convert.ToString(value)}));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.Int32",System.Convert.ToString(value)}));
 					}
 					break;
 				case "APUSEPROCSTATECHKKEY":
@@ -725,7 +725,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.Int32",System.Convert.ToString(value)}));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.Int32",System.Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -753,7 +753,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",System.Convert.ToString(value)}));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -781,7 +781,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",System.Convert.ToString(value)}));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",System.Convert.ToString(value)}));
 					}
 					break;
 				case "STAT":
@@ -813,7 +813,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						res = new Result(28011, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",System.Convert.ToString(value)}));
+						res = new Result((int) ResultCode.Component_ErrorInvalidValue, (ResultSeverity)16,this.LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",System.Convert.ToString(value)}));
 					}
 					break;
 				default:

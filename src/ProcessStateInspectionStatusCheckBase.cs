@@ -158,7 +158,7 @@ namespace Welririx.CDR.Use
 				IComponent oChild = null;
 				oResult = GetChild("Welririx.CDR.Use.InspectionResult", "InspectionResult", ref oChild, true);
 				//note the factory should now return a null record in the case where nothing is found
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IInspectionResult)oChild).Code = this._processStateInspectionStatusCheckBaseData.RESULT;
 				}
@@ -235,7 +235,7 @@ namespace Welririx.CDR.Use
 				IComponent oChild = null;
 				oResult = GetChild("Welririx.CDR.Use.InspectionType", "InspectionType", ref oChild, true);
 				//note the factory should now return a null record in the case where nothing is found
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IInspectionType)oChild).InspectionTypeKey = this._processStateInspectionStatusCheckBaseData.APUSEINSPTYPEKEY;
 				}
@@ -358,7 +358,7 @@ namespace Welririx.CDR.Use
 				IComponent oChild = null;
 				oResult = GetChild("Welririx.CDR.Use.ProcessStateStatusCheck", "ProcessStateStatusCheck", ref oChild, true);
 				//note the factory should now return a null record in the case where nothing is found
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IProcessStateStatusCheck)oChild).ProcessStateStatusCheckKey = this._processStateInspectionStatusCheckBaseData.APUSEPROCSTATECHKKEY;
 				}

@@ -349,7 +349,7 @@ namespace Welririx.CDR.Use
 			   }
 			   else
 			   {
-               result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ));
+               result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ));
 			   }
                break;
             }
@@ -378,7 +378,7 @@ namespace Welririx.CDR.Use
 			   }
 			   else
 			   {
-               result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ));
+               result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ));
 			   }
 			   break;
             }
@@ -410,7 +410,7 @@ namespace Welririx.CDR.Use
 			   }
 			   else
 			   {
-               result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ));
+               result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ));
 			   }
                break;
             }
@@ -442,7 +442,7 @@ namespace Welririx.CDR.Use
 			   }
 			   else
 			   {
-               result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ));
+               result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ));
 			   }
                break;
             }

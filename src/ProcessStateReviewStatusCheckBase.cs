@@ -115,7 +115,7 @@ namespace Welririx.CDR.Use
 				}
 					
 				result = GetChild("Welririx.CDR.Use.ProcessStateStatusCheck", "ProcessStateStatusCheck", ref child, true);
-				if (result[0].Code==30)
+				if (result[0].Code==(int) ResultCode.SuccessSetObject)
 				{
 					((IProcessStateStatusCheckBase)(IProcessStateStatusCheck)child).ProcessStateStatusCheckKey = _processStateReviewStatusCheckBaseData.APUSEPROCSTATECHKKEY;
 				}
@@ -178,7 +178,7 @@ namespace Welririx.CDR.Use
 				}
 					
 				result = GetChild("Welririx.CDR.Use.ReviewResult", "ReviewResult", ref child, true);
-				if (result[0].Code==30)
+				if (result[0].Code==(int) ResultCode.SuccessSetObject)
 				{
 					((IComponentCode)(IReviewResult)child).Code = _processStateReviewStatusCheckBaseData.RESULT;
 				}
@@ -241,7 +241,7 @@ namespace Welririx.CDR.Use
 				}
 					
 				result = GetChild("Welririx.CDR.Use.ReviewType", "ReviewType", ref child, true);
-				if (result[0].Code==30)
+				if (result[0].Code==(int) ResultCode.SuccessSetObject)
 				{
 					((IReviewTypeBase)(IReviewType)child).ReviewTypeKey = _processStateReviewStatusCheckBaseData.APUSEREVIEWTYPEKEY;
 				}
@@ -344,7 +344,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEPROCSTATECHKKEY") && !((IComponent)this.ProcessStateStatusCheck).IsEffective && ((IReadOnlyComponent)this.ProcessStateStatusCheck).IsLoaded)
 				{
-					result = result.Add(new Welririx.Core.Result(2029, 
+					result = result.Add(new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, 
 					ResultSeverity.Error,
 					LoadLocalString("Component_ErrorNotEffective", new string[]{"ProcessStateStatusCheck"})));
 				}
@@ -366,7 +366,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("RESULT") && !((IComponent)this.ReviewResult).IsEffective && ((IReadOnlyComponent)this.ReviewResult).IsLoaded)
 				{
-					result = result.Add(new Welririx.Core.Result(2029, 
+					result = result.Add(new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, 
 					ResultSeverity.Error,
 					LoadLocalString("Component_ErrorNotEffective", new string[]{"ReviewResult"})));
 				}
@@ -388,7 +388,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEREVIEWTYPEKEY") && !((IComponent)this.ReviewType).IsEffective && ((IReadOnlyComponent)this.ReviewType).IsLoaded)
 				{
-					result = result.Add(new Welririx.Core.Result(2029, 
+					result = result.Add(new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, 
 					ResultSeverity.Error,
 					LoadLocalString("Component_ErrorNotEffective", new string[]{"ReviewType"})));
 				}
@@ -687,7 +687,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						oResult = new Welririx.Core.Result(28011,
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue,
 						ResultSeverity.Warning,
 						LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
@@ -714,7 +714,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						oResult = new Welririx.Core.Result(28011,
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue,
 						ResultSeverity.Warning,
 						LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					break;
@@ -741,7 +741,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						oResult = new Welririx.Core.Result(28011,
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue,
 						ResultSeverity.Warning,
 						LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
@@ -770,7 +770,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						oResult = new Welririx.Core.Result(28011,
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue,
 						ResultSeverity.Warning,
 						LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
@@ -797,7 +797,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						oResult = new Welririx.Core.Result(28011,
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue,
 						ResultSeverity.Warning,
 						LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
@@ -824,7 +824,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						oResult = new Welririx.Core.Result(28011,
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue,
 						ResultSeverity.Warning,
 						LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
@@ -851,7 +851,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						oResult = new Welririx.Core.Result(28011,
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue,
 						ResultSeverity.Warning,
 						LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					break;
@@ -878,7 +878,7 @@ namespace Welririx.CDR.Use
 						}
 					}
 					else
-						oResult = new Welririx.Core.Result(28011,
+						oResult = new Welririx.Core.Result((int) ResultCode.Component_ErrorInvalidValue,
 						ResultSeverity.Warning,
 						LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					break;

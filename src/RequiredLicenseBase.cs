@@ -167,7 +167,7 @@ namespace Welririx.CDR.Use
 				result = GetChild("Welririx.Resources.ContractorLicenseType", "ContractorLicenseType", out component, true);
 				// A result code of 30 from GetChild takes the other branch: the child's Code is
 				// pushed from this record's LICTYPE rather than copied back into it.
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((Welririx.Resources.IContractorLicenseType) component).Code = _requiredLicenseBaseData.LICTYPE;
 				}
@@ -329,7 +329,7 @@ namespace Welririx.CDR.Use
 				result = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", out component, true);
 				// A result code of 30 from GetChild makes the child take this record's APUSEKEY;
 				// any other result with a child copies the child's key back here.
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((Welririx.CDR.Use.IUseApplication) component).UseApplicationKey = _requiredLicenseBaseData.APUSEKEY;
 				}
@@ -641,7 +641,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("LICTYPE") && !this.ContractorLicenseType.IsEffective && this.ContractorLicenseType.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ContractorLicenseType")));
+					result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ContractorLicenseType")));
 				}
 				else
 				{
@@ -660,7 +660,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEKEY") && !this.UseApplication.IsEffective && this.UseApplication.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UseApplication")));
+					result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "UseApplication")));
 				}
 				else
 				{
@@ -1268,7 +1268,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1297,7 +1297,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1329,7 +1329,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1359,7 +1359,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1390,7 +1390,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int16", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int16", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1421,7 +1421,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1450,7 +1450,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1479,7 +1479,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						result = new Result(28011, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}

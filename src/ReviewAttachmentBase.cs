@@ -82,7 +82,7 @@ namespace Welririx.CDR.Use
 					_reviewAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 				oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oComp, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((Welririx.Core.Attachments.IAttachmentBase)oComp).AttachmentKey = _reviewAttachmentBaseData.ATTCHMTKEY;
 				}
@@ -177,7 +177,7 @@ namespace Welririx.CDR.Use
 					_reviewAttachmentBaseData.SetNotNull("APUSEREVIEWKEY");
 				}
 				oResult = GetChild("Welririx.CDR.Use.Review", "Review", ref oComp, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((Welririx.CDR.Use.IReviewBase)oComp).ReviewKey = _reviewAttachmentBaseData.APUSEREVIEWKEY;
 				}
@@ -274,7 +274,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && Attachment.IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error,
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorNotEffective", "Attachment")));
 				}
 				else
@@ -293,7 +293,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEREVIEWKEY") && !Review.IsEffective && Review.IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Error,
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error,
 						LoadLocalString("Component_ErrorNotEffective", "Review")));
 				}
 				else
@@ -553,7 +553,7 @@ namespace Welririx.CDR.Use
 							_reviewAttachmentBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)));
 				break;
 				case "ADDDTTM":
                     if (CanAutoLoad(name))
@@ -572,7 +572,7 @@ namespace Welririx.CDR.Use
 							_reviewAttachmentBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", Convert.ToString(value)));
 				break;
 				case "APUSEREVIEWKEY":
 					if (value is System.Int32)
@@ -592,7 +592,7 @@ namespace Welririx.CDR.Use
 							_reviewAttachmentBaseData.SetNotNull("APUSEREVIEWKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.Int32", Convert.ToString(value)));
 				break;
 				case "ATTCHMTKEY":
 					if (value is System.Int32)
@@ -612,7 +612,7 @@ namespace Welririx.CDR.Use
 							_reviewAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.Int32", Convert.ToString(value)));
 				break;
 				case "DEFATTCHMT":
                     if (CanAutoLoad(name))
@@ -631,7 +631,7 @@ namespace Welririx.CDR.Use
 							_reviewAttachmentBaseData.SetNotNull("DEFATTCHMT");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)));
 				break;
 				case "MODBY":
                     if (CanAutoLoad(name))
@@ -650,7 +650,7 @@ namespace Welririx.CDR.Use
 							_reviewAttachmentBaseData.SetNotNull("MODBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)));
 				break;
 				case "MODDTTM":
                     if (CanAutoLoad(name))
@@ -669,7 +669,7 @@ namespace Welririx.CDR.Use
 							_reviewAttachmentBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", Convert.ToString(value)));
 				break;
 				default:
 					oResult = base.SetDataValue(name, value);

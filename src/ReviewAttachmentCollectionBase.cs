@@ -217,7 +217,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						results = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32", Convert.ToString(value)}));
+						results = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "ATTCHMTKEY":
@@ -240,7 +240,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						results = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32", Convert.ToString(value)}));
+						results = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", new string[] {name,"System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -280,7 +280,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.Resources.Employee", "AssignedTo", ref oChild, true);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {            
 
 					((IEmployeeBase)oChild).EmployeeID = _reviewBaseData.ASSIGNTO; 
@@ -392,7 +392,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.Resources.Employee", "CompletedBy", ref oChild, true);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {            
 
 					((IEmployeeBase)oChild).EmployeeID = _reviewBaseData.COMPBY; 
@@ -504,7 +504,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.CDR.Use.Department", "Department", ref oChild, true);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
 
 					((IComponentCode)oChild).Code = _reviewBaseData.DEPT; 
@@ -892,7 +892,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.Resources.Employee", "IssuedBy", ref oChild, true);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {            
 
 					((IEmployeeBase)oChild).EmployeeID = _reviewBaseData.ISSBY; 
@@ -993,7 +993,7 @@ namespace Welririx.CDR.Use
                 IComponent oChild = null;
 
                 Result oResult = GetChild("Welririx.CDR.Use.LogCollection", "Log", out oChild);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
 
 					((ILogCollectionBase)oChild).Review = _reviewBaseData.APUSEREVIEWKEY; 
@@ -1023,7 +1023,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.Resources.Employee", "ResultBy", ref oChild, true);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {            
 
 					((IEmployeeBase)oChild).EmployeeID = _reviewBaseData.RESULTBY; 
@@ -1124,7 +1124,7 @@ namespace Welririx.CDR.Use
                 IComponent oChild = null;
 
                 Result oResult = GetChild("Welririx.CDR.Use.ReviewAttachmentCollection", "ReviewAttachments", out oChild);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
 
 					((IReviewAttachmentCollectionBase)oChild).Review = _reviewBaseData.APUSEREVIEWKEY; 
@@ -1143,7 +1143,7 @@ namespace Welririx.CDR.Use
                 IComponent oChild = null;
 
                 Result oResult = GetChild("Welririx.CDR.Use.ReviewDetailCollection", "ReviewDetails", out oChild);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
 
 					((IReviewDetailCollectionBase)oChild).Review = _reviewBaseData.APUSEREVIEWKEY; 
@@ -1211,7 +1211,7 @@ namespace Welririx.CDR.Use
                 IComponent oChild = null;
 
                 Result oResult = GetChild("Welririx.CDR.Use.ReviewProblemCollection", "ReviewProblems", out oChild);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
 
 					((IReviewProblemCollectionBase)oChild).Review = _reviewBaseData.APUSEREVIEWKEY; 
@@ -1241,7 +1241,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.CDR.Use.ReviewResult", "ReviewResult", ref oChild, true);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
 
 					((IComponentCode)oChild).Code = _reviewBaseData.RESULT; 
@@ -1307,7 +1307,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.CDR.Use.ReviewType", "ReviewType", ref oChild, true);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {            
 
 					((IReviewTypeBase)oChild).ReviewTypeKey = _reviewBaseData.APUSEREVIEWTYPEKEY; 
@@ -1419,7 +1419,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.Resources.Employee", "ScheduledBy", ref oChild, true);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {            
 
 					((IEmployeeBase)oChild).EmployeeID = _reviewBaseData.SCHEDBY; 
@@ -1577,7 +1577,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.Resources.Employee", "StartedBy", ref oChild, true);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {            
 
 					((IEmployeeBase)oChild).EmployeeID = _reviewBaseData.STARTBY; 
@@ -1643,7 +1643,7 @@ namespace Welririx.CDR.Use
                 }
 
                 oResult = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", ref oChild, true);
-                if( oResult[0].Code == 30)
+                if( oResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {            
 
 					((IUseApplicationBase)oChild).UseApplicationKey = _reviewBaseData.APUSEKEY; 
@@ -1766,7 +1766,7 @@ namespace Welririx.CDR.Use
 					if (IsDirty("ASSIGNTO") && !((IComponent) AssignedTo).IsEffective &&
 						((IReadOnlyComponent) AssignedTo).IsLoaded)
 					{
-						result = result.Add(new Result(2029, ResultSeverity.Fatal,
+						result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal,
 							LoadLocalString(
 								"Component_ErrorNotEffective", new string[] {"AssignedTo"})));
 					}
@@ -1791,7 +1791,7 @@ namespace Welririx.CDR.Use
 					if (IsDirty("COMPBY") && !((IComponent) CompletedBy).IsEffective &&
 						((IReadOnlyComponent) CompletedBy).IsLoaded)
 					{
-						result = result.Add(new Result(2029, ResultSeverity.Fatal,
+						result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal,
 							LoadLocalString(
 								"Component_ErrorNotEffective", new string[] {"CompletedBy"})));
 					}
@@ -1816,7 +1816,7 @@ namespace Welririx.CDR.Use
 					if (IsDirty("DEPT") && !((IComponent) Department).IsEffective &&
 						((IReadOnlyComponent) Department).IsLoaded)
 					{
-						result = result.Add(new Result(2029, ResultSeverity.Fatal,
+						result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal,
 							LoadLocalString(
 								"Component_ErrorNotEffective", new string[] {"Department"})));
 					}
@@ -1841,7 +1841,7 @@ namespace Welririx.CDR.Use
 					if (IsDirty("ISSBY") && !((IComponent) IssuedBy).IsEffective &&
 						((IReadOnlyComponent) IssuedBy).IsLoaded)
 					{
-						result = result.Add(new Result(2029, ResultSeverity.Fatal,
+						result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal,
 							LoadLocalString(
 								"Component_ErrorNotEffective", new string[] {"IssuedBy"})));
 					}
@@ -1866,7 +1866,7 @@ namespace Welririx.CDR.Use
 					if (IsDirty("RESULTBY") && !((IComponent) ResultBy).IsEffective &&
 						((IReadOnlyComponent) ResultBy).IsLoaded)
 					{
-						result = result.Add(new Result(2029, ResultSeverity.Fatal,
+						result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal,
 							LoadLocalString(
 								"Component_ErrorNotEffective", new string[] {"ResultBy"})));
 					}
@@ -1891,7 +1891,7 @@ namespace Welririx.CDR.Use
 					if (IsDirty("RESULT") && !((IComponent) ReviewResult).IsEffective &&
 						((IReadOnlyComponent) ReviewResult).IsLoaded)
 					{
-						result = result.Add(new Result(2029, ResultSeverity.Fatal,
+						result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal,
 							LoadLocalString(
 								"Component_ErrorNotEffective", new string[] {"ReviewResult"})));
 					}
@@ -1916,7 +1916,7 @@ namespace Welririx.CDR.Use
 					if (IsDirty("APUSEREVIEWTYPEKEY") && !((IComponent) ReviewType).IsEffective &&
 						((IReadOnlyComponent) ReviewType).IsLoaded)
 					{
-						result = result.Add(new Result(2029, ResultSeverity.Fatal,
+						result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal,
 							LoadLocalString(
 								"Component_ErrorNotEffective", new string[] {"ReviewType"})));
 					}
@@ -1941,7 +1941,7 @@ namespace Welririx.CDR.Use
 					if (IsDirty("SCHEDBY") && !((IComponent) ScheduledBy).IsEffective &&
 						((IReadOnlyComponent) ScheduledBy).IsLoaded)
 					{
-						result = result.Add(new Result(2029, ResultSeverity.Fatal,
+						result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal,
 							LoadLocalString(
 								"Component_ErrorNotEffective", new string[] {"ScheduledBy"})));
 					}
@@ -1966,7 +1966,7 @@ namespace Welririx.CDR.Use
 					if (IsDirty("STARTBY") && !((IComponent) StartedBy).IsEffective &&
 						((IReadOnlyComponent) StartedBy).IsLoaded)
 					{
-						result = result.Add(new Result(2029, ResultSeverity.Fatal,
+						result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal,
 							LoadLocalString(
 								"Component_ErrorNotEffective", new string[] {"StartedBy"})));
 					}
@@ -1991,7 +1991,7 @@ namespace Welririx.CDR.Use
 					if (IsDirty("APUSEKEY") && !((IComponent) UseApplication).IsEffective &&
 						((IReadOnlyComponent) UseApplication).IsLoaded)
 					{
-						result = result.Add(new Result(2029, ResultSeverity.Fatal,
+						result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal,
 							LoadLocalString(
 								"Component_ErrorNotEffective", new string[] {"UseApplication"})));
 					}
@@ -2876,7 +2876,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Double",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Double",Convert.ToString(value)}) );
                     }
                     break ;
 				case "ADDBY":
@@ -2905,7 +2905,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "ADDDTTM":
@@ -2934,7 +2934,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
                     }
                     break ;
 				case "APUSEKEY":
@@ -2963,7 +2963,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Int32",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Int32",Convert.ToString(value)}) );
                     }
                     break ;
 				case "APUSEREVIEWKEY":
@@ -2992,7 +2992,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Int32",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Int32",Convert.ToString(value)}) );
                     }
                     break ; 
 				case "APUSEREVIEWTYPEKEY":
@@ -3021,7 +3021,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Int32",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Int32",Convert.ToString(value)}) );
                     }
                     break ;
 				case "ASSIGNED":
@@ -3050,7 +3050,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "ASSIGNTO":
@@ -3079,7 +3079,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "CMPTRGEN":
@@ -3108,7 +3108,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "COMMENTS":
@@ -3137,7 +3137,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "COMMENTS_SEARCH":
@@ -3162,7 +3162,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ; 
 				case "COMP":
@@ -3191,7 +3191,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "COMPBY":
@@ -3220,7 +3220,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "COMPDTTM":
@@ -3249,7 +3249,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
                     }
                     break ;
 				case "DEPT":
@@ -3278,7 +3278,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "ISSBY":
@@ -3307,7 +3307,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "ISSDTTM":
@@ -3336,7 +3336,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
                     }
                     break ;
 				case "MODBY":
@@ -3365,7 +3365,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "MODDTTM":
@@ -3394,7 +3394,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
                     }
                     break ;
 				case "RELEVANTREVIEW":
@@ -3423,7 +3423,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "RESULT":
@@ -3452,7 +3452,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "RESULTBY":
@@ -3481,7 +3481,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "RESULTDTTM":
@@ -3510,7 +3510,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
                     }
                     break ;
 				case "RESULTGEN":
@@ -3539,7 +3539,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "SCHEDBY":
@@ -3568,7 +3568,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "SCHEDDTTM":
@@ -3597,7 +3597,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
                     }
                     break ;
 				case "STARTBY":
@@ -3626,7 +3626,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "STARTDTTM":
@@ -3655,7 +3655,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
                     }
                     break ;
 				case "STARTED":
@@ -3684,7 +3684,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String",Convert.ToString(value)}) );
                     }
                     break ;
 				case "SUSPDT":
@@ -3713,7 +3713,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime",Convert.ToString(value)}) );
                     }
                     break ;
 				case "TYPENO":
@@ -3742,7 +3742,7 @@ namespace Welririx.CDR.Use
 					}
 					else
                     {
-                        theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Int32",Convert.ToString(value)}) );
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Int32",Convert.ToString(value)}) );
                     }
                     break ;
 				default:

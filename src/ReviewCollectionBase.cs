@@ -549,7 +549,7 @@ namespace Welririx.CDR.Use {
 						_reviewBaseData.SetNotNull("APUSEKEY");
 					}
 				} else {
-					res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (int).FullName, Convert.ToString(value)));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (int).FullName, Convert.ToString(value)));
 				}
 				break;
 
@@ -570,7 +570,7 @@ namespace Welririx.CDR.Use {
 						_reviewBaseData.SetNotNull("APUSEREVIEWKEY");
 					}
 				} else {
-					res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (int).FullName, Convert.ToString(value)));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (int).FullName, Convert.ToString(value)));
 				}
 				break;
 
@@ -590,7 +590,7 @@ namespace Welririx.CDR.Use {
 						_reviewBaseData.SetNotNull("APUSEREVIEWTYPEKEY");
 					}
 				} else {
-					res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (int).FullName, Convert.ToString(value)));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (int).FullName, Convert.ToString(value)));
 				}
 				break;
 
@@ -610,7 +610,7 @@ namespace Welririx.CDR.Use {
 						_reviewBaseData.SetNotNull("ASSIGNTO");
 					}
 				} else {
-					res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
 				}
 				break;
 
@@ -630,7 +630,7 @@ namespace Welririx.CDR.Use {
 						_reviewBaseData.SetNotNull("COMPBY");
 					}
 				} else {
-					res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
 				}
 				break;
 
@@ -650,7 +650,7 @@ namespace Welririx.CDR.Use {
 						_reviewBaseData.SetNotNull("DEPT");
 					}
 				} else {
-					res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
 				}
 				break;
 
@@ -670,7 +670,7 @@ namespace Welririx.CDR.Use {
 						_reviewBaseData.SetNotNull("ISSBY");
 					}
 				} else {
-					res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
 				}
 				break;
 
@@ -690,7 +690,7 @@ namespace Welririx.CDR.Use {
 						_reviewBaseData.SetNotNull("RESULT");
 					}
 				} else {
-					res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
 				}
 				break;
 
@@ -710,7 +710,7 @@ namespace Welririx.CDR.Use {
 						_reviewBaseData.SetNotNull("RESULTBY");
 					}
 				} else {
-					res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
 				}
 				break;
 
@@ -730,7 +730,7 @@ namespace Welririx.CDR.Use {
 						_reviewBaseData.SetNotNull("SCHEDBY");
 					}
 				} else {
-					res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
 				}
 				break;
 
@@ -750,7 +750,7 @@ namespace Welririx.CDR.Use {
 						_reviewBaseData.SetNotNull("STARTBY");
 					}
 				} else {
-					res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof (string).FullName, Convert.ToString(value)));
 				}
 				break;
 

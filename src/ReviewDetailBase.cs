@@ -176,7 +176,7 @@ namespace Welririx.CDR.Use
 						_reviewDetailBaseData.SetNotNull("APUSEREVIEWKEY");
 				}
                 result = GetChild("Welririx.CDR.Use.Review", "Review", ref oComp, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 						((IReviewBase)oComp).ReviewKey = _reviewDetailBaseData.APUSEREVIEWKEY;
 				}
@@ -225,7 +225,7 @@ namespace Welririx.CDR.Use
 				Result result=null;
              IComponent oComp=null;
 				    result= GetChild("Welririx.CDR.Use.ReviewDetailLogCollection", "ReviewDetail", out oComp);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 
 						((IReviewDetailLogCollectionBase)oComp).ReviewDetail = _reviewDetailBaseData.APUSEREVDTLKEY;
@@ -296,7 +296,7 @@ namespace Welririx.CDR.Use
 						_reviewDetailBaseData.SetNotNull("APUSEREVDTLTYPEKEY");
 				}
                 result = GetChild("Welririx.CDR.Use.ReviewDetailType", "ReviewDetailType", ref oComp, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 						((IReviewDetailTypeBase)oComp).ReviewDetailTypeKey = _reviewDetailBaseData.APUSEREVDTLTYPEKEY;
 				}
@@ -581,7 +581,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEREVIEWKEY") && !Review.IsEffective && Review.IsLoaded)
 				{
-					      result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective",new string[]{"Review"})));
+					      result = result.Add(new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective",new string[]{"Review"})));
 				}
 				else
 				{
@@ -598,7 +598,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("APUSEREVDTLTYPEKEY") && !ReviewDetailType.IsEffective && ReviewDetailType.IsLoaded)
 				{
-					      result = result.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective",new string[]{"ReviewDetailType"})));
+					      result = result.Add(new Welririx.Core.Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective",new string[]{"ReviewDetailType"})));
 				}
 				else
 				{
@@ -711,7 +711,7 @@ namespace Welririx.CDR.Use
   					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":  // DateTime
@@ -732,7 +732,7 @@ namespace Welririx.CDR.Use
   					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",Convert.ToString(value)}));
 					}
 					break;
 				case "APUSEREVDTLKEY":  // Int32
@@ -754,7 +754,7 @@ namespace Welririx.CDR.Use
   					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.Int32",Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.Int32",Convert.ToString(value)}));
 					}
 					break;
 				case "APUSEREVDTLTYPEKEY":  // Int32
@@ -775,7 +775,7 @@ namespace Welririx.CDR.Use
   					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.Int32",Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.Int32",Convert.ToString(value)}));
 					}
 					break;
 				case "APUSEREVIEWKEY":  // Int32
@@ -796,7 +796,7 @@ namespace Welririx.CDR.Use
   					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.Int32",Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.Int32",Convert.ToString(value)}));
 					}
 					break;
 				case "COMMENTS":  // String
@@ -817,7 +817,7 @@ namespace Welririx.CDR.Use
   					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
 					}
 					break;
 				case "COMMENTS_SEARCH":  // String
@@ -836,7 +836,7 @@ namespace Welririx.CDR.Use
   					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":  // String
@@ -857,7 +857,7 @@ namespace Welririx.CDR.Use
   					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.String",Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":  // DateTime
@@ -878,7 +878,7 @@ namespace Welririx.CDR.Use
   					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",new string[]{name,"System.DateTime",Convert.ToString(value)}));
 					}
 					break;
  

@@ -189,7 +189,7 @@ namespace Welririx.CDR.Use
                     this._reviewDetailLogBaseData.SetNotNull("APUSEREVDTLKEY");
                 }
                 oReadChildResult = this.GetChild("Welririx.CDR.Use.ReviewDetail", "ReviewDetail", ref oReadChild, true);
-                if (oReadChildResult[0].Code == 30)
+                if (oReadChildResult[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IReviewDetailBase)oReadChild).ReviewDetailKey = this._reviewDetailLogBaseData.APUSEREVDTLKEY;
                 }
@@ -369,7 +369,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (this.IsDirty("APUSEREVDTLKEY") && !((IComponent)this.ReviewDetail).IsEffective && ((IReadOnlyComponent)this.ReviewDetail).IsLoaded)
                 {
-                    result = result.Add(new Result(2029, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "ReviewDetail")));
+                    result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, this.LoadLocalString("Component_ErrorNotEffective", "ReviewDetail")));
                 }
                 else
                 {
@@ -676,7 +676,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -703,7 +703,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "APUSEREVDTLKEY":
@@ -730,7 +730,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "DTLMODBY":
@@ -757,7 +757,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "DTLMODDTTM":
@@ -784,7 +784,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -811,7 +811,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -838,7 +838,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "USEREVIEWDETAILLOGKEY":
@@ -864,7 +864,7 @@ namespace Welririx.CDR.Use
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -279,7 +279,7 @@ namespace Welririx.CDR.Use
 						}
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                                 case "APUSEREVIEWTYPEKEY" :
                     if(CanAutoLoad(name))
@@ -305,7 +305,7 @@ namespace Welririx.CDR.Use
 						}
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                                 default:
                     result = base.SetDataValue(name, value);

@@ -197,7 +197,7 @@ namespace Welririx.CDR.Use
 							this._reviewProblemBaseData.SetNotNull("APUSEPROBKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString(Component.LocalResourceId,
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(Component.LocalResourceId,
 							"Component_ErrorInvalidValue",name, "System.Int32", Convert.ToString(value)));
 
 					break;
@@ -220,7 +220,7 @@ namespace Welririx.CDR.Use
 							this._reviewProblemBaseData.SetNotNull("APUSEREVIEWKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString(Component.LocalResourceId,
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(Component.LocalResourceId,
 							"Component_ErrorInvalidValue",name, "System.Int32", Convert.ToString(value)));
 
 					break;
@@ -243,7 +243,7 @@ namespace Welririx.CDR.Use
 							this._reviewProblemBaseData.SetNotNull("PROBLEM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString(Component.LocalResourceId,
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(Component.LocalResourceId,
 							"Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)));
 
 					break;
@@ -266,7 +266,7 @@ namespace Welririx.CDR.Use
 							this._reviewProblemBaseData.SetNotNull("RECBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString(Component.LocalResourceId,
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(Component.LocalResourceId,
 							"Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)));
 
 					break;
@@ -289,7 +289,7 @@ namespace Welririx.CDR.Use
 							this._reviewProblemBaseData.SetNotNull("RESBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString(Component.LocalResourceId,
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(Component.LocalResourceId,
 							"Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)));
 
 					break;
@@ -312,7 +312,7 @@ namespace Welririx.CDR.Use
 							this._reviewProblemBaseData.SetNotNull("RESOLVECODE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString(Component.LocalResourceId,
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString(Component.LocalResourceId,
 							"Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)));
 
 					break;

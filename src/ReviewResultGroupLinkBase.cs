@@ -82,7 +82,7 @@ namespace Welririx.CDR.Use
           this._reviewResultGroupLinkBaseData.SetNotNull(ReviewResultGroupLinkBaseSchema.FILTERGRP);
         }
         oResult = GetChild(IFilterGroupSchema.Moniker, IFilterGroupSchema.TableAlias, ref oReturn, true);
-        if (oResult[0].Code == 30)
+        if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
         {
           ((IFilterGroupBase)oReturn).FilterGroupKey= this._reviewResultGroupLinkBaseData.FILTERGRP;
         }
@@ -145,7 +145,7 @@ namespace Welririx.CDR.Use
           this._reviewResultGroupLinkBaseData.SetNotNull(ReviewResultGroupLinkBaseSchema.REVRES);
         }
         oResult = GetChild(IReviewResultSchema.Moniker, IReviewResultSchema.TableAlias, ref oReturn, true);
-        if (oResult[0].Code == 30)
+        if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
         {
           ((IReviewResultBase)oReturn).Code= this._reviewResultGroupLinkBaseData.REVRES;
         }
@@ -263,7 +263,7 @@ namespace Welririx.CDR.Use
         }
         else if (this.IsDirty(ReviewResultGroupLinkBaseSchema.FILTERGRP) && !this.FilterGroup.IsEffective && ((IReadOnlyComponent)this.FilterGroup).IsLoaded)
         {
-          oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective",(new String[] {"FilterGroup"}))));
+          oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective",(new String[] {"FilterGroup"}))));
         }
         else
         {
@@ -280,7 +280,7 @@ namespace Welririx.CDR.Use
         }
         else if (this.IsDirty(ReviewResultGroupLinkBaseSchema.REVRES) && !this.ReviewResult.IsEffective && ((IReadOnlyComponent)this.ReviewResult).IsLoaded)
         {
-          oResult = oResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective",(new String[] {"ReviewResult"}))));
+          oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective",(new String[] {"ReviewResult"}))));
         }
         else
         {
@@ -548,7 +548,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            oReturn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",(new String[] {name,"System.String", Convert.ToString(value)})));
+            oReturn = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",(new String[] {name,"System.String", Convert.ToString(value)})));
           }
           break;
         case ReviewResultGroupLinkBaseSchema.ADDDTTM:
@@ -571,7 +571,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            oReturn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",(new String[] {name,"System.DateTime", Convert.ToString(value)})));
+            oReturn = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",(new String[] {name,"System.DateTime", Convert.ToString(value)})));
           }
           break;
         case ReviewResultGroupLinkBaseSchema.FILTERGRP:
@@ -596,7 +596,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            oReturn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",(new String[] {name,"System.Int32", Convert.ToString(value)})));
+            oReturn = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",(new String[] {name,"System.Int32", Convert.ToString(value)})));
           }
           break;
         case ReviewResultGroupLinkBaseSchema.MODBY:
@@ -619,7 +619,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            oReturn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",(new String[] {name,"System.String", Convert.ToString(value)})));
+            oReturn = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",(new String[] {name,"System.String", Convert.ToString(value)})));
           }
           break;
         case ReviewResultGroupLinkBaseSchema.MODDTTM:
@@ -642,7 +642,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            oReturn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",(new String[] {name,"System.DateTime", Convert.ToString(value)})));
+            oReturn = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",(new String[] {name,"System.DateTime", Convert.ToString(value)})));
           }
           break;
         case ReviewResultGroupLinkBaseSchema.REVRES:
@@ -667,7 +667,7 @@ namespace Welririx.CDR.Use
           }
           else
           {
-            oReturn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",(new String[] {name,"System.String", Convert.ToString(value)})));
+            oReturn = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",(new String[] {name,"System.String", Convert.ToString(value)})));
           }
           break;
         default:

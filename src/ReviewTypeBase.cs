@@ -87,7 +87,7 @@ namespace Welririx.CDR.Use
                 theResult = GetChild("Welririx.Core.EventHandler", "AddOnConditionFormula", ref theComp, true);
 
                 // Null value or component not found is success
-                if (theResult[0].Code == 30)
+                if (theResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((IEventHandler)theComp).HandlerKey = _reviewTypeBaseData.ADDCONDFRMLA;
                 else if (theComp != null)
                 {
@@ -153,7 +153,7 @@ namespace Welririx.CDR.Use
                 theResult = GetChild("Welririx.CDR.Use.ApplicationProcessState", "AddOnProcessState", ref theComp, true);
 
                 // Null value or component not found is success
-                if (theResult[0].Code == 30)
+                if (theResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((IApplicationProcessState)theComp).ProcessStateKey = _reviewTypeBaseData.APUSEPROCESSSTATEKEY;
                 else if (theComp != null)
                 {
@@ -219,7 +219,7 @@ namespace Welririx.CDR.Use
                 theResult = GetChild("Welririx.CDR.Use.ApplicationType", "ApplicationType", ref theComp, true);
 
                 // Null value or component not found is success
-                if (theResult[0].Code == 30)
+                if (theResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((IApplicationType)theComp).ApplicationTypeKey = _reviewTypeBaseData.APUSEDEFNKEY;
                 else if (theComp != null)
                 {
@@ -288,7 +288,7 @@ namespace Welririx.CDR.Use
                 theResult = GetChild("Welririx.Core.EventHandler", "AssignmentGroupFormula", ref theComp, true);
 
                 // Null value or component not found is success
-                if (theResult[0].Code == 30)
+                if (theResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((IEventHandler)theComp).HandlerKey = _reviewTypeBaseData.ASSGNGRPFRMLA;
                 else if (theComp != null)
                 {
@@ -447,7 +447,7 @@ namespace Welririx.CDR.Use
                 theResult = GetChild("Welririx.CDR.Use.Department", "Department", ref theComp, true);
 
                 // Null value or component not found is success
-                if (theResult[0].Code == 30)
+                if (theResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((IDepartment)theComp).Code = _reviewTypeBaseData.DEPT;
                 else if (theComp != null)
                 {
@@ -727,7 +727,7 @@ namespace Welririx.CDR.Use
             get {
                 IComponent theChild;
                 Result theResult = GetChild("Welririx.CDR.Use.FeeReviewTypeLinkCollection", "FeeTypes", out theChild);
-                if (theResult[0].Code == 30)
+                if (theResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((IFeeReviewTypeLinkCollection)theChild).ReviewType = _reviewTypeBaseData.APUSEREVIEWTYPEKEY;
                 return (IFeeReviewTypeLinkCollection)theChild;
             }
@@ -741,7 +741,7 @@ namespace Welririx.CDR.Use
             get {
                 IComponent theChild;
                 Result theResult = GetChild("Welririx.CDR.Use.ReviewTypeGroupLinkCollection", "FilterGroupLinks", out theChild);
-                if (theResult[0].Code == 30)
+                if (theResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((IReviewTypeGroupLinkCollection)theChild).ReviewType = _reviewTypeBaseData.APUSEREVIEWTYPEKEY;
                 return (IReviewTypeGroupLinkCollection)theChild;
             }
@@ -890,7 +890,7 @@ namespace Welririx.CDR.Use
             get {
                 IComponent theChild;
                 Result theResult = GetChild("Welririx.CDR.Use.ReviewDetailTypeCollection", "ReviewDetailTypes", out theChild);
-                if (theResult[0].Code == 30)
+                if (theResult[0].Code == (int) ResultCode.SuccessSetObject)
                     ((IReviewDetailTypeCollection)theChild).ReviewType = _reviewTypeBaseData.APUSEREVIEWTYPEKEY;
                 return (IReviewDetailTypeCollection)theChild;
             }
@@ -1001,7 +1001,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("ADDCONDFRMLA")
                     && !((IComponent)AddOnConditionFormula).IsEffective && ((IReadOnlyComponent)AddOnConditionFormula).IsLoaded)
-                    theLastResult = theLastResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AddOnConditionFormula")));
+                    theLastResult = theLastResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AddOnConditionFormula")));
                 else
                     AddOnConditionFormula = AddOnConditionFormula;
             }
@@ -1016,7 +1016,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("APUSEPROCESSSTATEKEY")
                     && !((IComponent)AddOnProcessState).IsEffective && ((IReadOnlyComponent)AddOnProcessState).IsLoaded)
-                    theLastResult = theLastResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AddOnProcessState")));
+                    theLastResult = theLastResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AddOnProcessState")));
                 else
                     AddOnProcessState = AddOnProcessState;
             }
@@ -1031,7 +1031,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("APUSEDEFNKEY")
                     && !((IComponent)ApplicationType).IsEffective && ((IReadOnlyComponent)ApplicationType).IsLoaded)
-                    theLastResult = theLastResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ApplicationType")));
+                    theLastResult = theLastResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ApplicationType")));
                 else
                     ApplicationType = ApplicationType;
             }
@@ -1046,7 +1046,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("ASSGNGRPFRMLA")
                     && !((IComponent)AssignmentGroupFormula).IsEffective && ((IReadOnlyComponent)AssignmentGroupFormula).IsLoaded)
-                    theLastResult = theLastResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssignmentGroupFormula")));
+                    theLastResult = theLastResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssignmentGroupFormula")));
                 else
                     AssignmentGroupFormula = AssignmentGroupFormula;
             }
@@ -1061,7 +1061,7 @@ namespace Welririx.CDR.Use
                 }
                 else if (IsDirty("DEPT")
                     && !((IComponent)Department).IsEffective && ((IReadOnlyComponent)Department).IsLoaded)
-                    theLastResult = theLastResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Department")));
+                    theLastResult = theLastResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Department")));
                 else
                     Department = Department;
             }
@@ -1600,7 +1600,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -1622,7 +1622,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -1644,7 +1644,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -1669,7 +1669,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -1691,7 +1691,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -1715,7 +1715,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -1737,7 +1737,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -1759,7 +1759,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -1780,7 +1780,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -1802,7 +1802,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -1827,7 +1827,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -1849,7 +1849,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -1871,7 +1871,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -1893,7 +1893,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -1915,7 +1915,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -1937,7 +1937,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -1959,7 +1959,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -1981,7 +1981,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -2006,7 +2006,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -2028,7 +2028,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -2050,7 +2050,7 @@ namespace Welririx.CDR.Use
 
                     }
                     else {
-                        theResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        theResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 

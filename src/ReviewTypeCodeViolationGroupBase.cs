@@ -219,7 +219,7 @@ namespace Welririx.CDR.Use
                _reviewTypeCodeViolationGroupBaseData.SetNotNull("CODEVIOLGRP");
             }
             oResult = GetChild("Welririx.CDR.Use.CodeViolationGroup", "CodeViolationGroup", ref oValue, true);
-            if (oResult[0].Code == 30)
+            if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
             {
                ((IComponentCode) ((ICodeViolationGroup) oValue)).Code = _reviewTypeCodeViolationGroupBaseData.CODEVIOLGRP;
             }
@@ -381,7 +381,7 @@ namespace Welririx.CDR.Use
                _reviewTypeCodeViolationGroupBaseData.SetNotNull("APUSEREVIEWTYPEKEY");
             }
             oResult = GetChild("Welririx.CDR.Use.ReviewType", "ReviewType", ref oValue, true);
-            if (oResult[0].Code == 30)
+            if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
             {
                ((IReviewTypeBase) ((IReviewType) oValue)).ReviewTypeKey = _reviewTypeCodeViolationGroupBaseData.APUSEREVIEWTYPEKEY;
             }
@@ -552,7 +552,7 @@ namespace Welririx.CDR.Use
             }
             else if (this.IsDirty("CODEVIOLGRP") && !((IComponent) this.CodeViolationGroup).IsEffective && ((IReadOnlyComponent) this.CodeViolationGroup).IsLoaded)
             {
-               oResult = oResult.Add(new Result(2029, ResultSeverity.SEVERE, this.LoadLocalString("Component_ErrorNotEffective", new string[] {"CodeViolationGroup"})));
+               oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.SEVERE, this.LoadLocalString("Component_ErrorNotEffective", new string[] {"CodeViolationGroup"})));
             }
             else
             {
@@ -569,7 +569,7 @@ namespace Welririx.CDR.Use
             }
             else if (this.IsDirty("APUSEREVIEWTYPEKEY") && !((IComponent) this.ReviewType).IsEffective && ((IReadOnlyComponent) this.ReviewType).IsLoaded)
             {
-               oResult = oResult.Add(new Result(2029, ResultSeverity.SEVERE, this.LoadLocalString("Component_ErrorNotEffective", new string[] {"ReviewType"})));
+               oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.SEVERE, this.LoadLocalString("Component_ErrorNotEffective", new string[] {"ReviewType"})));
             }
             else
             {
@@ -892,7 +892,7 @@ namespace Welririx.CDR.Use
             }
             else
             {
-               oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+               oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
             }
             break;
          case "ADDDTTM" : 
@@ -919,7 +919,7 @@ namespace Welririx.CDR.Use
             }
             else
             {
-               oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+               oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
             }
             break;
          case "APUSEREVIEWTYPEKEY" : 
@@ -951,7 +951,7 @@ namespace Welririx.CDR.Use
             }
             else
             {
-               oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+               oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
             }
             break;
          case "CODEVIOLGRP" : 
@@ -983,7 +983,7 @@ namespace Welririx.CDR.Use
             }
             else
             {
-               oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+               oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
             }
             break;
          case "EFFDATE" : 
@@ -1010,7 +1010,7 @@ namespace Welririx.CDR.Use
             }
             else
             {
-               oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+               oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
             }
             break;
          case "EXPDATE" : 
@@ -1037,7 +1037,7 @@ namespace Welririx.CDR.Use
             }
             else
             {
-               oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+               oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
             }
             break;
          case "MODBY" : 
@@ -1064,7 +1064,7 @@ namespace Welririx.CDR.Use
             }
             else
             {
-               oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+               oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
             }
             break;
          case "MODDTTM" : 
@@ -1091,7 +1091,7 @@ namespace Welririx.CDR.Use
             }
             else
             {
-               oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+               oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
             }
             break;
          case "USEREVTYPECODEVIOLGRPKEY" : 
@@ -1117,7 +1117,7 @@ namespace Welririx.CDR.Use
             }
             else
             {
-               oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+               oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
             }
             break;
          default : 

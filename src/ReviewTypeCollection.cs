@@ -423,7 +423,7 @@ namespace Welririx.CDR.Use
 						else _reviewTypeBaseData.SetNotNull("ADDCONDFRMLA");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
 				case "APUSEDEFNKEY":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -444,7 +444,7 @@ namespace Welririx.CDR.Use
 						else _reviewTypeBaseData.SetNotNull("APUSEDEFNKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
 				case "APUSEPROCESSSTATEKEY":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -460,7 +460,7 @@ namespace Welririx.CDR.Use
 						else _reviewTypeBaseData.SetNotNull("APUSEPROCESSSTATEKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
 				case "APUSEREVIEWTYPEKEY":
 					if (value is int)
@@ -478,7 +478,7 @@ namespace Welririx.CDR.Use
 						else _reviewTypeBaseData.SetNotNull("APUSEREVIEWTYPEKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
 				case "ASSGNGRPFRMLA":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -494,7 +494,7 @@ namespace Welririx.CDR.Use
 						else _reviewTypeBaseData.SetNotNull("ASSGNGRPFRMLA");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
 				case "DEPT":
 					if (CanAutoLoad(name)) LoadByKey();
@@ -510,7 +510,7 @@ namespace Welririx.CDR.Use
 						else _reviewTypeBaseData.SetNotNull("DEPT");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
 				default:
 					result = base.SetDataValue(name, value);

@@ -121,7 +121,7 @@ namespace Welririx.CDR.Use
 					_reviewTypeGroupLinkBaseData.SetNotNull("FILTERGRP");
 				}
 				result = GetChild("Welririx.CDR.Use.FilterGroup", "FilterGroup", ref obj);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IFilterGroupBase)(IFilterGroup)obj).FilterGroupKey = _reviewTypeGroupLinkBaseData.FILTERGRP;
 				}
@@ -176,7 +176,7 @@ namespace Welririx.CDR.Use
 					_reviewTypeGroupLinkBaseData.SetNotNull("REVTYPE");
 				}
 				result = GetChild("Welririx.CDR.Use.ReviewType", "ReviewType", ref obj);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IReviewTypeBase)(IReviewType)obj).ReviewTypeKey = _reviewTypeGroupLinkBaseData.REVTYPE;
 				}
@@ -277,7 +277,7 @@ namespace Welririx.CDR.Use
 				} 
 				else if (IsDirty("FILTERGRP") && !(((IComponent)FilterGroup).IsEffective) && ((IReadOnlyComponent)FilterGroup).IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[1]{"FilterGroup"})));
+					result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[1]{"FilterGroup"})));
 				}
 				else 
 				{
@@ -296,7 +296,7 @@ namespace Welririx.CDR.Use
 				} 
 				else if (IsDirty("REVTYPE") && !(((IComponent)ReviewType).IsEffective) && ((IReadOnlyComponent)ReviewType).IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[1]{"ReviewType"})));
+					result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[1]{"ReviewType"})));
 				}
 				else 
 				{
@@ -541,7 +541,7 @@ namespace Welririx.CDR.Use
 					}
 					else 
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
                 case "ADDDTTM":
@@ -571,7 +571,7 @@ namespace Welririx.CDR.Use
 					}
 					else 
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
                 case "FILTERGRP":
@@ -599,7 +599,7 @@ namespace Welririx.CDR.Use
 					}
 					else 
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
                 case "MODBY":
@@ -629,7 +629,7 @@ namespace Welririx.CDR.Use
 					}
 					else 
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
                 case "MODDTTM":
@@ -659,7 +659,7 @@ namespace Welririx.CDR.Use
 					}
 					else 
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
                 case "REVTYPE":
@@ -687,7 +687,7 @@ namespace Welririx.CDR.Use
 					}
 					else 
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -70,7 +70,7 @@ namespace Welririx.CDR.Use {
                     this._statusCodeLinkBaseData.SetNotNull("STATUSCODE");
                 }
                 result = base.GetChild("Welririx.CDR.Use.StatusCode", "StatusCode", ref child, true);
-                if (result[0].Code == 30) {
+                if (result[0].Code == (int) ResultCode.SuccessSetObject) {
                     ((IStatusCode)(child)).Code = this._statusCodeLinkBaseData.STATUSCODE;
                 }
                 else if (child != null) {
@@ -130,7 +130,7 @@ namespace Welririx.CDR.Use {
                     this._statusCodeLinkBaseData.SetNotNull("APUSEDEFNKEY");
                 }
                 result = base.GetChild("Welririx.CDR.Use.ApplicationType", "UseTypeKey", ref child, true);
-                if (result[0].Code == 30) {
+                if (result[0].Code == (int) ResultCode.SuccessSetObject) {
                     ((IApplicationTypeBase)(child)).ApplicationTypeKey = this._statusCodeLinkBaseData.APUSEDEFNKEY;
                 }
                 else if (child != null) {
@@ -236,7 +236,7 @@ namespace Welririx.CDR.Use {
                 else {
                     if ((this.IsDirty("STATUSCODE") 
                                 && (!this.StatusCode.IsEffective && this.StatusCode.IsLoaded))) {
-                        result = result.Add(new Result(2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] {
+                        result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] {
                                         "StatusCode"})));
                     }
                     else {
@@ -255,7 +255,7 @@ namespace Welririx.CDR.Use {
                 else {
                     if ((this.IsDirty("APUSEDEFNKEY") 
                                 && (!this.UseTypeKey.IsEffective && this.UseTypeKey.IsLoaded))) {
-                        result = result.Add(new Result(2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] {
+                        result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] {
                                         "UseTypeKey"})));
                     }
                     else {
@@ -489,7 +489,7 @@ namespace Welririx.CDR.Use {
                         }
                     }
                     else {
-                        rtn = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rtn = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -513,7 +513,7 @@ namespace Welririx.CDR.Use {
                         }
                     }
                     else {
-                        rtn = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rtn = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         Convert.ToString(value)}));
@@ -537,7 +537,7 @@ namespace Welririx.CDR.Use {
                         }
                     }
                     else {
-                        rtn = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rtn = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         Convert.ToString(value)}));
@@ -561,7 +561,7 @@ namespace Welririx.CDR.Use {
                         }
                     }
                     else {
-                        rtn = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rtn = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -585,7 +585,7 @@ namespace Welririx.CDR.Use {
                         }
                     }
                     else {
-                        rtn = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rtn = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         Convert.ToString(value)}));
@@ -609,7 +609,7 @@ namespace Welririx.CDR.Use {
                         }
                     }
                     else {
-                        rtn = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rtn = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));

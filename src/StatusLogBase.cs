@@ -135,7 +135,7 @@ namespace Welririx.CDR.Use {
 					_statusLogBaseData.SetNotNull("APUSEPROCESSSTATEKEY");
 				}
 				result = GetChild("Welririx.CDR.Use.ApplicationProcessState", "ProcessState", out component);
-				if (result[0].Code == 30) {
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) {
 					((IApplicationProcessStateBase) (IApplicationProcessState) component).ProcessStateKey = _statusLogBaseData.APUSEPROCESSSTATEKEY;
 				}
 				else if (component != null) {
@@ -174,7 +174,7 @@ namespace Welririx.CDR.Use {
 					_statusLogBaseData.SetNotNull("STATUSBY");
 				}
 				result = GetChild("Welririx.Resources.Employee", "StatusBy", out component);
-				if (result[0].Code == 30) {
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) {
 					((IEmployeeBase) (IEmployee) component).EmployeeID = _statusLogBaseData.STATUSBY;
 				}
 				else if (component != null) {
@@ -263,7 +263,7 @@ namespace Welririx.CDR.Use {
 					_statusLogBaseData.SetNotNull("APUSEKEY");
 				}
 				result = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", out component);
-				if (result[0].Code == 30) {
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) {
 					((IUseApplicationBase) (IUseApplication) component).UseApplicationKey = _statusLogBaseData.APUSEKEY;
 				}
 				else if (component != null) {
@@ -302,7 +302,7 @@ namespace Welririx.CDR.Use {
 					_statusLogBaseData.SetNotNull("USEAPPLSTATUS");
 				}
 				result = GetChild("Welririx.CDR.Use.StatusCode", "UseApplicationStatus", out component);
-				if (result[0].Code == 30) {
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) {
 					((IComponentCode) (IStatusCode) component).Code = _statusLogBaseData.USEAPPLSTATUS;
 				}
 				else if (component != null) {

@@ -69,7 +69,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.SetNotNull("APBILLACCTCHNGLOGKEY");
 			}
 			result = GetChild("Welririx.CDR.ApplicationAccountChangeLog", "ApplicationAccountChangeLog", ref oAppendedComp, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				((IApplicationAccountChangeLog)oAppendedComp).ApplicationAccountChangeLogKey = _supervisorApprovalBaseData.APBILLACCTCHNGLOGKEY;
 			else if (oAppendedComp != null)
 			{
@@ -119,7 +119,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.SetNotNull("APUSEDEFNKEY");
 			}
 			result = GetChild("Welririx.CDR.Use.ApplicationType", "ApplicationType", ref oAppendedComp, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				((IApplicationType)oAppendedComp).ApplicationTypeKey = _supervisorApprovalBaseData.APUSEDEFNKEY;
 			else if (oAppendedComp != null)
 			{
@@ -203,7 +203,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.SetNotNull("BILLPAYKEY");
 			}
 			result = GetChild("Welririx.Billing.Payment", "BillingPayment", ref oAppendedComp, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				((IPayment)oAppendedComp).PaymentKey = _supervisorApprovalBaseData.BILLPAYKEY;
 			else if (oAppendedComp != null)
 			{
@@ -287,7 +287,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.SetNotNull("APUSECONDKEY");
 			}
 			result = GetChild("Welririx.CDR.Use.Condition", "Condition", ref oAppendedComp, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				((ICondition)oAppendedComp).ConditionKey = _supervisorApprovalBaseData.APUSECONDKEY;
 			else if (oAppendedComp != null)
 			{
@@ -337,7 +337,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.SetNotNull("APFEEKEY");
 			}
 			result = GetChild("Welririx.CDR.Fee", "Fee", ref oAppendedComp, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				((IFee)oAppendedComp).ApplicationFeeKey = _supervisorApprovalBaseData.APFEEKEY;
 			else if (oAppendedComp != null)
 			{
@@ -387,7 +387,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.SetNotNull("APPAYKEY");
 			}
 			result = GetChild("Welririx.CDR.FeePayment", "FeePayment", ref oAppendedComp, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				((IFeePayment)oAppendedComp).PaymentKey = _supervisorApprovalBaseData.APPAYKEY;
 			else if (oAppendedComp != null)
 			{
@@ -437,7 +437,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.SetNotNull("MSFROMKEY");
 			}
 			result = GetChild("Welririx.CDR.Use.ApplicationProcessState", "MilestoneFrom", ref oAppendedComp, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				((IApplicationProcessState)oAppendedComp).ProcessStateKey = _supervisorApprovalBaseData.MSFROMKEY;
 			else if (oAppendedComp != null)
 			{
@@ -487,7 +487,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.SetNotNull("MSTOKEY");
 			}
 			result = GetChild("Welririx.CDR.Use.ApplicationProcessState", "MilestoneTo", ref oAppendedComp, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				((IApplicationProcessState)oAppendedComp).ProcessStateKey = _supervisorApprovalBaseData.MSTOKEY;
 			else if (oAppendedComp != null)
 			{
@@ -537,7 +537,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.SetNotNull("APRFNDTRNNO");
 			}
 			result = GetChild("Welririx.CDR.RefundTransaction", "RefundTransaction", ref oAppendedComp, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				((IRefundTransaction)oAppendedComp).RefundTransactionNumber = _supervisorApprovalBaseData.APRFNDTRNNO;
 			else if (oAppendedComp != null)
 			{
@@ -587,7 +587,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.SetNotNull("SUPERVISOR");
 			}
 			result = GetChild("Welririx.Core.AccessControl.AccessUser", "Supervisor", ref oAppendedComp, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				((IAccessUser)oAppendedComp).UserKey = _supervisorApprovalBaseData.SUPERVISOR;
 			else if (oAppendedComp != null)
 			{
@@ -678,7 +678,7 @@ namespace Welririx.CDR.Use
 				_supervisorApprovalBaseData.SetNotNull("APUSEKEY");
 			}
 			result = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", ref oAppendedComp, true);
-			if (result[0].Code == 30)
+			if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				((IUseApplication)oAppendedComp).UseApplicationKey = _supervisorApprovalBaseData.APUSEKEY;
 			else if (oAppendedComp != null)
 			{
@@ -756,7 +756,7 @@ namespace Welririx.CDR.Use
 				result = result.Add(childResult);
 			}
 			else if (IsDirty("APBILLACCTCHNGLOGKEY") && !((IComponent)ApplicationAccountChangeLog).IsEffective && ((IReadOnlyComponent)ApplicationAccountChangeLog).IsLoaded)
-				result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "ApplicationAccountChangeLog")));
+				result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "ApplicationAccountChangeLog")));
 			else
 				ApplicationAccountChangeLog = ApplicationAccountChangeLog;
 		}
@@ -771,7 +771,7 @@ namespace Welririx.CDR.Use
 				result = result.Add(childResult);
 			}
 			else if (IsDirty("APUSEDEFNKEY") && !((IComponent)this.ApplicationType).IsEffective && ((IReadOnlyComponent)this.ApplicationType).IsLoaded)
-				result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "ApplicationType")));
+				result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "ApplicationType")));
 			else
 				this.ApplicationType = this.ApplicationType;
 		}
@@ -786,7 +786,7 @@ namespace Welririx.CDR.Use
 				result = result.Add(childResult);
 			}
 			else if (IsDirty("BILLPAYKEY") && !((IComponent)BillingPayment).IsEffective && ((IReadOnlyComponent)BillingPayment).IsLoaded)
-				result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "BillingPayment")));
+				result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "BillingPayment")));
 			else
 				BillingPayment = BillingPayment;
 		}
@@ -801,7 +801,7 @@ namespace Welririx.CDR.Use
 				result = result.Add(childResult);
 			}
 			else if (IsDirty("APUSECONDKEY") && !((IComponent)this.Condition).IsEffective && ((IReadOnlyComponent)this.Condition).IsLoaded)
-				result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "Condition")));
+				result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "Condition")));
 			else
 				this.Condition = this.Condition;
 		}
@@ -816,7 +816,7 @@ namespace Welririx.CDR.Use
 				result = result.Add(childResult);
 			}
 			else if (IsDirty("APFEEKEY") && !((IComponent)Fee).IsEffective && ((IReadOnlyComponent)Fee).IsLoaded)
-				result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "Fee")));
+				result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "Fee")));
 			else
 				Fee = Fee;
 		}
@@ -831,7 +831,7 @@ namespace Welririx.CDR.Use
 				result = result.Add(childResult);
 			}
 			else if (IsDirty("APPAYKEY") && !((IComponent)FeePayment).IsEffective && ((IReadOnlyComponent)FeePayment).IsLoaded)
-				result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "FeePayment")));
+				result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "FeePayment")));
 			else
 				FeePayment = FeePayment;
 		}
@@ -846,7 +846,7 @@ namespace Welririx.CDR.Use
 				result = result.Add(childResult);
 			}
 			else if (IsDirty("MSFROMKEY") && !((IComponent)MilestoneFrom).IsEffective && ((IReadOnlyComponent)MilestoneFrom).IsLoaded)
-				result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "MilestoneFrom")));
+				result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "MilestoneFrom")));
 			else
 				MilestoneFrom = MilestoneFrom;
 		}
@@ -861,7 +861,7 @@ namespace Welririx.CDR.Use
 				result = result.Add(childResult);
 			}
 			else if (IsDirty("MSTOKEY") && !((IComponent)MilestoneTo).IsEffective && ((IReadOnlyComponent)MilestoneTo).IsLoaded)
-				result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "MilestoneTo")));
+				result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "MilestoneTo")));
 			else
 				MilestoneTo = MilestoneTo;
 		}
@@ -876,7 +876,7 @@ namespace Welririx.CDR.Use
 				result = result.Add(childResult);
 			}
 			else if (IsDirty("APRFNDTRNNO") && !((IComponent)RefundTransaction).IsEffective && ((IReadOnlyComponent)RefundTransaction).IsLoaded)
-				result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "RefundTransaction")));
+				result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "RefundTransaction")));
 			else
 				RefundTransaction = RefundTransaction;
 		}
@@ -891,7 +891,7 @@ namespace Welririx.CDR.Use
 				result = result.Add(childResult);
 			}
 			else if (IsDirty("SUPERVISOR") && !((IComponent)Supervisor).IsEffective && ((IReadOnlyComponent)Supervisor).IsLoaded)
-				result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "Supervisor")));
+				result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "Supervisor")));
 			else
 				Supervisor = Supervisor;
 		}
@@ -906,7 +906,7 @@ namespace Welririx.CDR.Use
 				result = result.Add(childResult);
 			}
 			else if (IsDirty("APUSEKEY") && !((IComponent)this.UseApplication).IsEffective && ((IReadOnlyComponent)this.UseApplication).IsLoaded)
-				result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "UseApplication")));
+				result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "UseApplication")));
 			else
 				this.UseApplication = this.UseApplication;
 		}
@@ -1450,7 +1450,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1475,7 +1475,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
@@ -1500,7 +1500,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1525,7 +1525,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1550,7 +1550,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1575,7 +1575,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1600,7 +1600,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1625,7 +1625,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1650,7 +1650,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1678,7 +1678,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1703,7 +1703,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1728,7 +1728,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1752,7 +1752,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1777,7 +1777,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1802,7 +1802,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
@@ -1827,7 +1827,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1852,7 +1852,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1877,7 +1877,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1906,7 +1906,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 					this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int16", Convert.ToString(value)));
 				}
 				break;

@@ -27,7 +27,7 @@ namespace Welririx.CDR.Use
                 // application's APUSEKEY. Any other code returns the collection as it is, without
                 // re-keying it.
                 Welririx.Core.Result result = base.GetChild("Welririx.CDR.Use.ParentChildRelationshipCollection", "ChildrenRelationships", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IParentChildRelationshipCollectionBase)component).ParentApplication = _useApplicationBaseData.APUSEKEY;
                 }
@@ -101,7 +101,7 @@ namespace Welririx.CDR.Use
                 Welririx.Core.Business.IComponent component;
                 // Only on code 30 are the conditions keyed to this application's APUSEKEY.
                 Welririx.Core.Result result = base.GetChild("Welririx.CDR.Use.ConditionCollection", "Conditions", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IConditionCollectionBase)component).UseApplication = _useApplicationBaseData.APUSEKEY;
                 }
@@ -140,7 +140,7 @@ namespace Welririx.CDR.Use
                 // On code 30 the record's COOBY is copied into the employee. On any other code, a
                 // returned employee's ID is copied back into COOBY and a change is raised, even
                 // when nothing was set dirty.
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IEmployeeBase)component).EmployeeID = _useApplicationBaseData.COOBY;
                 }
@@ -405,7 +405,7 @@ namespace Welririx.CDR.Use
                 result = GetChild("Welririx.Resources.Employee", "FinalizedBy", ref component, true);
                 // Code 30 pushes FINBY into the employee. Otherwise a returned employee's ID is
                 // written back to FINBY and a change is raised.
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IEmployeeBase)component).EmployeeID = _useApplicationBaseData.FINBY;
                 }
@@ -526,7 +526,7 @@ namespace Welririx.CDR.Use
                 result = GetChild("Welririx.Property.PropertyGroup", "GroupKey", ref component, true);
                 // On code 30 the record's GROUPKEY is pushed into the property group. Otherwise a
                 // returned group's key overwrites GROUPKEY and a change is raised.
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IPropertyGroupBase)component).GroupKey = _useApplicationBaseData.GROUPKEY;
                 }
@@ -586,7 +586,7 @@ namespace Welririx.CDR.Use
                 Welririx.Core.Business.IComponent component;
                 // Only on code 30 are the inspections keyed to this application's APUSEKEY.
                 Welririx.Core.Result result = base.GetChild("Welririx.CDR.Use.InspectionCollection", "Inspections", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IInspectionCollectionBase)component).UseApplication = _useApplicationBaseData.APUSEKEY;
                 }
@@ -880,7 +880,7 @@ namespace Welririx.CDR.Use
                 Welririx.Core.Business.IComponent component;
                 // Only on code 30 is the log keyed to this application's APUSEKEY.
                 Welririx.Core.Result result = base.GetChild("Welririx.CDR.Use.LogCollection", "Log", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((ILogCollectionBase)component).UseApplication = _useApplicationBaseData.APUSEKEY;
                 }
@@ -961,7 +961,7 @@ namespace Welririx.CDR.Use
                 result = GetChild("Welririx.CDR.Planning.PlanningApplication", "ModelHomeProject", ref component, true);
                 // Code 30 pushes APMODLKEY into the planning application. Otherwise a returned
                 // application's key is written back and a change is raised.
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((Welririx.CDR.Planning.IPlanningApplicationBase)component).PlanningApplicationKey = _useApplicationBaseData.APMODLKEY;
                 }
@@ -1123,7 +1123,7 @@ namespace Welririx.CDR.Use
                 result = GetChild("Welririx.CDR.Use.OccupancyType", "OccupancyType", ref component, true);
                 // On code 30 the stored code is copied into the occupancy type. Otherwise a
                 // returned type's code overwrites OCCUPANCYTYPE and a change is raised.
-                if (result[0].Code == 30)
+                if (result[0].Code == (int) ResultCode.SuccessSetObject)
                 {
                     ((IComponentCode)component).Code = _useApplicationBaseData.OCCUPANCYTYPE;
                 }

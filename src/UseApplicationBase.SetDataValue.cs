@@ -90,7 +90,7 @@ namespace Welririx.CDR.Use {
                         // Error severity, and the stored value, dirty state and null flag stay
                         // untouched. Convert.ToString turns a null value into an empty string, so
                         // the message still formats.
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -124,7 +124,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -156,7 +156,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -188,7 +188,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -217,7 +217,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -246,7 +246,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -277,7 +277,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -307,7 +307,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -336,7 +336,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -387,7 +387,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -417,7 +417,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -448,7 +448,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -488,7 +488,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -519,7 +519,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -549,7 +549,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -579,7 +579,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -609,7 +609,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -640,7 +640,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -669,7 +669,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -700,7 +700,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -729,7 +729,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -759,7 +759,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -788,7 +788,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -817,7 +817,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -848,7 +848,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Decimal", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -878,7 +878,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -909,7 +909,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -938,7 +938,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -967,7 +967,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -997,7 +997,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1026,7 +1026,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1055,7 +1055,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1089,7 +1089,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1119,7 +1119,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1149,7 +1149,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1179,7 +1179,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1209,7 +1209,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1238,7 +1238,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1267,7 +1267,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1298,7 +1298,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1331,7 +1331,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int16", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int16", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1363,7 +1363,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int16", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int16", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1392,7 +1392,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1421,7 +1421,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1452,7 +1452,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1481,7 +1481,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1512,7 +1512,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1542,7 +1542,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1572,7 +1572,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1602,7 +1602,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1632,7 +1632,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1662,7 +1662,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1692,7 +1692,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1722,7 +1722,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1752,7 +1752,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1797,7 +1797,7 @@ namespace Welririx.CDR.Use {
                     {
                         // The error message names only System.String as the expected type,
                         // although an ApplicationStatus value is also accepted above.
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1826,7 +1826,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1855,7 +1855,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1885,7 +1885,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1915,7 +1915,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1944,7 +1944,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -1975,7 +1975,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -2005,7 +2005,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
                     }
                     break;
                 
@@ -2035,7 +2035,7 @@ namespace Welririx.CDR.Use {
                     }
                     else
                     {
-                        result = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
+                        result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }) );
                     }
                     break;
                 

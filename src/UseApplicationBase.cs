@@ -116,7 +116,7 @@ namespace Welririx.CDR.Use
 					_useApplicationBaseData.SetNotNull ("ADDRKEY");
 				} 
 				result = GetChild("Welririx.Property.Address", "Address", ref valueComp,true );
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((Welririx.Property.IAddress)valueComp).AddressKey = 
 						_useApplicationBaseData.ADDRKEY;
@@ -168,7 +168,7 @@ namespace Welririx.CDR.Use
 			{				
 				IComponent valueComp;
 				Result result = GetChild("Welririx.CDR.Use.ApplicantLicenseCheckCollection", "ApplicantLicenseChecks", out valueComp);
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((IApplicantLicenseCheckCollectionBase)valueComp).UseApplication = _useApplicationBaseData.APUSEKEY;
 				}
@@ -183,7 +183,7 @@ namespace Welririx.CDR.Use
 			{				
 				IComponent valueComp;
 				Result result = GetChild("Welririx.CDR.Use.ApplicantCollection", "Applicants", out valueComp);
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((IApplicantCollectionBase)valueComp).UseApplication = _useApplicationBaseData.APUSEKEY;
 				}
@@ -208,7 +208,7 @@ namespace Welririx.CDR.Use
 					_useApplicationBaseData.SetNotNull ("APKEY");
 				} 
 				result = GetChild("Welririx.CDR.Application", "Application", ref valueComp,true );
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((Welririx.CDR.IApplication)valueComp).ApplicationKey = 
 						_useApplicationBaseData.APKEY;
@@ -270,7 +270,7 @@ namespace Welririx.CDR.Use
 					_useApplicationBaseData.SetNotNull ("APBY");
 				} 
 				result = GetChild("Welririx.Resources.Employee", "ApplicationAddedBy", ref valueComp,true );
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((Welririx.Resources.IEmployee)valueComp).EmployeeID = 
 						_useApplicationBaseData.APBY;
@@ -362,7 +362,7 @@ namespace Welririx.CDR.Use
 			{				
 				IComponent valueComp;
 				Result result = GetChild("Welririx.CDR.Use.ApplicationDetailCollection", "ApplicationDetails", out valueComp);
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((IApplicationDetailCollectionBase)valueComp).UseApplication = _useApplicationBaseData.APUSEKEY;
 				}
@@ -377,7 +377,7 @@ namespace Welririx.CDR.Use
 			{				
 				IComponent valueComp;
 				Result result = GetChild("Welririx.CDR.Use.ApplicationEmployeeCollection", "ApplicationEmployees", out valueComp);
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((IApplicationEmployeeCollectionBase)valueComp).UseApplication = _useApplicationBaseData.APUSEKEY;
 				}
@@ -532,7 +532,7 @@ namespace Welririx.CDR.Use
 					_useApplicationBaseData.SetNotNull ("APUSEDEFNKEY");
 				} 
 				result = GetChild("Welririx.CDR.Use.ApplicationType", "ApplicationType", ref valueComp,true );
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((Welririx.CDR.Use.IApplicationTypeBase)valueComp).ApplicationTypeKey = 
 						_useApplicationBaseData.APUSEDEFNKEY;
@@ -594,7 +594,7 @@ namespace Welririx.CDR.Use
 					_useApplicationBaseData.SetNotNull ("COMPKEY");
 				} 
 				result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref valueComp,true );
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((Welririx.AssetManagement.IAssetBase)valueComp).AssetKey = 
 						_useApplicationBaseData.COMPKEY;
@@ -646,7 +646,7 @@ namespace Welririx.CDR.Use
 			{				
 				IComponent valueComp;
 				Result result = GetChild("Welririx.CDR.Project.ProjectUseApplicationCollection", "AssociatedProjectApplications", out valueComp);
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((Welririx.CDR.Project.IProjectUseApplicationCollectionBase)valueComp).UseApplication = _useApplicationBaseData.APUSEKEY;
 				}
@@ -661,7 +661,7 @@ namespace Welririx.CDR.Use
 			{				
 				IComponent valueComp;
 				Result result = GetChild("Welririx.CDR.Use.AssociatedPropertyCollection", "AssociatedProperties", out valueComp);
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((IAssociatedPropertyCollectionBase)valueComp).UseApplication = _useApplicationBaseData.APUSEKEY;
 				}
@@ -726,7 +726,7 @@ namespace Welririx.CDR.Use
 					_useApplicationBaseData.SetNotNull ("BLDGFLOOR");
 				} 
 				result = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref valueComp,true );
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((Welririx.AssetManagement.Building.IBuildingFloorBase)valueComp).FloorDetailKey = 
 						_useApplicationBaseData.BLDGFLOOR;
@@ -788,7 +788,7 @@ namespace Welririx.CDR.Use
 					_useApplicationBaseData.SetNotNull ("BLDGROOM");
 				} 
 				result = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref valueComp,true );
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((Welririx.AssetManagement.Building.IBuildingRoomBase)valueComp).RoomDetailKey = 
 						_useApplicationBaseData.BLDGROOM;
@@ -890,7 +890,7 @@ namespace Welririx.CDR.Use
 					_useApplicationBaseData.SetNotNull ("CAPACITY");
 				} 
 				result = GetChild("Welririx.CDR.RelationCapacity", "Capacity", ref valueComp,true );
-				if (result[0].Code == 30) 
+				if (result[0].Code == (int) ResultCode.SuccessSetObject) 
 				{
 					((Welririx.Core.Business.IComponentCode)valueComp).Code = 
 						_useApplicationBaseData.CAPACITY;

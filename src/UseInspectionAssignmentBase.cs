@@ -198,7 +198,7 @@ namespace Welririx.CDR.Use
 				}
 
 				oResult = base.GetChild("Welririx.CDR.Use.UseInspectionAssignmentGroup", "AssignmentGroup", ref oChild, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IUseInspectionAssignmentGroupBase)(IUseInspectionAssignmentGroup)oChild).AssignmentGroupKey = _useInspectionAssignmentBaseData.ASSGNGROUP;
 				}
@@ -329,7 +329,7 @@ namespace Welririx.CDR.Use
 				}
 
 				oResult = base.GetChild("Welririx.CDR.Use.InspectionType", "InspectionType", ref oChild, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IInspectionTypeBase)(IInspectionType)oChild).InspectionTypeKey = _useInspectionAssignmentBaseData.INSPTYPEKEY;
 				}
@@ -408,7 +408,7 @@ namespace Welririx.CDR.Use
 				}
 
 				oResult = base.GetChild("Welririx.Resources.Employee", "Inspector", ref oChild, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)oChild).EmployeeID = _useInspectionAssignmentBaseData.INSPECTOR;
 				}
@@ -480,7 +480,7 @@ namespace Welririx.CDR.Use
 				}
 
 				oResult = base.GetChild("Welririx.CDR.Use.ApplicationType", "UseType", ref oChild, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IApplicationTypeBase)(IApplicationType)oChild).ApplicationTypeKey = _useInspectionAssignmentBaseData.USETYPEKEY;
 				}
@@ -627,7 +627,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("ASSGNGROUP") && !((IComponent)AssignmentGroup).IsEffective && ((IReadOnlyComponent)AssignmentGroup).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "AssignmentGroup")));
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "AssignmentGroup")));
 				}
 				else
 				{
@@ -645,7 +645,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("INSPTYPEKEY") && !((IComponent)InspectionType).IsEffective && ((IReadOnlyComponent)InspectionType).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
 				}
 				else
 				{
@@ -663,7 +663,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("INSPECTOR") && !((IComponent)Inspector).IsEffective && ((IReadOnlyComponent)Inspector).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Inspector")));
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Inspector")));
 				}
 				else
 				{
@@ -681,7 +681,7 @@ namespace Welririx.CDR.Use
 				}
 				else if (IsDirty("USETYPEKEY") && !((IComponent)UseType).IsEffective && ((IReadOnlyComponent)UseType).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "UseType")));
+					oResult = oResult.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "UseType")));
 				}
 				else
 				{
@@ -1080,7 +1080,7 @@ namespace Welririx.CDR.Use
 			}
 			else
 			{
-				oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 
 		break;
@@ -1106,7 +1106,7 @@ namespace Welririx.CDR.Use
 			}
 			else
 			{
-				oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+				oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 			}
 
 		break;
@@ -1140,7 +1140,7 @@ namespace Welririx.CDR.Use
 			}
 			else
 			{
-				oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 
 		break;
@@ -1174,7 +1174,7 @@ namespace Welririx.CDR.Use
 			}
 			else
 			{
-				oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 
 		break;
@@ -1206,7 +1206,7 @@ namespace Welririx.CDR.Use
 			}
 			else
 			{
-				oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 
 		break;
@@ -1232,7 +1232,7 @@ namespace Welririx.CDR.Use
 			}
 			else
 			{
-				oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 
 		break;
@@ -1266,7 +1266,7 @@ namespace Welririx.CDR.Use
 			}
 			else
 			{
-				oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 
 		break;
@@ -1292,7 +1292,7 @@ namespace Welririx.CDR.Use
 			}
 			else
 			{
-				oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 			}
 
 		break;
@@ -1318,7 +1318,7 @@ namespace Welririx.CDR.Use
 			}
 			else
 			{
-				oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+				oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 			}
 
 		break;
@@ -1352,7 +1352,7 @@ namespace Welririx.CDR.Use
 			}
 			else
 			{
-				oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				oResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 			}
 
 		break;

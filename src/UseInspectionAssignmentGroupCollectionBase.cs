@@ -215,7 +215,7 @@ namespace Welririx.CDR.Use
 					}
 					else
 					{
-						 retValue = new Result(28011,ResultSeverity.Severe,LoadLocalString("Component_ErrorInvalidValue",new string[] {name, typeof(int).ToString(),Convert.ToString(value)}));
+						 retValue = new Result((int) ResultCode.Component_ErrorInvalidValue,ResultSeverity.Severe,LoadLocalString("Component_ErrorInvalidValue",new string[] {name, typeof(int).ToString(),Convert.ToString(value)}));
 					}
 					break;
 				}

@@ -185,7 +185,7 @@ namespace Welririx.CDR.Use
 					_valuationBaseData.SetNotNull("APUSEKEY");
 				}
 				result = GetChild("Welririx.CDR.Use.UseApplication", "UseApplication", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((IUseApplicationBase)(IUseApplication)(component)).UseApplicationKey = _valuationBaseData.APUSEKEY;
 				}
@@ -327,7 +327,7 @@ namespace Welririx.CDR.Use
 					_valuationBaseData.SetNotNull("SUVLTNKEY");
 				}
 				result = GetChild("Welririx.CDR.ValuationSetup", "ValuationSetup", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 				{
 					((Welririx.CDR.IValuationSetupBase)(Welririx.CDR.IValuationSetup)(component)).ValuationSetupKey = _valuationBaseData.SUVLTNKEY;
 				}
@@ -451,7 +451,7 @@ namespace Welririx.CDR.Use
 					&& !(UseApplication as IComponent).IsEffective
 					&& (UseApplication as IReadOnlyComponent).IsLoaded)
 				{
-					results = results.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "UseApplication")));
+					results = results.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "UseApplication")));
 				}
 				else
 				{
@@ -471,7 +471,7 @@ namespace Welririx.CDR.Use
 					&& !(ValuationSetup as IComponent).IsEffective
 					&& (ValuationSetup as IReadOnlyComponent).IsLoaded)
 				{
-					results = results.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "ValuationSetup")));
+					results = results.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "ValuationSetup")));
 				}
 				else
 				{
@@ -839,7 +839,7 @@ namespace Welririx.CDR.Use
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "ADDDTTM":
 					if (CanAutoLoad(name))
@@ -864,7 +864,7 @@ namespace Welririx.CDR.Use
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "APUSEKEY":
 					if (CanAutoLoad(name))
@@ -889,7 +889,7 @@ namespace Welririx.CDR.Use
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "APUSEVLTNKEY":
 					if (value is System.Int32)
@@ -913,7 +913,7 @@ namespace Welririx.CDR.Use
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "CALCVLTN":
 					if (CanAutoLoad(name))
@@ -938,7 +938,7 @@ namespace Welririx.CDR.Use
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 					break;
 				case "COMMENTS":
 					if (CanAutoLoad(name))
@@ -963,7 +963,7 @@ namespace Welririx.CDR.Use
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "COMMENTS_SEARCH":
 					if (value is System.String)
@@ -984,7 +984,7 @@ namespace Welririx.CDR.Use
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "DESCRIPT":
 					if (CanAutoLoad(name))
@@ -1009,7 +1009,7 @@ namespace Welririx.CDR.Use
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "MODBY":
 					if (CanAutoLoad(name))
@@ -1034,7 +1034,7 @@ namespace Welririx.CDR.Use
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "MODDTTM":
 					if (CanAutoLoad(name))
@@ -1059,7 +1059,7 @@ namespace Welririx.CDR.Use
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "SUVLTNKEY":
 					if (CanAutoLoad(name))
@@ -1084,7 +1084,7 @@ namespace Welririx.CDR.Use
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "USEAREA":
 					if (CanAutoLoad(name))
@@ -1109,7 +1109,7 @@ namespace Welririx.CDR.Use
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+					result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				default:
 					result = base.SetDataValue(name, value);

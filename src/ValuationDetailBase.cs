@@ -295,7 +295,7 @@ public abstract class ValuationDetailBase : Welririx.Core.Business.Component, IV
         }
         result = base.GetChild("Welririx.CDR.Use.Valuation", "Valuation", ref theComp, true);
 
-        if (result[0].Code == 30)  // load key didn't find the child
+        if (result[0].Code == (int) ResultCode.SuccessSetObject)  // load key didn't find the child
         {
           ((IValuation)theComp).ValuationKey = _valuationDetailBaseData.APUSEVLTNKEY;
 
@@ -435,7 +435,7 @@ public abstract class ValuationDetailBase : Welririx.Core.Business.Component, IV
           }
           else if (IsDirty("APUSEVLTNKEY") && (!((IComponent)this.Valuation).IsEffective && ((IReadOnlyComponent)this.Valuation).IsLoaded))
           {
-            result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Valuation"})));
+            result = result.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Valuation"})));
           }
           else
             this.Valuation = this.Valuation;

@@ -297,7 +297,7 @@ namespace Welririx.CDR.Use
 				else
 				{
 					if(IsDirty("FILTERGRP") && !((IComponent)FilterGroup).IsEffective && ((IReadOnlyComponent)FilterGroup).IsLoaded)
-						oRes = oRes.Add(new Result(2029, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", new string[] {"FilterGroup"})));
+						oRes = oRes.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", new string[] {"FilterGroup"})));
 					else
 						FilterGroup = FilterGroup;
 				}
@@ -314,7 +314,7 @@ namespace Welririx.CDR.Use
 				else
 				{
 					if(IsDirty("WORKTYPE") && !((IComponent)WorkType).IsEffective && ((IReadOnlyComponent)WorkType).IsLoaded)
-						oRes = oRes.Add(new Result(2029, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", new string[] {"WorkType"})));
+						oRes = oRes.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", new string[] {"WorkType"})));
 					else
 						WorkType = WorkType;
 				}
@@ -570,7 +570,7 @@ namespace Welririx.CDR.Use
 							_workTypeGroupLinkBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oRetResult = new Result(28011, ResultSeverity.ERROR,LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oRetResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR,LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 
 					break;
 				case "ADDDTTM":
@@ -591,7 +591,7 @@ namespace Welririx.CDR.Use
 							_workTypeGroupLinkBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oRetResult = new Result(28011, ResultSeverity.ERROR,LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oRetResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR,LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 
 					break;
 				case "FILTERGRP":
@@ -613,7 +613,7 @@ namespace Welririx.CDR.Use
 							_workTypeGroupLinkBaseData.SetNotNull("FILTERGRP");
 					}
 					else
-						oRetResult = new Result(28011, ResultSeverity.ERROR,LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oRetResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR,LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					break;
 				case "MODBY":
 					if (CanAutoLoad(name))
@@ -633,7 +633,7 @@ namespace Welririx.CDR.Use
 							_workTypeGroupLinkBaseData.SetNotNull("MODBY");
 					}
 					else
-						oRetResult = new Result(28011, ResultSeverity.ERROR,LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oRetResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR,LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 
 					break;
 				case "MODDTTM":
@@ -654,7 +654,7 @@ namespace Welririx.CDR.Use
 							_workTypeGroupLinkBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oRetResult = new Result(28011, ResultSeverity.ERROR,LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oRetResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR,LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 
 					break;
 				case "WORKTYPE":
@@ -676,7 +676,7 @@ namespace Welririx.CDR.Use
 							_workTypeGroupLinkBaseData.SetNotNull("WORKTYPE");
 					}
 					else
-						oRetResult = new Result(28011, ResultSeverity.ERROR,LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oRetResult = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.ERROR,LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					break;
 				default:
 					oRetResult = base.SetDataValue(name, value);

@@ -219,7 +219,7 @@ namespace Welririx.CDR.Use {
 							_workTypeGroupLinkBaseData.SetNotNull("FILTERGRP");
 						}
 					} else {
-						_result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						_result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						return _result;
 					}
 					break;
@@ -242,7 +242,7 @@ namespace Welririx.CDR.Use {
 							_workTypeGroupLinkBaseData.SetNotNull("WORKTYPE");
 						}
 					} else {
-						_result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						_result = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						return _result;
 					}
 					break;

@@ -118,7 +118,7 @@ namespace Welririx.Core.AccessControl
 				IComponent child = null;
 				Result result = GetChild("Welririx.Resources.Employee", "Employee", ref child, true);
 				// 30: the child was just created, so it takes the stored employee ID.
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 					((Welririx.Resources.IEmployeeBase) child).EmployeeID = LeafSchema.ToText(GetDataValue("EMPID"));
 				return (Welririx.Resources.IEmployee) child;
 			}

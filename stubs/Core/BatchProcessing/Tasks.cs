@@ -140,7 +140,7 @@ namespace Welririx.Core.BatchProcessing
 				IComponent child = null;
 				Result result = GetChild("Welririx.Core.BatchProcessing.Task", "Task", ref child, true);
 				// 30: the child was just created, so it takes the stored task key.
-				if (result[0].Code == 30)
+				if (result[0].Code == (int) ResultCode.SuccessSetObject)
 					((ITaskBase) child).TaskKey = LeafSchema.ToInt(GetDataValue("TASKKEY"));
 				return (ITask) child;
 			}
