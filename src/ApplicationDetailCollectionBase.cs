@@ -245,7 +245,7 @@ namespace Welririx.CDR.Use {
                     else
                     {
                         oResult = new Result( 
-                            (int) ResultCode.Component_ErrorInvalidValue , ResultSeverity.SevereError , this.LoadLocalString("Component_ErrorInvalidValue",(String)name,"System.Int32",Convert.ToString(value)));
+                            (int) ResultCode.Component_ErrorInvalidValue , ResultSeverity.SevereError , this.LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
                     }
                     break;
                 case "APUSEAPPLDTLTYPEKEY":
@@ -274,7 +274,7 @@ namespace Welririx.CDR.Use {
                     else
                     {
                         oResult = new Result( 
-                            (int) ResultCode.Component_ErrorInvalidValue , ResultSeverity.SevereError , this.LoadLocalString("Component_ErrorInvalidValue",(String)name,"System.Int32",Convert.ToString(value)));
+                            (int) ResultCode.Component_ErrorInvalidValue , ResultSeverity.SevereError , this.LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
                     }
                     break;
                 case "APUSEKEY":
@@ -303,7 +303,7 @@ namespace Welririx.CDR.Use {
                     else
                     {
                         oResult = new Result( 
-                            (int) ResultCode.Component_ErrorInvalidValue , ResultSeverity.SevereError , this.LoadLocalString("Component_ErrorInvalidValue",(String)name,"System.Int32",Convert.ToString(value)));
+                            (int) ResultCode.Component_ErrorInvalidValue , ResultSeverity.SevereError , this.LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
                     }
                     break;
             default:

@@ -615,7 +615,7 @@ namespace Welririx.CDR.Use
 			r = base.CheckAllRequired();
 			if (IsNull("APUSEREVDTLTYPEKEY") && ComponentStatus != ComponentProcessStatus.Deleted)
 			{
-				r = r.Add(new Result(4221002, ResultSeverity.Error, (string)LoadLocalString("Component_ErrorRequired", new string[] {"ReviewDetailTypeKey", "ReviewDetailType"})));
+				r = r.Add(new Result(4221002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"ReviewDetailTypeKey", "ReviewDetailType"})));
 			}
 			return r;
 		}
@@ -637,7 +637,7 @@ namespace Welririx.CDR.Use
 				result = ((IComponent)AccessItem).CheckInDatabase();
 				if (result.IsSuccess == false)
 				{
-					r = r.Add(new Result(4221000, ResultSeverity.Error, (string)LoadLocalString("Component_ErrorInvalidRecord", new string[] {"AccessItem"})));
+					r = r.Add(new Result(4221000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"AccessItem"})));
 					r = r.Add(result);
 				}
 				else
@@ -645,7 +645,7 @@ namespace Welririx.CDR.Use
 	                if (IsDirty("ACCESSID") && !((IComponent)AccessItem).IsEffective &&
 	                    ((IReadOnlyComponent)AccessItem).IsLoaded)
                     {
-                        r = r.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, (string)LoadLocalString("Component_ErrorNotEffective", new string[] {"AccessItem"})));
+                        r = r.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"AccessItem"})));
                     }
                     else
                     {
@@ -658,7 +658,7 @@ namespace Welririx.CDR.Use
 				result = ((IComponent)AddOnConditionFormula).CheckInDatabase();
 				if (result.IsSuccess == false)
 				{
-					r = r.Add(new Result(4221001, ResultSeverity.Error, (string)LoadLocalString("Component_ErrorInvalidRecord", new string[] {"AddOnConditionFormula"})));
+					r = r.Add(new Result(4221001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"AddOnConditionFormula"})));
 					r = r.Add(result);
 				}
 				else
@@ -666,7 +666,7 @@ namespace Welririx.CDR.Use
 	                if (IsDirty("ADDCONDFRMLA") && !((IComponent)AddOnConditionFormula).IsEffective &&
 	                    ((IReadOnlyComponent)AddOnConditionFormula).IsLoaded)
                     {
-                        r = r.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, (string)LoadLocalString("Component_ErrorNotEffective", new string[] {"AddOnConditionFormula"})));
+                        r = r.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"AddOnConditionFormula"})));
                     }
                     else
                     {
@@ -679,7 +679,7 @@ namespace Welririx.CDR.Use
 				result = ((IComponent)ReviewType).CheckInDatabase();
 				if (result.IsSuccess == false)
 				{
-					r = r.Add(new Result(4221003, ResultSeverity.Error, (string)LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ReviewType"})));
+					r = r.Add(new Result(4221003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"ReviewType"})));
 					r = r.Add(result);
 				}
 				else
@@ -687,7 +687,7 @@ namespace Welririx.CDR.Use
 	                if (IsDirty("APUSEREVIEWTYPEKEY") && !((IComponent)ReviewType).IsEffective &&
 	                    ((IReadOnlyComponent)ReviewType).IsLoaded)
                     {
-                        r = r.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, (string)LoadLocalString("Component_ErrorNotEffective", new string[] {"ReviewType"})));
+                        r = r.Add(new Result((int) ReturnCode.ComponentNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"ReviewType"})));
                     }
                     else
                     {
@@ -1093,7 +1093,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 				}
 				break;
 			case "ADDBY": //Added by (franchise user code).
@@ -1121,7 +1121,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				}
 				break;
 			case "ADDCONDFRMLA": //Add-on Condition formula. Specifies the event handler to call to determine if the review detail type can be added to an use appliction review.
@@ -1149,7 +1149,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 				}
 				break;
 			case "ADDDTTM": //Added date. Date the record was first Added.
@@ -1177,7 +1177,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 				}
 				break;
 			case "APUSEREVDTLTYPEKEY": //AP user review detail type key. The unique ID for the user review detail type. Use 1 as a minimum value because 0 signifies the null value.
@@ -1204,7 +1204,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 				}
 				break;
 			case "APUSEREVIEWTYPEKEY": //AP user review type key. Foreign key to USEREVIEWTYPE. NOTE: To use the Franchise-Level values, which are shared among Franchise, clear the Franchise Code field by pressing the F7 key.
@@ -1232,7 +1232,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 				}
 				break;
 			case "CLASSNAME": //Class name. Specifies the class name used when creating an instance of the review class.
@@ -1260,7 +1260,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				}
 				break;
 			case "DESCRIPT": //Description. User description that can be displayed in the GUI.
@@ -1288,7 +1288,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				}
 				break;
 			case "DISPLAYORDER": //Display order. Determines sorting order for display of review detail types under a review type. The rows are arranged in ascending order of this field.
@@ -1316,7 +1316,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 				}
 				break;
 			case "EFFDATE": //Effective date. Date when the corresponding record starts becoming effective.
@@ -1344,7 +1344,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 				}
 				break;
 			case "EXPDATE": //Expiration date. The date when the corresponding record starts expiring.
@@ -1372,7 +1372,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 				}
 				break;
 			case "MODBY": //Last modified by (franchise user code).
@@ -1400,7 +1400,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				}
 				break;
 			case "MODDTTM": //Last modified date. Date in which the record was last modified.
@@ -1428,7 +1428,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 				}
 				break;
 			case "PAGEPATH": //Page path. the page path for the page that displays the review results.
@@ -1456,7 +1456,7 @@ namespace Welririx.CDR.Use
 				}
 				else
 				{
-					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, (string)LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					res = new Result((int) ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				}
 				break;
 			default:
