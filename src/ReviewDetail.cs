@@ -69,7 +69,7 @@ namespace Welririx.CDR.Use
                         listClassNames.Add(this.ReviewDetailType.ClassName);
                     }
 
-                    //Only query for related child class if there is an className (See SR180268)
+                    //Only query for related child class if there is an className
                     if (listClassNames.Count > 0)
                     {
                         AgencyPageExtensionColl collection = null;

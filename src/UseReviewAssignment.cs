@@ -169,7 +169,7 @@ namespace Welririx.CDR.Use
 		/// 		<term>Revision History:</term>
 		/// 	</listheader>
 		/// 	<item>
-		/// 		<term> #894 03.11.2009. (OurVersion: 7.5142.0.2539) Created new component. </term>
+		/// 		<term> 03.11.2009. (OurVersion: 7.5142.0.2539) Created new component. </term>
 		/// 	</item>
 		/// </list>
 		/// </remarks>
@@ -240,7 +240,7 @@ namespace Welririx.CDR.Use
 		/// 		<term>Revision History:</term>
 		/// 	</listheader>
 		/// 	<item>
-		/// 		<term> #894 03.11.2009. (OurVersion: 7.5142.0.2539) Created new component. </term>
+		/// 		<term> 03.11.2009. (OurVersion: 7.5142.0.2539) Created new component. </term>
 		/// 	</item>
 		/// </list>
 		/// </remarks>
