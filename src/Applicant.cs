@@ -179,6 +179,7 @@ namespace Welririx.CDR.Use
                 
             // Qualification clauses
             DBOperativeCollection QualificationClauses = new Welririx.Core.Data.DBOperativeCollection();
+            QualificationClauses.Add(new IDOperativeByCommonID("CDR.Use", "UseApplication.Applicants.Contact", ComparisonOperator.Equal, this.Contact.ContactKey));
                                                 
             // Sorting criteria
             DBOperativeCollection SortingCriteria = new Welririx.Core.Data.DBOperativeCollection();

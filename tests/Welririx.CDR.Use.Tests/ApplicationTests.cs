@@ -4,6 +4,7 @@ using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
 using Xunit;
 
 namespace Welririx.CDR.Use.Tests
@@ -435,6 +436,12 @@ namespace Welririx.CDR.Use.Tests
 			elsewhere.SetDataValue("ADDRKEY", Store("Welririx.Property.Address", "STNAME", "Elm St"));
 			Ok(elsewhere.GetGeneralAPInfoByAddressKey(out summary));
 			Assert.Equal("No Use Applications are associated with the specified address", summary);
+
+			UseApplication contractors = AddApp(Contact());
+			AddApp(Contact());
+			DataSetPager info;
+			Ok(((Applicant)contractors.Applicants[0]).LoadAPInfoByContractorID(out info));
+			Assert.Equal(new object[] { contractors.ApplicationNumber }, info.Tables[0].Table.Rows.Cast<System.Data.DataRow>().Select(r => r["APNO"]).ToArray());
 		}
 
 		[Fact]
