@@ -89,7 +89,10 @@ namespace Welririx.CDR.Use
             }
 
             // Create items
-            res += MakeItemList(oDP.Tables[0]);
+            if (res.IsSuccess)
+            {
+                res += MakeItemList(oDP.Tables[0]);
+            }
 
             // The collection is marked loaded even when the select or the item build reported a
             // failure; callers should check the returned result.

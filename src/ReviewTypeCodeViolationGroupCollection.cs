@@ -66,8 +66,10 @@ namespace Welririx.CDR.Use
 				// Items are cleared only when the select succeeds.
 				result = Clear();
 			}
-			// This runs even when the select failed, and then the pager may still be null.
-			result += MakeItemList(objPager.Tables[0]);
+			if(result.IsSuccess)
+			{
+				result += MakeItemList(objPager.Tables[0]);
+			}
 			IsLoaded =true;
 			return result;}
 
