@@ -58,13 +58,17 @@ namespace Welririx.CDR.Use
 				{
 					DataSetPager oDataSetPager = oUseInspAssignmentGroup.LoadValidAssignmentGroups();
 					
-					// A null pager means the query failed and was already reported; zero rows
+					// A null pager means the query failed, and that failure is returned; zero rows
 					// leaves retResult as the Clear result, so an empty load still reports
 					// success.
 					if ((oDataSetPager != null) && (oDataSetPager.Tables[0].Rows.Count > 0))
 					{
 						// Each row of the first table becomes one item in the collection.
 						retResult = this.MakeItemList(oDataSetPager.Tables[0]);
+					}
+					else if (oDataSetPager == null)
+					{
+						retResult = new Result(4193999, ResultSeverity.Severe, "The assignment groups could not be loaded.");
 					}
 				}
 			}

@@ -49,7 +49,8 @@ namespace Welririx.CDR.Use
 
                 if (oAssGrp != null)
                 {
-                    // A null pager means the load failed; the collection is then left empty.
+                    // A null pager means the load failed; the collection is then left empty and
+                    // the failure is returned.
                     Welririx.Core.Data.Paging.DataSetPager oPager = oAssGrp.LoadValidAssignmentGroups();
                     if (oPager != null)
                     {
@@ -60,6 +61,11 @@ namespace Welririx.CDR.Use
                             // map the dataset back to the component collection. 
                             oResult = MakeItemList(oPager.Tables[0]);
                         }
+                    }
+                    else
+                    {
+                        oResult = new Result(4226999L,
+                            ResultSeverity.Severe, "The assignment groups could not be loaded.");
                     }
                 }
             }
