@@ -140,13 +140,14 @@ namespace Welririx.CDR.Use
 
                                 // The matching inspection type on the new application type is
                                 // found by the source row's code and description together with the
-                                // new application type key, so the cloned application type must
-                                // already hold an inspection type with the same values.
+                                // new application type key; a row whose inspection type the cloned
+                                // application type does not hold is skipped.
                                 oInspectionType.Code = oInspType_CodeViolationGrp.InspectionType.Code;
                                 oInspectionType.Description = oInspType_CodeViolationGrp.InspectionType.Description;
                                   oInspectionType.ApplicationType.ApplicationTypeKey = iNewClonedAppTypeKey;
-                                res += oInspectionType.LoadByID();
-                                if (res.IsSuccess)
+                                Result loadInspectionType = oInspectionType.LoadByID();
+                                res += loadInspectionType;
+                                if (res.IsSuccess && !loadInspectionType.IsNoDataFound)
                                 {
                                     oCloningRule = new CloningRule("this");
                                     // Each clone keeps its group but points at the inspection type

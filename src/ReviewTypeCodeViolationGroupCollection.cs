@@ -103,9 +103,10 @@ namespace Welririx.CDR.Use
 								revTypeClone.Description = rtcvg.ReviewType.Description;
 								revTypeClone.ApplicationType.ApplicationTypeKey = iNewClonedAppTypeKey;
 								// If no matching review type exists under the new application
-								// type, the failure stops the copy and rolls it back.
-								result += revTypeClone.LoadByID();
-								if( result.IsSuccess )
+								// type, the entry is skipped: the copy has no such review type.
+								Result loadReviewType = revTypeClone.LoadByID();
+								result += loadReviewType;
+								if( result.IsSuccess && !loadReviewType.IsNoDataFound )
 								{
 									CloningRule soCopyRule = new CloningRule("this");
 									// Only the review type key is replaced in the clone; other

@@ -225,6 +225,15 @@ namespace Welririx.CDR.Use.Tests
 			violations.InspectionType = framing;
 			violations.CodeViolationGroup = structural;
 			Ok(violations.Add());
+			ReviewType plans = New<ReviewType>("ReviewType");
+			plans.ApplicationType = type;
+			plans.Code = "PLANS";
+			plans.Description = "Plan review";
+			Ok(plans.Add());
+			ReviewTypeCodeViolationGroup problems = New<ReviewTypeCodeViolationGroup>("ReviewTypeCodeViolationGroup");
+			problems.ReviewType = plans;
+			problems.CodeViolationGroup = structural;
+			Ok(problems.Add());
 			FeeType hourly = AddFeeType(type, "HOURLY", ApplicationFeeType.AtCost);
 			foreach (InspectionType linked in new[] { framing, final })
 			{
@@ -257,6 +266,13 @@ namespace Welririx.CDR.Use.Tests
 			Assert.Equal(1, copiedGroups.Count);
 			Assert.Equal(1, copiedFraming.FeeTypes.Count);
 			Assert.Equal(3, Count("CDR_Use.USEFEEINSPTYPELINK", "APUSEINSPTYPEKEY"));
+
+			// A group whose review or inspection type the rule leaves uncloned is not copied.
+			Assert.Equal(1, Count("CDR_Use.USEREVIEWTYPECODEVIOLGRP", "USEREVTYPECODEVIOLGRPKEY"));
+			CloningRule bare = new CloningRule();
+			bare.m_oReplacementRules.Add("ApplicationType", "BLD3", false);
+			Ok(Load<ApplicationType>("ApplicationType", "APUSEDEFNKEY", type.ApplicationTypeKey).CloneApplicationType(bare, out cloned));
+			Assert.Equal(2, Count("CDR_Use.USEINSPTYPECODEVIOLGRP", "USEINSPCODEVIOLGRPKEY"));
 		}
 
 		[Fact]
