@@ -55,6 +55,16 @@ namespace Welririx.CDR.Use.Tests
 			return inspectionType;
 		}
 
+		private ReviewType AddReviewType(IApplicationType type, string code)
+		{
+			ReviewType reviewType = New<ReviewType>("ReviewType");
+			reviewType.ApplicationType = type;
+			reviewType.Code = code;
+			reviewType.Description = code + " review";
+			Ok(reviewType.Add());
+			return reviewType;
+		}
+
 		private ConditionType AddConditionType(ApplicationType type, string code, DateTime effective, DateTime expire, ApplicationProcessState milestone = null)
 		{
 			ConditionType condition = New<ConditionType>("ConditionType");
@@ -225,11 +235,7 @@ namespace Welririx.CDR.Use.Tests
 			violations.InspectionType = framing;
 			violations.CodeViolationGroup = structural;
 			Ok(violations.Add());
-			ReviewType plans = New<ReviewType>("ReviewType");
-			plans.ApplicationType = type;
-			plans.Code = "PLANS";
-			plans.Description = "Plan review";
-			Ok(plans.Add());
+			ReviewType plans = AddReviewType(type, "PLANS");
 			ReviewTypeCodeViolationGroup problems = New<ReviewTypeCodeViolationGroup>("ReviewTypeCodeViolationGroup");
 			problems.ReviewType = plans;
 			problems.CodeViolationGroup = structural;
@@ -299,11 +305,7 @@ namespace Welririx.CDR.Use.Tests
 			link.FeeType = hourly;
 			link.InspectionType = framing;
 			Ok(link.Add());
-			ReviewType plans = New<ReviewType>("ReviewType");
-			plans.ApplicationType = type;
-			plans.Code = "PLANS";
-			plans.Description = "Plan review";
-			Ok(plans.Add());
+			ReviewType plans = AddReviewType(type, "PLANS");
 			FeeReviewTypeLink reviewLink = New<FeeReviewTypeLink>("FeeReviewTypeLink");
 			reviewLink.FeeType = hourly;
 			reviewLink.ReviewType = plans;
@@ -510,11 +512,7 @@ namespace Welririx.CDR.Use.Tests
 			UseReviewAssignmentGroup south = New<UseReviewAssignmentGroup>("UseReviewAssignmentGroup");
 			south.AssignmentGroup = "SOUTH";
 			Ok(south.Add());
-			ReviewType plans = New<ReviewType>("ReviewType");
-			plans.ApplicationType = framing.ApplicationType;
-			plans.Code = "PLANS";
-			plans.Description = "Plan review";
-			Ok(plans.Add());
+			ReviewType plans = AddReviewType(framing.ApplicationType, "PLANS");
 			UseReviewAssignment rule = New<UseReviewAssignment>("UseReviewAssignment");
 			rule.ReviewType = plans;
 			rule.UseType = framing.ApplicationType;
